@@ -1,0 +1,89 @@
+using System;
+using Obbemex.iOS.Core;
+using Foundation;
+
+namespace Obbemex.Forms.Core.Platform.iOS
+{
+    public class DotNetObbemexValueFormatter : IObbemexValueFormatter
+    {
+        public DotNetObbemexValueFormatter()
+        {
+        }
+
+        /// <summary>
+        /// Dates and numbers are formatted with .NET format strings. Anything else uses its own
+        /// ToString.
+        /// </summary>
+        public override string Format(NSObject value, string format)
+        {
+            if (value != null)
+            {
+                if (value is NSDate)
+                {
+                    // Local time at the 2001-01-01 reference plus the NSDate seconds gives the
+                    // local display time.
+                    var localDateTime = TimeZone.CurrentTimeZone.ToLocalTime(new DateTime(2001, 1, 1, 0, 0, 0));
+                    var time = localDateTime.AddSeconds(((NSDate)value).SecondsSinceReferenceDate);
+                    return FormatDate(time, format);
+                }
+                else if (value is NSNumber)
+                {
+                    return FormatNumber(((NSNumber)value).DoubleValue, format);
+                }
+            }
+            return value.ToString();
+        }
+
+        /// <summary>
+        /// dataType decides the cast, so the value must actually be of that native type or the cast
+        /// throws.
+        /// </summary>
+        public override string Format(NSObject value, string format, ObbemexDataType dataType)
+        {
+            if (value != null)
+            {
+                switch (dataType)
+                {
+                    case ObbemexDataType.DateTime:
+                        var localDateTime = TimeZone.CurrentTimeZone.ToLocalTime(new DateTime(2001, 1, 1, 0, 0, 0));
+                        var time = localDateTime.AddSeconds(((NSDate)value).SecondsSinceReferenceDate);
+
+                        return FormatDate(time, format);
+                    case ObbemexDataType.Number:
+                        return FormatNumber(((NSNumber)value).DoubleValue, format);
+                    default:
+                        return this.Format(value, format);
+                }
+            }
+            return value.ToString();
+        }
+
+        /// <summary>
+        /// If the format string is rejected, the default ToString is used.
+        /// </summary>
+        static string FormatDate(DateTime date, string format)
+        {
+            try
+            {
+                return date.ToString(format);
+            }
+            catch (System.Exception)
+            {
+            }
+            return date.ToString();
+        }
+
+        static string FormatNumber(double number, string format)
+        {
+            try
+            {
+                return number.ToString(format);
+            }
+            catch (System.Exception)
+            {
+            }
+
+            return number.ToString();
+        }
+    }
+}

@@ -1,0 +1,24 @@
+namespace Obbemex.iOS.Core
+{
+	using MonoTouch.Foundation;
+	using MonoTouch.ObjCRuntime;
+	
+	/// <summary>
+	/// Backed by uint to match the native width; member order fixes values, None is 0, VarPop is
+	/// 10.
+	/// </summary>
+	public enum ObbemexAggregate : uint
+	{
+		None,
+		Sum,
+		Cnt,
+		Avg,
+		Max,
+		Min,
+		Rng,
+		Std,
+		Var,
+		StdPop,
+		VarPop,
+	}
+}

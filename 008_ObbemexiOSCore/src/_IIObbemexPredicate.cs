@@ -1,0 +1,7 @@
+namespace Obbemex.iOS.Core
+{
+	using MonoTouch.Foundation;
+	
+	/// <param name="item">Specifies the item to test.</param>
+	public delegate bool _IObbemexPredicate (NSObject item);
+}

@@ -1,0 +1,22 @@
+using System;
+using System.Globalization;
+using Java.Util;
+
+namespace ObbemexExplorer.Android
+{
+    public class Localize : ILocalize
+    {
+        public Localize()
+        {
+        }
+
+        public CultureInfo GetCurrentCultureInfo()
+        {
+           Locale locale = Locale.Default;
+           // Java locale strings use underscores (en_US) while .NET culture names use hyphens
+           // (en-US).
+           string netLanguage = locale.ToString().Replace ("_", "-");
+           return new CultureInfo(netLanguage);
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Obbemex.Forms.Calendar
+{
+    /// <summary>
+    /// Scroll orientation of the calendar.
+    /// </summary>
+    public enum CalendarOrientation
+    {
+        Horizontal,
+        Vertical
+    }
+
+    
+}

@@ -1,0 +1,34 @@
+using Obbemex.iOS.Calendar;
+
+namespace Obbemex.Forms.Calendar.Platform.iOS.Extensions
+{
+    /// <summary>
+    /// Maps the shared day-of-week format string to the native enum; any string other than "d",
+    /// "ddd" or "dddd", including null, yields the three-character format.
+    /// </summary>
+    public static class DayOfWeekFormatExtensions
+    {
+        public static ObbemexDayOfWeekFormat ToNative(this string dayOfWeekformat)
+        {
+            // Default used when no case below matches.
+            ObbemexDayOfWeekFormat retVal = ObbemexDayOfWeekFormat.ObbemexDayOfWeekFormatThreeChars;
+
+            switch(dayOfWeekformat)
+            {
+                case "d":
+                    retVal = ObbemexDayOfWeekFormat.ObbemexDayOfWeekFormatOneChars;
+                    break;
+
+                case "ddd":
+                    retVal = ObbemexDayOfWeekFormat.ObbemexDayOfWeekFormatThreeChars;
+                    break;
+
+                case "dddd":
+                    retVal = ObbemexDayOfWeekFormat.ObbemexDayOfWeekFormatFull;
+                    break;
+            }
+
+            return retVal;
+        }
+    }
+}
