@@ -30,7 +30,7 @@ namespace Obbemex.CollectionView
             return TypeEx.GetItemType(this);
         }
 
-        protected List<T> InternalList { get; set; }
+        protected internal virtual IList<T> InternalList { get; set; }
 
         /// <summary>
         /// Gets the element at the specified index.

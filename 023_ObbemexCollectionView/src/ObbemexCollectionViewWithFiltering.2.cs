@@ -9,31 +9,8 @@ using Obbemex.Core;
 
 namespace Obbemex.CollectionView
 {
-    public partial class ObbemexCollectionViewWithFiltering<T> : IList, ISupportFiltering where T : class
+    internal partial class ObbemexCollectionViewWithFiltering<T> : IList, ISupportFiltering where T : class
     {
-        #region Constructor
-
-        /// <summary>
-        /// Initializes a new instance of the <see cref="ObbemexCollectionViewWithFiltering{T}"/> class.
-        /// </summary>
-        public ObbemexCollectionViewWithFiltering()
-        {
-        }
-
-        /// <summary>
-        /// Initializes a new instance of the <see cref="ObbemexCollectionViewWithFiltering{T}"/> class.
-        /// </summary>
-        /// <param name="source">A source collection for this view.</param>
-        public ObbemexCollectionViewWithFiltering(IEnumerable<T> source)
-        {
-            // Copies the source at construction, so later changes to the original sequence are not
-            // seen through this list.
-            _source = source.ToList();
-        }
-
-        #endregion Constructor
-
-
         #region Properties
 
         /// <summary>
@@ -46,21 +23,8 @@ namespace Obbemex.CollectionView
             get { return InternalList.OfType<T>().ToList(); }
         }
 
-        public FilterExpression FilterExpression { get; private set; }
-
         #endregion Properties
 
 
-        #region Methods
-
-        public async Task FilterAsync(FilterExpression filterExpression)
-        {
-            // The expression is stored before filtering runs, so it is already visible while the
-            // filter is in progress.
-            this.FilterExpression = filterExpression;
-            await OnFilterAsync();
-        }
-
-        #endregion Methods
     }
 }

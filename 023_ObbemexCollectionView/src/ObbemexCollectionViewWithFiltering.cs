@@ -13,7 +13,7 @@ using System.Globalization;
 
 namespace Obbemex.CollectionView
 {
-	internal class ObbemexCollectionViewWithFiltering<T> : ObbemexCollectionViewWithSource<T, T>, ISupportFiltering where T : class
+	internal partial class ObbemexCollectionViewWithFiltering<T> : ObbemexCollectionViewWithSource<T, T>, ISupportFiltering where T : class
 	{
         #region Fields
 

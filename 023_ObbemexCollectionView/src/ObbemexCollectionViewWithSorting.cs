@@ -15,7 +15,7 @@ namespace Obbemex.CollectionView
     /// With sort descriptions, InternalList is a sorted copy that is kept in order as Source
     /// changes.
     /// </summary>
-    internal class ObbemexCollectionViewWithSorting<T> : ObbemexCollectionViewWithSource<T, T>, ISupportSorting where T : class
+    internal partial class ObbemexCollectionViewWithSorting<T> : ObbemexCollectionViewWithSource<T, T>, ISupportSorting where T : class
     {
         #region  Public constructors
 

@@ -10,7 +10,7 @@ namespace Obbemex.CollectionView
 	/// <summary>
 	/// Used for paginating datasource.
 	/// </summary>
-	public abstract class ObbemexCursorCollectionView<T,K> : ObbemexReadOnlyCollectionViewBase<T>, ISupportIncrementalLoading where T : class
+	public abstract class ObbemexCursorCollectionView<T,K> : ObbemexCollectionViewBase<T>, ISupportIncrementalLoading where T : class
 	{
 	    #region Instance Fields
 	    private bool _hasMoreItems = true;

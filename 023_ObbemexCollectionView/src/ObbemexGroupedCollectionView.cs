@@ -14,7 +14,7 @@ namespace Obbemex.CollectionView
     /// Groups records of the wrapped view by the key from the selector; sorting, filtering and
     /// their change events pass straight through to that wrapped view.
     /// </summary>
-    public class ObbemexGroupedCollectionView<K, T> : ObbemexCollectionViewBase<GroupItem<K, T>>, ISupportSorting, ISupportFiltering where T : class
+    public class ObbemexGroupedCollectionView<K, T> : ObbemexCollectionViewBase<GroupItem<K, T>>, ISupportSorting, ISupportFiltering where K : class where T : class
     {
         #region Members
 
@@ -94,7 +94,7 @@ namespace Obbemex.CollectionView
                             var newItem = (T)e.NewItems[i];
                             K groupKey = _keySelector(newItem);
 
-                            var targetGroup = InternalList.FirstOrDefault(g => IsSameKey(groupKey, g.Key));
+                            var targetGroup = InternalList.FirstOrDefault(g => IsSameKey(groupKey, g.Group));
 
                             if (targetGroup == null)
                             {
@@ -127,7 +127,7 @@ namespace Obbemex.CollectionView
                             var deletedItem = (T)e.OldItems[i];
                             K groupKey = _keySelector(deletedItem);
 
-                            var targetGroup = InternalList.FirstOrDefault(g => IsSameKey(groupKey, g.Key));
+                            var targetGroup = InternalList.FirstOrDefault(g => IsSameKey(groupKey, g.Group));
 
                             targetGroup.Remove(deletedItem);
 
@@ -158,7 +158,7 @@ namespace Obbemex.CollectionView
                         // it leaves the old group and goes to the end of the new one.
                         if (IsSameKey(oldGroupKey, newGroupKey))
                         {
-                            var targetGroup = InternalList.FirstOrDefault(g => IsSameKey(oldGroupKey, g.Key));
+                            var targetGroup = InternalList.FirstOrDefault(g => IsSameKey(oldGroupKey, g.Group));
 
                             int index = targetGroup.IndexOf(oldItem);
 
@@ -166,7 +166,7 @@ namespace Obbemex.CollectionView
                         }
                         else
                         {
-                            var targetGroup = InternalList.FirstOrDefault(g => IsSameKey(oldGroupKey, g.Key));
+                            var targetGroup = InternalList.FirstOrDefault(g => IsSameKey(oldGroupKey, g.Group));
 
                             targetGroup.Remove(oldItem);
 
@@ -180,7 +180,7 @@ namespace Obbemex.CollectionView
                                 OnCollectionChanged(new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Remove, new object[] { targetGroup }, index));
                             }
 
-                            targetGroup = InternalList.FirstOrDefault(g => IsSameKey(newGroupKey, g.Key));
+                            targetGroup = InternalList.FirstOrDefault(g => IsSameKey(newGroupKey, g.Group));
 
                             if (targetGroup == null)
                             {
@@ -244,7 +244,7 @@ namespace Obbemex.CollectionView
         /// </summary>
         private List<GroupItem<K, T>> GroupedList()
         {
-            var result = from item in Source
+            var result = from T item in Source
                          group item by _keySelector(item) into grouped
                          select new GroupItem<K, T>(grouped.Key, grouped.ToList());
 
