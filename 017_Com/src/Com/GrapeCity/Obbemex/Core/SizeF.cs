@@ -1,0 +1,25 @@
+using System;
+using Android.Runtime;
+
+namespace Com.GrapeCity.Obbemex.Core {
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.grapecity.obbemex.core']/class[@name='SizeF']"
+	[global::Android.Runtime.Register ("com/grapecity/obbemex/core/SizeF", DoNotGenerateAcw=true)]
+	public partial class SizeF : global::Java.Lang.Object {
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/grapecity/obbemex/core/SizeF", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (SizeF); }
+		}
+
+		protected SizeF (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

@@ -1,0 +1,14 @@
+// Stands in for the Android host: android.graphics.Typeface, as value in signatures.
+using System;
+using Android.Runtime;
+
+namespace Android.Graphics
+{
+	[Register ("android/graphics/Typeface", DoNotGenerateAcw = true)]
+	public partial class Typeface : Java.Lang.Object
+	{
+		protected Typeface (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

@@ -1,0 +1,29 @@
+// Stands in for the Android host: android.view.View and ViewGroup; a view keeps the Context it was made with.
+using System;
+using Android.Runtime;
+
+namespace Android.Views
+{
+	[Register ("android/view/View", DoNotGenerateAcw = true)]
+	public partial class View : Java.Lang.Object
+	{
+		protected View (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		public Android.Content.Context Context {
+			get {
+				Instance.Values.TryGetValue ("context", out var context);
+				return GetObject<Android.Content.Context> (context is IntPtr handle ? handle : IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
+			}
+		}
+	}
+
+	[Register ("android/view/ViewGroup", DoNotGenerateAcw = true)]
+	public abstract partial class ViewGroup : View
+	{
+		protected ViewGroup (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

@@ -1,0 +1,14 @@
+// Stands in for the Android host: java.util.Locale, as constructor argument.
+using System;
+using Android.Runtime;
+
+namespace Java.Util
+{
+	[Register ("java/util/Locale", DoNotGenerateAcw = true)]
+	public sealed partial class Locale : Java.Lang.Object
+	{
+		internal Locale (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}
