@@ -21,7 +21,7 @@ namespace Android.Runtime
 			var register = type.GetCustomAttribute<RegisterAttribute> (false);
 			if (register != null)
 				return register.Name.Replace ('.', '/');
-			return (type.Namespace ?? "").ToLowerInvariant ().Replace ('.', '/') + "/" + type.Name;
+			return "managed/" + (type.Namespace ?? "").ToLowerInvariant ().Replace ('.', '/') + "/" + type.Name;
 		}
 
 		/// <summary>A managed subclass (not a binding of an existing Java class) has Java calls sent to its members.</summary>

@@ -214,15 +214,17 @@ namespace Android.Runtime
 			ParameterTypes (member.Signature, out var returnType);
 			string name = member.Name;
 			if (returnType == "V" && args.Length > 0 && name.Length > 3 && name.StartsWith ("set", StringComparison.Ordinal)) {
-				target.Values [Bean (name, 3)] = args.Length == 1 ? args [0] : args;
+				lock (target.Values)
+					target.Values [Bean (name, 3)] = args.Length == 1 ? args [0] : args;
 				return null;
 			}
 			string key = args.Length > 0 || returnType == "V" ? null
 				: name.Length > 3 && name.StartsWith ("get", StringComparison.Ordinal) ? Bean (name, 3)
 				: name.Length > 2 && name.StartsWith ("is", StringComparison.Ordinal) && returnType == "Z" ? Bean (name, 2)
 				: null;
-			if (key != null && target.Values.TryGetValue (key, out var value) && !(value is object []))
-				return value;
+			lock (target.Values)
+				if (key != null && target.Values.TryGetValue (key, out var value) && !(value is object []))
+					return value;
 			lock (target.Calls)
 				target.Calls.Add (name);
 			return Default (returnType);
