@@ -2,13 +2,11 @@ using System;
 using System.ComponentModel;
 using System.CodeDom.Compiler;
 
-using MonoTouch.ObjCRuntime;
-using MonoTouch.Foundation;
-using MonoTouch.CoreAnimation;
-using MonoTouch.CoreGraphics;
-using MonoTouch.AudioToolbox;
-using MonoTouch.CoreLocation;
-using MonoTouch.UIKit;
+using ObjCRuntime;
+using Foundation;
+using CoreAnimation;
+using CoreGraphics;
+using UIKit;
 
 namespace Obbemex.iOS.Core {
 	[Register ("ObbemexRect", true)]

@@ -3,8 +3,8 @@ namespace Obbemex.iOS.Core
 	using System.Collections.Generic;
 	using System.Collections;
 
-	using MonoTouch.Foundation;
-	using MonoTouch.ObjCRuntime;
+	using Foundation;
+	using ObjCRuntime;
 	
 	public interface IGenericObbemexCursorCollectionViewAccessor
 	{

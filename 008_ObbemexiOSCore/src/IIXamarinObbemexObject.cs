@@ -2,8 +2,8 @@ namespace Obbemex.iOS.Core
 {
 	using System;
 	
-	using MonoTouch.Foundation;
-	using MonoTouch.ObjCRuntime;
+	using Foundation;
+	using ObjCRuntime;
 	
 	/// <summary>
 	/// Only GetPropertyDescriptors is optional; a conforming object must answer name listing and

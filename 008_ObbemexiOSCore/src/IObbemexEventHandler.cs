@@ -1,7 +1,6 @@
 namespace Obbemex.iOS.Core
 {
-	using MonoTouch;
-	using MonoTouch.Foundation;
+	using Foundation;
 	
 	/// <summary>Defines the delegate for the event handlers in Obbemex.iOS</summary>
 	/// <param name="sender">The object that is invoking the event.</param>

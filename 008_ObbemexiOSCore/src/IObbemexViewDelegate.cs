@@ -3,11 +3,11 @@ namespace Obbemex.iOS.Core
 	using System;
 	using System.ComponentModel;
 	
-	using MonoTouch.CoreAnimation;
-	using MonoTouch.CoreGraphics;
-	using MonoTouch.Foundation;
-	using MonoTouch.ObjCRuntime;
-	using MonoTouch.UIKit;
+	using CoreAnimation;
+	using CoreGraphics;
+	using Foundation;
+	using ObjCRuntime;
+	using UIKit;
 	
 	/// <summary>
 	/// Lets callers send the protocol messages to any IObbemexViewDelegate, including native

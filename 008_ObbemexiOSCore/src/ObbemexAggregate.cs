@@ -1,7 +1,7 @@
 namespace Obbemex.iOS.Core
 {
-	using MonoTouch.Foundation;
-	using MonoTouch.ObjCRuntime;
+	using Foundation;
+	using ObjCRuntime;
 	
 	/// <summary>
 	/// Backed by uint to match the native width; member order fixes values, None is 0, VarPop is

@@ -2,8 +2,8 @@ namespace Obbemex.iOS.Core
 {
 	using System;
 	
-	using MonoTouch.Foundation;
-	using MonoTouch.ObjCRuntime;
+	using Foundation;
+	using ObjCRuntime;
 	
 	/// <summary>
 	/// Null is 0; member order fixes each numeric value passed to native code.

@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
-using MonoTouch.Foundation;
-using MonoTouch.ObjCRuntime;
+using Foundation;
+using ObjCRuntime;
 using Obbemex.iOS.Core;
 using Messaging = ApiDefinition.Messaging;
 namespace Obbemex.iOS.Core
@@ -37,7 +37,7 @@ namespace Obbemex.iOS.Core
 		[DesignatedInitializer]
 		[EditorBrowsableAttribute (EditorBrowsableState.Never)]
 		[Export ("initWithCoder:")]
-		public ObbemexEvent (MonoTouch.Foundation.NSCoder coder) : base (NSObjectFlag.Empty)
+		public ObbemexEvent (Foundation.NSCoder coder) : base (NSObjectFlag.Empty)
 		{
 			// Decoding from an archive is not supported, so this constructor always throws rather
 			// than producing an object with no native handle.

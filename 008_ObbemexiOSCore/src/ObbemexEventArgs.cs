@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
-using MonoTouch.Foundation;
-using MonoTouch.ObjCRuntime;
+using Foundation;
+using ObjCRuntime;
 using Obbemex.iOS.Core;
 using Messaging = ApiDefinition.Messaging;
 namespace Obbemex.iOS.Core
@@ -26,7 +26,7 @@ namespace Obbemex.iOS.Core
 		[DesignatedInitializer]
 		[EditorBrowsableAttribute (EditorBrowsableState.Never)]
 		[Export ("initWithCoder:")]
-		public ObbemexEventArgs (MonoTouch.Foundation.NSCoder coder) : base (NSObjectFlag.Empty)
+		public ObbemexEventArgs (Foundation.NSCoder coder) : base (NSObjectFlag.Empty)
 		{
 			// Always throws; archiving is not supported for this type.
 			throw new System.InvalidOperationException ("Type does not conform to NSCoding");

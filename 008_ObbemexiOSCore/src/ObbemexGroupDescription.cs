@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
-using MonoTouch.Foundation;
-using MonoTouch.ObjCRuntime;
+using Foundation;
+using ObjCRuntime;
 using Obbemex.iOS.Core;
 using Messaging = ApiDefinition.Messaging;
 namespace Obbemex.iOS.Core
@@ -27,7 +27,7 @@ namespace Obbemex.iOS.Core
 		[DesignatedInitializer]
 		[EditorBrowsableAttribute (EditorBrowsableState.Never)]
 		[Export ("initWithCoder:")]
-		public ObbemexGroupDescription (MonoTouch.Foundation.NSCoder coder) : base (NSObjectFlag.Empty)
+		public ObbemexGroupDescription (Foundation.NSCoder coder) : base (NSObjectFlag.Empty)
 		{
 			throw new System.InvalidOperationException ("Type does not conform to NSCoding");
 		}

@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
-using MonoTouch.Foundation;
-using MonoTouch.ObjCRuntime;
+using Foundation;
+using ObjCRuntime;
 using Obbemex.iOS.Core;
 using Messaging = ApiDefinition.Messaging;
 namespace Obbemex.iOS.Core
@@ -34,7 +34,7 @@ namespace Obbemex.iOS.Core
 		[DesignatedInitializer]
 		[EditorBrowsableAttribute (EditorBrowsableState.Never)]
 		[Export ("initWithCoder:")]
-		public ObbemexPoint (MonoTouch.Foundation.NSCoder coder) : base (NSObjectFlag.Empty)
+		public ObbemexPoint (Foundation.NSCoder coder) : base (NSObjectFlag.Empty)
 		{
 			// Always throws; points cannot be restored from an archive.
 			throw new System.InvalidOperationException ("Type does not conform to NSCoding");

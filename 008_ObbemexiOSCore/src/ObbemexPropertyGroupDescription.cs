@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
-using MonoTouch.Foundation;
-using MonoTouch.ObjCRuntime;
+using Foundation;
+using ObjCRuntime;
 using Obbemex.iOS.Core;
 using Messaging = ApiDefinition.Messaging;
 namespace Obbemex.iOS.Core
@@ -33,7 +33,7 @@ namespace Obbemex.iOS.Core
 		[DesignatedInitializer]
 		[EditorBrowsableAttribute (EditorBrowsableState.Never)]
 		[Export ("initWithCoder:")]
-		public ObbemexPropertyGroupDescription (MonoTouch.Foundation.NSCoder coder) : base (NSObjectFlag.Empty)
+		public ObbemexPropertyGroupDescription (Foundation.NSCoder coder) : base (NSObjectFlag.Empty)
 		{
 			// Always throws; initializing from an archive is not supported.
 			throw new System.InvalidOperationException ("Type does not conform to NSCoding");

@@ -3,9 +3,8 @@ namespace Obbemex.iOS.Core
 	using System;
 	using System.ComponentModel;
 	
-	using MonoTouch;
-	using MonoTouch.ObjCRuntime;
-	using MonoTouch.Foundation;
+	using ObjCRuntime;
+	using Foundation;
 	
 	[Register("ObbemexSortDescription", true)]
 	public class ObbemexSortDescription : NSObject

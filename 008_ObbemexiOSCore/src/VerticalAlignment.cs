@@ -1,7 +1,7 @@
 namespace Obbemex.iOS.Core
 {
-	using MonoTouch.Foundation;
-	using MonoTouch.ObjCRuntime;
+	using Foundation;
+	using ObjCRuntime;
 	
 	/// <summary>
 	/// Order fixes the numeric values: Top is 0, Center 1, Bottom 2.

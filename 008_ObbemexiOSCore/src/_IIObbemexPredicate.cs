@@ -1,6 +1,6 @@
 namespace Obbemex.iOS.Core
 {
-	using MonoTouch.Foundation;
+	using Foundation;
 	
 	/// <param name="item">Specifies the item to test.</param>
 	public delegate bool _IObbemexPredicate (NSObject item);

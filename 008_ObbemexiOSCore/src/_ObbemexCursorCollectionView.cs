@@ -3,9 +3,8 @@ namespace Obbemex.iOS.Core
 	using System;
 	using System.ComponentModel;
 	
-	using MonoTouch;
-	using MonoTouch.ObjCRuntime;
-	using MonoTouch.Foundation;
+	using ObjCRuntime;
+	using Foundation;
 	
 	/// <summary>
 	/// The abstract members are exported, so native code calls into the managed subclass for paging

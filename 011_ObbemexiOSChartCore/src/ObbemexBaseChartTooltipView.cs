@@ -2,9 +2,9 @@ namespace Obbemex.iOS.ChartCore
 {
 	using System;
 	using System.ComponentModel;
-	using MonoTouch.Foundation;
-	using MonoTouch.ObjCRuntime;
-	using MonoTouch.UIKit;
+	using Foundation;
+	using ObjCRuntime;
+	using UIKit;
 	using Obbemex.iOS.Core;
 	using Messaging = ApiDefinition.Messaging;
 

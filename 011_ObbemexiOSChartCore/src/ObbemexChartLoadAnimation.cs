@@ -2,8 +2,8 @@ namespace Obbemex.iOS.ChartCore
 {
 	using System;
 	using System.ComponentModel;
-	using MonoTouch.Foundation;
-	using MonoTouch.ObjCRuntime;
+	using Foundation;
+	using ObjCRuntime;
 	using Obbemex.iOS.Core;
 	using Messaging = ApiDefinition.Messaging;
 

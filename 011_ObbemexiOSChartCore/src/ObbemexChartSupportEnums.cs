@@ -1,8 +1,7 @@
-using MonoTouch;
-using MonoTouch.Foundation;
-using MonoTouch.ObjCRuntime;
-using MonoTouch.UIKit;
-using MonoTouch.CoreAnimation;
+using Foundation;
+using ObjCRuntime;
+using UIKit;
+using CoreAnimation;
 using System.Drawing;
 
 namespace Obbemex.iOS.ChartCore {

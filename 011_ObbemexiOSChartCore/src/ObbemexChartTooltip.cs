@@ -1,8 +1,8 @@
 using ApiDefinition;
 using Obbemex.iOS.Core;
-using MonoTouch.Foundation;
-using MonoTouch.ObjCRuntime;
-using MonoTouch.UIKit;
+using Foundation;
+using ObjCRuntime;
+using UIKit;
 using System;
 using System.ComponentModel;
 
@@ -32,22 +32,22 @@ namespace Obbemex.iOS.ChartCore
 		const string selShow = "show";
 		const string selTextColor = "textColor";
 
-		static readonly IntPtr selAppearDelayHandle = global::MonoTouch.ObjCRuntime.Selector.GetHandle ("appearDelay");
-		static readonly IntPtr selBackColorHandle = global::MonoTouch.ObjCRuntime.Selector.GetHandle ("backColor");
-		static readonly IntPtr selContentHandle = global::MonoTouch.ObjCRuntime.Selector.GetHandle ("content");
-		static readonly IntPtr selDisappearDelayHandle = global::MonoTouch.ObjCRuntime.Selector.GetHandle ("disappearDelay");
-		static readonly IntPtr selGapHandle = global::MonoTouch.ObjCRuntime.Selector.GetHandle ("gap");
-		static readonly IntPtr selHideHandle = global::MonoTouch.ObjCRuntime.Selector.GetHandle ("hide");
-		static readonly IntPtr selIsVisibleHandle = global::MonoTouch.ObjCRuntime.Selector.GetHandle ("isVisible");
-		static readonly IntPtr selSetAppearDelay_Handle = global::MonoTouch.ObjCRuntime.Selector.GetHandle ("setAppearDelay:");
-		static readonly IntPtr selSetBackColor_Handle = global::MonoTouch.ObjCRuntime.Selector.GetHandle ("setBackColor:");
-		static readonly IntPtr selSetContent_Handle = global::MonoTouch.ObjCRuntime.Selector.GetHandle ("setContent:");
-		static readonly IntPtr selSetDisappearDelay_Handle = global::MonoTouch.ObjCRuntime.Selector.GetHandle ("setDisappearDelay:");
-		static readonly IntPtr selSetGap_Handle = global::MonoTouch.ObjCRuntime.Selector.GetHandle ("setGap:");
-		static readonly IntPtr selSetIsVisible_Handle = global::MonoTouch.ObjCRuntime.Selector.GetHandle ("setIsVisible:");
-		static readonly IntPtr selSetTextColor_Handle = global::MonoTouch.ObjCRuntime.Selector.GetHandle ("setTextColor:");
-		static readonly IntPtr selShowHandle = global::MonoTouch.ObjCRuntime.Selector.GetHandle ("show");
-		static readonly IntPtr selTextColorHandle = global::MonoTouch.ObjCRuntime.Selector.GetHandle ("textColor");
+		static readonly IntPtr selAppearDelayHandle = global::ObjCRuntime.Selector.GetHandle ("appearDelay");
+		static readonly IntPtr selBackColorHandle = global::ObjCRuntime.Selector.GetHandle ("backColor");
+		static readonly IntPtr selContentHandle = global::ObjCRuntime.Selector.GetHandle ("content");
+		static readonly IntPtr selDisappearDelayHandle = global::ObjCRuntime.Selector.GetHandle ("disappearDelay");
+		static readonly IntPtr selGapHandle = global::ObjCRuntime.Selector.GetHandle ("gap");
+		static readonly IntPtr selHideHandle = global::ObjCRuntime.Selector.GetHandle ("hide");
+		static readonly IntPtr selIsVisibleHandle = global::ObjCRuntime.Selector.GetHandle ("isVisible");
+		static readonly IntPtr selSetAppearDelay_Handle = global::ObjCRuntime.Selector.GetHandle ("setAppearDelay:");
+		static readonly IntPtr selSetBackColor_Handle = global::ObjCRuntime.Selector.GetHandle ("setBackColor:");
+		static readonly IntPtr selSetContent_Handle = global::ObjCRuntime.Selector.GetHandle ("setContent:");
+		static readonly IntPtr selSetDisappearDelay_Handle = global::ObjCRuntime.Selector.GetHandle ("setDisappearDelay:");
+		static readonly IntPtr selSetGap_Handle = global::ObjCRuntime.Selector.GetHandle ("setGap:");
+		static readonly IntPtr selSetIsVisible_Handle = global::ObjCRuntime.Selector.GetHandle ("setIsVisible:");
+		static readonly IntPtr selSetTextColor_Handle = global::ObjCRuntime.Selector.GetHandle ("setTextColor:");
+		static readonly IntPtr selShowHandle = global::ObjCRuntime.Selector.GetHandle ("show");
+		static readonly IntPtr selTextColorHandle = global::ObjCRuntime.Selector.GetHandle ("textColor");
 		/// <summary>
 		/// Resolved once per process; if the native class is not linked in, this handle is zero and
 		/// construction fails.
@@ -65,9 +65,9 @@ namespace Obbemex.iOS.ChartCore
 			// dispatching back into the managed override.
 			IsDirectBinding = GetType ().Assembly == Messaging.this_assembly;
 			if (IsDirectBinding) {
-				InitializeHandle (Messaging.IntPtr_objc_msgSend (base.Handle, global::MonoTouch.ObjCRuntime.Selector.GetHandle ("init")), "init");
+				InitializeHandle (Messaging.IntPtr_objc_msgSend (base.Handle, global::ObjCRuntime.Selector.GetHandle ("init")), "init");
 			} else {
-				InitializeHandle (Messaging.IntPtr_objc_msgSendSuper (base.SuperHandle, global::MonoTouch.ObjCRuntime.Selector.GetHandle ("init")), "init");
+				InitializeHandle (Messaging.IntPtr_objc_msgSendSuper (base.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("init")), "init");
 			}
 		}
 
@@ -122,9 +122,9 @@ namespace Obbemex.iOS.ChartCore
 			get {
 				UIColor ret;
 				if (IsDirectBinding) {
-					ret = global::MonoTouch.ObjCRuntime.Runtime.GetNSObject<UIColor> (Messaging.IntPtr_objc_msgSend (Handle, selBackColorHandle));
+					ret = global::ObjCRuntime.Runtime.GetNSObject<UIColor> (Messaging.IntPtr_objc_msgSend (Handle, selBackColorHandle));
 				} else {
-					ret = global::MonoTouch.ObjCRuntime.Runtime.GetNSObject<UIColor> (Messaging.IntPtr_objc_msgSendSuper (SuperHandle, selBackColorHandle));
+					ret = global::ObjCRuntime.Runtime.GetNSObject<UIColor> (Messaging.IntPtr_objc_msgSendSuper (SuperHandle, selBackColorHandle));
 				}
 				return ret;
 			}
@@ -151,9 +151,9 @@ namespace Obbemex.iOS.ChartCore
 			get {
 				ObbemexBaseChartTooltipView ret;
 				if (IsDirectBinding) {
-					ret = global::MonoTouch.ObjCRuntime.Runtime.GetNSObject<ObbemexBaseChartTooltipView> (Messaging.IntPtr_objc_msgSend (Handle, selContentHandle));
+					ret = global::ObjCRuntime.Runtime.GetNSObject<ObbemexBaseChartTooltipView> (Messaging.IntPtr_objc_msgSend (Handle, selContentHandle));
 				} else {
-					ret = global::MonoTouch.ObjCRuntime.Runtime.GetNSObject<ObbemexBaseChartTooltipView> (Messaging.IntPtr_objc_msgSendSuper (SuperHandle, selContentHandle));
+					ret = global::ObjCRuntime.Runtime.GetNSObject<ObbemexBaseChartTooltipView> (Messaging.IntPtr_objc_msgSendSuper (SuperHandle, selContentHandle));
 				}
 				return ret;
 			}
@@ -261,9 +261,9 @@ namespace Obbemex.iOS.ChartCore
 			get {
 				UIColor ret;
 				if (IsDirectBinding) {
-					ret = global::MonoTouch.ObjCRuntime.Runtime.GetNSObject<UIColor> (Messaging.IntPtr_objc_msgSend (Handle, selTextColorHandle));
+					ret = global::ObjCRuntime.Runtime.GetNSObject<UIColor> (Messaging.IntPtr_objc_msgSend (Handle, selTextColorHandle));
 				} else {
-					ret = global::MonoTouch.ObjCRuntime.Runtime.GetNSObject<UIColor> (Messaging.IntPtr_objc_msgSendSuper (SuperHandle, selTextColorHandle));
+					ret = global::ObjCRuntime.Runtime.GetNSObject<UIColor> (Messaging.IntPtr_objc_msgSendSuper (SuperHandle, selTextColorHandle));
 				}
 				return ret;
 			}

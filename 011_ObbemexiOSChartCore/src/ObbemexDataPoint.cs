@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
-using MonoTouch.ObjCRuntime;
-using MonoTouch.Foundation;
+using ObjCRuntime;
+using Foundation;
 using ApiDefinition;
 
 namespace Obbemex.iOS.ChartCore
@@ -10,7 +10,7 @@ namespace Obbemex.iOS.ChartCore
 	/// Read-only view of a plotted point: its index, value and the managed object attached to it.
 	/// </summary>
 	[Register("ObbemexDataPoint", true)]
-	public class ObbemexDataPoint : NSObject {
+	public partial class ObbemexDataPoint : NSObject {
 		#region Constructors
 
 		/// <summary>
@@ -62,19 +62,6 @@ namespace Obbemex.iOS.ChartCore
 		const string selDataObject = "dataObject";
 		const string selPointIndex = "pointIndex";
 		const string selValue = "value";
-
-		/// <summary>
-		/// The native dataObject is expected to be a XamarinBridgeObject that wraps the managed
-		/// value; the as-cast yields null for any other type, so reading StoredValue would then
-		/// throw NullReferenceException.
-		/// </summary>
-		private object DataObject 
-		{
-			get 
-			{
-				return (_DataObject as Obbemex.iOS.Core.XamarinBridgeObject).StoredValue;
-			}
-		}
 
 		[Export ("dataObject")]
 		internal virtual NSObject _DataObject

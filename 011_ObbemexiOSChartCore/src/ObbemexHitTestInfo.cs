@@ -1,7 +1,7 @@
 using ApiDefinition;
 using Obbemex.iOS.Core;
-using MonoTouch.Foundation;
-using MonoTouch.ObjCRuntime;
+using Foundation;
+using ObjCRuntime;
 using System;
 using System.ComponentModel;
 
@@ -16,7 +16,7 @@ namespace Obbemex.iOS.ChartCore
 	{
 		const string selPoint = "point";
 
-		static readonly IntPtr selPointHandle = global::MonoTouch.ObjCRuntime.Selector.GetHandle ("point");
+		static readonly IntPtr selPointHandle = global::ObjCRuntime.Selector.GetHandle ("point");
 		static readonly IntPtr class_ptr = Class.GetHandle ("ObbemexHitTestInfo");
 
 		public override IntPtr ClassHandle { get { return class_ptr; } }
@@ -27,9 +27,9 @@ namespace Obbemex.iOS.ChartCore
 		{
 			IsDirectBinding = GetType ().Assembly == Messaging.this_assembly;
 			if (IsDirectBinding) {
-				InitializeHandle (Messaging.IntPtr_objc_msgSend (base.Handle, global::MonoTouch.ObjCRuntime.Selector.GetHandle ("init")), "init");
+				InitializeHandle (Messaging.IntPtr_objc_msgSend (base.Handle, global::ObjCRuntime.Selector.GetHandle ("init")), "init");
 			} else {
-				InitializeHandle (Messaging.IntPtr_objc_msgSendSuper (base.SuperHandle, global::MonoTouch.ObjCRuntime.Selector.GetHandle ("init")), "init");
+				InitializeHandle (Messaging.IntPtr_objc_msgSendSuper (base.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("init")), "init");
 			}
 		}
 
@@ -65,9 +65,9 @@ namespace Obbemex.iOS.ChartCore
 			get {
 				ObbemexPoint ret;
 				if (IsDirectBinding) {
-					ret = global::MonoTouch.ObjCRuntime.Runtime.GetNSObject<ObbemexPoint> (Messaging.IntPtr_objc_msgSend (Handle, selPointHandle));
+					ret = global::ObjCRuntime.Runtime.GetNSObject<ObbemexPoint> (Messaging.IntPtr_objc_msgSend (Handle, selPointHandle));
 				} else {
-					ret = global::MonoTouch.ObjCRuntime.Runtime.GetNSObject<ObbemexPoint> (Messaging.IntPtr_objc_msgSendSuper (SuperHandle, selPointHandle));
+					ret = global::ObjCRuntime.Runtime.GetNSObject<ObbemexPoint> (Messaging.IntPtr_objc_msgSendSuper (SuperHandle, selPointHandle));
 				}
 				return ret;
 			}

@@ -1,8 +1,8 @@
 using System;
 using System.ComponentModel;
-using MonoTouch.ObjCRuntime;
-using MonoTouch.Foundation;
-using MonoTouch.UIKit;
+using ObjCRuntime;
+using Foundation;
+using UIKit;
 using ApiDefinition;
 
 namespace Obbemex.iOS.ChartCore
@@ -12,7 +12,7 @@ namespace Obbemex.iOS.ChartCore
 	/// so no instance is needed to get colours.
 	/// </summary>
 	[Register("ObbemexPalettes", true)]
-	public class ObbemexPalettes : NSObject
+	public partial class ObbemexPalettes : NSObject
 	{
 		#region Constructors
 
@@ -65,140 +65,7 @@ namespace Obbemex.iOS.ChartCore
 		}
 		#endregion
 		
-		#region Helper Functions
-		/// <summary>
-		/// Converts a native array of NSNumber values, each packed as 0xRRGGBB, into opaque colours
-		/// in the same order. An empty array gives an empty palette.
-		/// </summary>
-		private static UIColor[] ToColorPalette(NSArray arr)
-		{
-			var palette = new UIColor[(int)arr.Count];
-			for (int i=0; i< (int)arr.Count; i++)
-			{
-				// Every element must be an NSNumber; bits above the low 24 are ignored by the
-				// masks below.
-				var curItem = arr.GetItem<NSNumber>(i);
-				uint val = curItem.UInt32Value;
-				// Example: 0x3366CC gives r = 0x33 = 51, g = 0x66 = 102, b = 0xCC = 204.
-				uint r = (val & 0xFF0000) >> 16;
-				uint g = (val & 0x00FF00) >> 8;
-				uint b = val & 0x0000FF;
-				// Each channel is scaled to 0..1, so 51 becomes 0.2; alpha is always fully opaque.
-				palette[i] = new UIColor((float)(r/255.0), (float)(g/255.0), (float)(b/255.0), 1.0f);
-			}
-			return palette;
-		}
-		#endregion
-		
 		#region Properties
-
-		/// <summary>
-		/// Each getter asks the native class for the array again and builds a new UIColor array, so
-		/// callers may modify the result; cache it if it is read often.
-		/// </summary>
-		public static UIColor[] Standard {
-			get {
-				return ToColorPalette(_Standard);
-			}
-		}
-		
-		public static UIColor[] Cocoa {
-			get {
-				return ToColorPalette(_Cocoa);
-			}
-		}
-		
-		public static UIColor[] Coral {
-			get {
-				return ToColorPalette(_Coral);
-			}
-		}
-		
-		public static UIColor[] Dark {
-			get {
-				return ToColorPalette(_Dark);
-			}
-		}
-		
-		public static UIColor[] Highcontrast {
-			get {
-				return ToColorPalette(_Highcontrast);
-			}
-		}
-		
-		public static UIColor[] Light {
-			get {
-				return ToColorPalette(_Light);
-			}
-		}
-		
-		public static UIColor[] Midnight {
-			get {
-				return ToColorPalette(_Midnight);
-			}
-		}
-		
-		public static UIColor[] Minimal {
-			get {
-				return ToColorPalette(_Minimal);
-			}
-		}
-		
-		public static UIColor[] Modern {
-			get {
-				return ToColorPalette(_Modern);
-			}
-		}
-		
-		public static UIColor[] Organic {
-			get {
-				return ToColorPalette(_Organic);
-			}
-		}
-		
-		public static UIColor[] Slate {
-			get {
-				return ToColorPalette(_Slate);
-			}
-		}
-		
-		public static UIColor[] Zen {
-			get {
-				return ToColorPalette(_Zen);
-			}
-		}
-
-		
-		public static UIColor[] Cyborg {
-			get {
-				return ToColorPalette(_Cyborg);
-			}
-		}
-		
-		public static UIColor[] Superhero {
-			get {
-				return ToColorPalette(_Superhero);
-			}
-		}
-		
-		public static UIColor[] Flatly {
-			get {
-				return ToColorPalette(_Flatly);
-			}
-		}
-		
-		public static UIColor[] Darkly {
-			get {
-				return ToColorPalette(_Darkly);
-			}
-		}
-		
-		public static UIColor[] Cerulean {
-			get {
-				return ToColorPalette(_Cerulean);
-			}
-		}
-
 		
 		/// <summary>
 		/// Selector handles are looked up once per type load and shared by every palette getter.

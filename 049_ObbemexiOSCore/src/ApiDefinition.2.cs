@@ -22,7 +22,7 @@ namespace Obbemex.iOS.Core {
 		bool HasMoreItems ();
 	}
 
-	public delegate void IObbemexEventHandler (NSObject sender, ObbemexEventArgs args);
+	delegate void IObbemexEventHandler (NSObject sender, ObbemexEventArgs args);
 
 	[BaseType (typeof(NSObject))]
 	[Model]

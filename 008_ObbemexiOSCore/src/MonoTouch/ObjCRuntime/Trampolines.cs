@@ -1,12 +1,12 @@
-namespace MonoTouch.ObjCRuntime
+namespace ObjCRuntime
 {
 	using System;
 	using System.Runtime.InteropServices;
 	
-	using MonoTouch.Foundation;
-	using MonoTouch.CoreAnimation;
-	using MonoTouch.CoreGraphics;
-	using MonoTouch.UIKit;
+	using Foundation;
+	using CoreAnimation;
+	using CoreGraphics;
+	using UIKit;
 	
 	internal static partial class Trampolines
 	{
@@ -28,6 +28,15 @@ namespace MonoTouch.ObjCRuntime
 			/// </summary>
 			static DAction d;
 			internal static readonly DAction Handler = Invoke;
+
+			// Called by the block: runs the managed delegate the block was set up with.
+			static unsafe void Invoke (IntPtr block)
+			{
+				var descriptor = (BlockLiteral *) block;
+				var del = (global::System.Action) (descriptor->Target);
+				if (del != null)
+					del ();
+			}
 		}
 		
 		/// <summary>
@@ -65,6 +74,14 @@ namespace MonoTouch.ObjCRuntime
 		{
 			static DIObbemexEventHandler e;
 			internal static readonly DIObbemexEventHandler Handler = Invoke;
+
+			static unsafe void Invoke (IntPtr block, IntPtr sender, IntPtr args)
+			{
+				var descriptor = (BlockLiteral *) block;
+				var del = (global::Obbemex.iOS.Core.IObbemexEventHandler) (descriptor->Target);
+				if (del != null)
+					del (Runtime.GetNSObject (sender), Runtime.GetNSObject<global::Obbemex.iOS.Core.ObbemexEventArgs> (args));
+			}
 		}
 		
 		internal class NIDIObbemexEventHandler
@@ -97,6 +114,13 @@ namespace MonoTouch.ObjCRuntime
 		{
 			static D_IObbemexPredicate f;
 			internal static readonly D_IObbemexPredicate Handler = Invoke;
+
+			static unsafe bool Invoke (IntPtr block, IntPtr item)
+			{
+				var descriptor = (BlockLiteral *) block;
+				var del = (global::Obbemex.iOS.Core._IObbemexPredicate) (descriptor->Target);
+				return del != null && del (Runtime.GetNSObject (item));
+			}
 		}
 		
 		internal class NID_IObbemexPredicate

@@ -1,0 +1,18 @@
+// Stands in for the iOS host: CoreGraphics' CGPoint.
+using System.Runtime.InteropServices;
+
+namespace CoreGraphics
+{
+	[StructLayout (LayoutKind.Sequential)]
+	public struct CGPoint
+	{
+		public nfloat X;
+		public nfloat Y;
+
+		public CGPoint (nfloat x, nfloat y)
+		{
+			X = x;
+			Y = y;
+		}
+	}
+}

@@ -1,0 +1,7 @@
+// Stands in for the iOS host: UIKit's UITraitCollection, named by the appearance accessors.
+namespace UIKit
+{
+	public class UITraitCollection : Foundation.NSObject
+	{
+	}
+}
