@@ -167,11 +167,12 @@ namespace Obbemex.Core
 
         /// <summary>
         /// Returns 0, not the identity scale of 1, when the RenderTransform is not a
-        /// CompositeTransform.
+        /// CompositeTransform. The casts go through object because WPF's Transform, which stands in
+        /// for the phone's here, is no base of CompositeTransform.
         /// </summary>
         public static double GetRenderScaleX(this FrameworkElement elem)
         {
-            var transform = elem.RenderTransform as CompositeTransform;
+            var transform = (object)elem.RenderTransform as CompositeTransform;
             if (transform != null)
             {
                 return transform.ScaleX;
@@ -181,7 +182,7 @@ namespace Obbemex.Core
 
         public static double GetRenderScaleY(this FrameworkElement elem)
         {
-            var transform = elem.RenderTransform as CompositeTransform;
+            var transform = (object)elem.RenderTransform as CompositeTransform;
             if (transform != null)
             {
                 return transform.ScaleY;
@@ -195,7 +196,7 @@ namespace Obbemex.Core
         /// </summary>
         public static void SetRenderScaleX(this FrameworkElement elem, double scaleX)
         {
-            var transform = elem.RenderTransform as CompositeTransform;
+            var transform = (object)elem.RenderTransform as CompositeTransform;
             if (transform != null)
             {
                 transform.ScaleX = scaleX;
@@ -204,7 +205,7 @@ namespace Obbemex.Core
 
         public static void SetRenderScaleY(this FrameworkElement elem, double scaleY)
         {
-            var transform = elem.RenderTransform as CompositeTransform;
+            var transform = (object)elem.RenderTransform as CompositeTransform;
             if (transform != null)
             {
                 transform.ScaleY = scaleY;
@@ -213,7 +214,7 @@ namespace Obbemex.Core
 
         public static void SetRenderScale(this FrameworkElement elem, double scaleX, double scaleY)
         {
-            var transform = elem.RenderTransform as CompositeTransform;
+            var transform = (object)elem.RenderTransform as CompositeTransform;
             if (transform != null)
             {
                 transform.ScaleX = scaleX;
@@ -223,7 +224,7 @@ namespace Obbemex.Core
 
         public static double GetRenderTranslateX(this FrameworkElement elem)
         {
-            var transform = elem.RenderTransform as CompositeTransform;
+            var transform = (object)elem.RenderTransform as CompositeTransform;
             if (transform != null)
             {
                 return transform.TranslateX;
@@ -233,7 +234,7 @@ namespace Obbemex.Core
 
         public static double GetRenderTranslateY(this FrameworkElement elem)
         {
-            var transform = elem.RenderTransform as CompositeTransform;
+            var transform = (object)elem.RenderTransform as CompositeTransform;
             if (transform != null)
             {
                 return transform.TranslateY;
@@ -243,7 +244,7 @@ namespace Obbemex.Core
 
         public static void SetRenderTranslateX(this FrameworkElement elem, double translateX)
         {
-            var transform = elem.RenderTransform as CompositeTransform;
+            var transform = (object)elem.RenderTransform as CompositeTransform;
             if (transform != null)
             {
                 transform.TranslateX = translateX;
@@ -252,7 +253,7 @@ namespace Obbemex.Core
 
         public static void SetRenderTranslateY(this FrameworkElement elem, double translateY)
         {
-            var transform = elem.RenderTransform as CompositeTransform;
+            var transform = (object)elem.RenderTransform as CompositeTransform;
             if (transform != null)
             {
                 transform.TranslateY = translateY;
@@ -261,7 +262,7 @@ namespace Obbemex.Core
 
         public static void SetRenderTranslate(this FrameworkElement elem, double translateX, double translateY)
         {
-            var transform = elem.RenderTransform as CompositeTransform;
+            var transform = (object)elem.RenderTransform as CompositeTransform;
             if (transform != null)
             {
                 transform.TranslateX = translateX;

@@ -23,7 +23,7 @@ namespace Obbemex.Core
 
         public static Boolean IsInertial(this ObbemexDragHelperMode mode)
         {
-            return (((Byte)mode) & ((Byte)ObbemexDragHelperMode.IsInertial)) == (Byte)ObbemexDragHelperMode.IsInertial;
+            return (((Byte)mode) & ((Byte)ObbemexDragHelperMode.Inertia)) == (Byte)ObbemexDragHelperMode.Inertia;
         }
 
         public static Boolean TranslateRailX(this ObbemexDragHelperMode mode)

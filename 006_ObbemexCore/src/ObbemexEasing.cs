@@ -82,6 +82,11 @@ namespace Obbemex.Core
             {
                 return 1 - _easing(1 - normalizedTime);
             }
+
+            protected override Freezable CreateInstanceCore()
+            {
+                return new EasingFunc(_easing);
+            }
         }
     }
 }
