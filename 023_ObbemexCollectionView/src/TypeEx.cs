@@ -5,7 +5,7 @@ using System.Reflection;
 
 namespace Obbemex.Core
 {
-    internal static class TypeEx
+    internal static partial class TypeEx
     {
         /// <summary>
         /// Returns the item type of a sequence: the T of the IEnumerable&lt;T&gt; it implements, or,

@@ -23,7 +23,7 @@ namespace Obbemex.Forms.FlexGrid
 		/// row is created.
 		/// </summary>
 		public static readonly BindableProperty HeightProperty = BindablePropertyEx.Create<FlexGridDetailProvider, double>(p => p.Height, double.NaN);
-		public static readonly BindableProperty RowDetailTemplateProperty = BindablePropertyEx.Create<FlexGridDetailProvider, DataTemplate>(p => p.RowDetailTemplate);
+		public static readonly BindableProperty RowDetailTemplateProperty = BindablePropertyEx.Create<FlexGridDetailProvider, DataTemplate>(p => p.RowDetailTemplate, null);
 		public static readonly BindableProperty DetailVisibilityModeProperty = BindablePropertyEx.Create<FlexGridDetailProvider, GridDetailVisibilityMode>(p => p.DetailVisibilityMode, GridDetailVisibilityMode.ExpandMultiple);
 		public static readonly BindableProperty ShowExpandButtonProperty = BindablePropertyEx.Create<FlexGridDetailProvider, bool>(p => p.ShowExpandButton, true, propertyChanged : OnShowExpandButtonChanged);
 

@@ -289,7 +289,7 @@ namespace Obbemex.Forms.FlexGrid
         {
             try
             {
-                if (Mode == FullTextFilterMode.WhenTextChanged)
+                if (Mode == FullTextFilterMode.WhileTyping)
                 {
                     if (Grid != null)
                     {

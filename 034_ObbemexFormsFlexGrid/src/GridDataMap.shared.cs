@@ -14,7 +14,7 @@ namespace Obbemex.Forms.FlexGrid
   /// </summary>
   public class GridDataMap : BindableObject
   {
-    public static readonly BindableProperty ItemsSourceProperty = BindablePropertyEx.Create((GridDataMap p) => p.ItemsSource);
+    public static readonly BindableProperty ItemsSourceProperty = BindablePropertyEx.Create((GridDataMap p) => p.ItemsSource, null);
     public static readonly BindableProperty SelectedValuePathProperty = BindablePropertyEx.Create((GridDataMap p) => p.SelectedValuePath, "");
     public static readonly BindableProperty DisplayMemberPathProperty = BindablePropertyEx.Create((GridDataMap p) => p.DisplayMemberPath, "");
 

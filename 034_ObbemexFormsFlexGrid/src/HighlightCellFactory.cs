@@ -47,8 +47,8 @@ namespace Obbemex.Forms.FlexGrid
             // formatted text.
             base.BindCellContent(cellType, range, cellContent);
 
-            // Only, and always, do text cells.
-            if (cellType == GridCellType.Text)
+            // Only data cells are highlighted, and only when their content is a label.
+            if (cellType == GridCellType.Cell)
             {
                 var text = cellContent as Label;
                 if (text != null)

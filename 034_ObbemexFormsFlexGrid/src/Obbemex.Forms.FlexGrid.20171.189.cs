@@ -10,8 +10,8 @@ namespace Obbemex.Forms.FlexGrid
 	using Xamarin.Forms;
 	
 	/// <summary>
-	/// Starts with Cancel set to true, so a handler must set Cancel to false for the column to be
-	/// generated.
+	/// The base is the grid's own CancelEventArgs, so true makes the event cancelable and Cancel
+	/// starts false; a handler sets Cancel to true to leave the column out.
 	/// </summary>
 	public class GridAutoGeneratingColumnEventArgs : CancelEventArgs
     {
