@@ -6,7 +6,6 @@ namespace Obbemex.iOS.FlexChart {
 		using Obbemex.iOS.Core;
 		using CoreAnimation;
 		using UIKit;
-		using ThirdParty;
 
 	/// <summary>
 	/// Axis direction; the values are passed across as ints.

@@ -6,7 +6,6 @@ namespace Obbemex.iOS.FlexChart {
 		using Obbemex.iOS.Core;
 		using CoreAnimation;
 		using UIKit;
-		using ThirdParty;
 
 	/// <summary>
 	/// Where a data label sits relative to its point; None is 0.

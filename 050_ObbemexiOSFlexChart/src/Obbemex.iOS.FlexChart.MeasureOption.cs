@@ -6,7 +6,6 @@ namespace Obbemex.iOS.FlexChart {
 		using Obbemex.iOS.Core;
 		using CoreAnimation;
 		using UIKit;
-		using ThirdParty;
 
 	/// <summary>
 	/// Which axes a measurement applies to; XY covers both.

@@ -6,7 +6,6 @@ namespace Obbemex.iOS.FlexChart {
 	using Obbemex.iOS.Core;
 	using CoreAnimation;
 	using UIKit;
-	using ThirdParty;
 
 	/// <summary>
 	/// Where the visible window sits within the axis range.

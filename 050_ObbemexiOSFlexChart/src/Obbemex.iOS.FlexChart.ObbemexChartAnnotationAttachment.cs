@@ -6,7 +6,6 @@ namespace Obbemex.iOS.FlexChart {
 	using Obbemex.iOS.Core;
 	using CoreAnimation;
 	using UIKit;
-	using ThirdParty;
 
 	/// <summary>
 	/// How an annotation's location is read; the ordinals must match the native side.

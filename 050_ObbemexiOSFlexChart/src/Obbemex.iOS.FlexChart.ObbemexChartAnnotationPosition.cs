@@ -6,7 +6,6 @@ namespace Obbemex.iOS.FlexChart {
 		using Obbemex.iOS.Core;
 		using CoreAnimation;
 		using UIKit;
-		using ThirdParty;
 
 	/// <summary>
 	/// Annotation placement; listed alphabetically, so Bottom is 0, not None.

@@ -6,7 +6,6 @@ namespace Obbemex.iOS.FlexChart {
 	using Obbemex.iOS.Core;
 	using CoreAnimation;
 	using UIKit;
-	using ThirdParty;
 
 	/// <summary>
 	/// Corner where the marker is shown; Auto, at 0, lets the chart choose.

@@ -6,7 +6,6 @@ namespace Obbemex.iOS.FlexChart {
 	using Obbemex.iOS.Core;
 	using CoreAnimation;
 	using UIKit;
-	using ThirdParty;
 
 	/// <summary>
 	/// Plot and Legend are ints 1 and 2; their order must match the native enum.

@@ -6,7 +6,6 @@ namespace Obbemex.iOS.FlexChart {
 	using Obbemex.iOS.Core;
 	using CoreAnimation;
 	using UIKit;
-	using ThirdParty;
 
 	/// <summary>
 	/// Stacked100pc scales each stack so its parts add up to 100 percent.

@@ -7,7 +7,6 @@ namespace Obbemex.iOS.FlexChart
 	using Obbemex.iOS.Core;
 	using CoreAnimation;
 	using UIKit;
-	using ThirdParty;
 
 	/// <summary>
 	/// Zoom axes; Disabled comes last, so its int value is 3, not 0.

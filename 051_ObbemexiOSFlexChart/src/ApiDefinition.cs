@@ -4,10 +4,10 @@ namespace Obbemex.iOS.FlexChart
 	using System.ComponentModel;
 	using ApiDefinition;
 	using Obbemex.iOS.Core;
-	using MonoTouch.CoreGraphics;
-	using MonoTouch.Foundation;
-	using MonoTouch.ObjCRuntime;
-	using MonoTouch.UIKit;
+	using CoreGraphics;
+	using Foundation;
+	using ObjCRuntime;
+	using UIKit;
 	//
 	// ObbemexChartMarkerBaseView : UIView
 	//

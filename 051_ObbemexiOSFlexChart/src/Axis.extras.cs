@@ -1,6 +1,6 @@
 using System;
 
-using MonoTouch.Foundation;
+using Foundation;
 
 using Obbemex.iOS.Core;
 
@@ -42,7 +42,7 @@ namespace Obbemex.iOS.FlexChart
 				int count = (int)dashes.Count;
 				double[] values = new double[count];
 				for (int index = 0; index < count; index++)
-					values[index] = dashes.GetItem<NSNumber> (index).DoubleValue;
+					values[index] = dashes.GetItem<NSNumber> ((nuint)index).DoubleValue;
 				return values;
 			}
 			set
@@ -70,7 +70,7 @@ namespace Obbemex.iOS.FlexChart
 				int count = (int)dashes.Count;
 				double[] values = new double[count];
 				for (int index = 0; index < count; index++)
-					values[index] = dashes.GetItem<NSNumber> (index).DoubleValue;
+					values[index] = dashes.GetItem<NSNumber> ((nuint)index).DoubleValue;
 				return values;
 			}
 			set

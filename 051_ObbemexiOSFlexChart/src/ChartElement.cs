@@ -3,9 +3,9 @@ using System.ComponentModel;
 
 using ApiDefinition;
 
-using MonoTouch.Foundation;
-using MonoTouch.ObjCRuntime;
-using MonoTouch.UIKit;
+using Foundation;
+using ObjCRuntime;
+using UIKit;
 using Obbemex.iOS.Core;
 
 

@@ -1,6 +1,6 @@
-using MonoTouch.ObjCRuntime;
-using MonoTouch.Foundation;
-using MonoTouch.UIKit;
+using ObjCRuntime;
+using Foundation;
+using UIKit;
 
 
 namespace Obbemex.iOS.FlexChart

@@ -1,11 +1,10 @@
 using System;
 using System.Drawing;
 
-using MonoTouch.ObjCRuntime;
-using MonoTouch.Foundation;
-using MonoTouch.UIKit;
+using ObjCRuntime;
+using Foundation;
+using UIKit;
 
-using Obbemex.iOS.Core.Utilities;
 using Obbemex.iOS.ChartCore;
 using Obbemex.iOS.Core;
 

@@ -1,15 +1,14 @@
 using System;
 
-using MonoTouch.Foundation;
-using MonoTouch.ObjCRuntime;
-using MonoTouch.CoreAnimation;
-using MonoTouch.CoreGraphics;
-using MonoTouch.UIKit;
+using Foundation;
+using ObjCRuntime;
+using CoreAnimation;
+using CoreGraphics;
+using UIKit;
 
 
 using Obbemex.iOS.Core;
 
-using Obbemex.iOS.ChartCore.Common;
 using Obbemex.iOS.ChartCore;
 
 namespace Obbemex.iOS.FlexChart

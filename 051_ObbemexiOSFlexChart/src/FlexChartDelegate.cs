@@ -1,10 +1,9 @@
 using System;
 
-using MonoTouch.ObjCRuntime;
-using MonoTouch.Foundation;
-using MonoTouch.UIKit;
+using ObjCRuntime;
+using Foundation;
+using UIKit;
 
-using Obbemex.iOS.Core.Utilities;
 using Obbemex.iOS.ChartCore;
 using Obbemex.iOS.Core;
 

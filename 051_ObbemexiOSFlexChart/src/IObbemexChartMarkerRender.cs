@@ -1,8 +1,7 @@
-using MonoTouch.ObjCRuntime;
-using MonoTouch.Foundation;
-using MonoTouch.UIKit;
+using ObjCRuntime;
+using Foundation;
+using UIKit;
 
-using Obbemex.iOS.Core.Utilities;
 using Obbemex.iOS.ChartCore;
 
 

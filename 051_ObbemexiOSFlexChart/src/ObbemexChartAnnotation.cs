@@ -1,8 +1,8 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
-using MonoTouch.ObjCRuntime;
-using MonoTouch.Foundation;
+using ObjCRuntime;
+using Foundation;
 
 namespace Obbemex.iOS.FlexChart
 {
@@ -186,9 +186,9 @@ namespace Obbemex.iOS.FlexChart
 				if (IsDirectBinding) {
 					// A new wrapper is created or an existing one reused for the returned handle;
 					// a native nil comes back as null.
-					ret = MonoTouch.ObjCRuntime.Runtime.GetNSObject<Obbemex.iOS.Core.ObbemexPoint> (ApiDefinition.Messaging.IntPtr_objc_msgSend (this.Handle, selOffsetHandle));
+					ret = ObjCRuntime.Runtime.GetNSObject<Obbemex.iOS.Core.ObbemexPoint> (ApiDefinition.Messaging.IntPtr_objc_msgSend (this.Handle, selOffsetHandle));
 				} else {
-					ret = MonoTouch.ObjCRuntime.Runtime.GetNSObject<Obbemex.iOS.Core.ObbemexPoint> (ApiDefinition.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, selOffsetHandle));
+					ret = ObjCRuntime.Runtime.GetNSObject<Obbemex.iOS.Core.ObbemexPoint> (ApiDefinition.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, selOffsetHandle));
 				}
 				return ret;
 			}
@@ -211,9 +211,9 @@ namespace Obbemex.iOS.FlexChart
 			get {
 				Obbemex.iOS.Core.ObbemexPoint ret;
 				if (IsDirectBinding) {
-					ret = MonoTouch.ObjCRuntime.Runtime.GetNSObject<Obbemex.iOS.Core.ObbemexPoint> (ApiDefinition.Messaging.IntPtr_objc_msgSend (this.Handle, selPointHandle));
+					ret = ObjCRuntime.Runtime.GetNSObject<Obbemex.iOS.Core.ObbemexPoint> (ApiDefinition.Messaging.IntPtr_objc_msgSend (this.Handle, selPointHandle));
 				} else {
-					ret = MonoTouch.ObjCRuntime.Runtime.GetNSObject<Obbemex.iOS.Core.ObbemexPoint> (ApiDefinition.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, selPointHandle));
+					ret = ObjCRuntime.Runtime.GetNSObject<Obbemex.iOS.Core.ObbemexPoint> (ApiDefinition.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, selPointHandle));
 				}
 				return ret;
 			}
@@ -297,9 +297,9 @@ namespace Obbemex.iOS.FlexChart
 				// A native nil string is expected to come back as null, so callers must handle
 				// null even though the setter refuses it.
 				if (IsDirectBinding) {
-					return MonoTouch.Foundation.NSString.FromHandle (ApiDefinition.Messaging.IntPtr_objc_msgSend (this.Handle, selTooltipTextHandle));
+					return Foundation.NSString.FromHandle (ApiDefinition.Messaging.IntPtr_objc_msgSend (this.Handle, selTooltipTextHandle));
 				} else {
-					return MonoTouch.Foundation.NSString.FromHandle (ApiDefinition.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, selTooltipTextHandle));
+					return Foundation.NSString.FromHandle (ApiDefinition.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, selTooltipTextHandle));
 				}
 			}
 			[Export ("setTooltipText:")]
@@ -307,7 +307,7 @@ namespace Obbemex.iOS.FlexChart
 				if (value == null)
 					throw new ArgumentNullException ("value");
 				// A temporary native string is made for the call and is owned by this setter.
-				var arg0 = MonoTouch.Foundation.NSString.CreateNative (value);
+				var arg0 = Foundation.NSString.CreateNative (value);
 				if (IsDirectBinding) {
 					ApiDefinition.Messaging.void_objc_msgSend_IntPtr (this.Handle, selSetTooltipText_Handle, arg0);
 				} else {
@@ -315,7 +315,7 @@ namespace Obbemex.iOS.FlexChart
 				}
 				// The temporary string is released only after both send paths; if the send throws,
 				// this line is skipped and the release does not happen.
-				MonoTouch.Foundation.NSString.ReleaseNative (arg0);
+				Foundation.NSString.ReleaseNative (arg0);
 			}
 		}
 

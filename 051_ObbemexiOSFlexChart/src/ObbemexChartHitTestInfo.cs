@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
-using MonoTouch.Foundation;
-using MonoTouch.ObjCRuntime;
+using Foundation;
+using ObjCRuntime;
 using Obbemex.iOS.ChartCore;
 using Messaging = ApiDefinition.Messaging;
 namespace Obbemex.iOS.FlexChart

@@ -1,8 +1,8 @@
 using System;
 using System.ComponentModel;
-using MonoTouch.Foundation;
-using MonoTouch.ObjCRuntime;
-using MonoTouch.UIKit;
+using Foundation;
+using ObjCRuntime;
+using UIKit;
 using Messaging = ApiDefinition.Messaging;
 namespace Obbemex.iOS.FlexChart
 {

@@ -1,12 +1,10 @@
 using System;
 using System.ComponentModel;
 
-using MonoTouch;
-using MonoTouch.CoreAnimation;
-using MonoTouch.CoreData;
-using MonoTouch.Foundation;
-using MonoTouch.ObjCRuntime;
-using MonoTouch.UIKit;
+using CoreAnimation;
+using Foundation;
+using ObjCRuntime;
+using UIKit;
 
 using ApiDefinition;
 
@@ -194,10 +192,10 @@ namespace Obbemex.iOS.FlexChart
 					return null;
 
 				var rret = new Obbemex.iOS.FlexChart.ObbemexChartDataPoint [ret.Count];
-				for (int i = 0; i < ret.Count; i++) {
+				for (int i = 0; i < (int)ret.Count; i++) {
 					// GetItem wraps each native element as a ObbemexChartDataPoint. The index
 					// order matches the native order.
-					rret [i] = ret.GetItem<Obbemex.iOS.FlexChart.ObbemexChartDataPoint> (i);
+					rret [i] = ret.GetItem<Obbemex.iOS.FlexChart.ObbemexChartDataPoint> ((nuint)i);
 				}
 				return rret;
 			}

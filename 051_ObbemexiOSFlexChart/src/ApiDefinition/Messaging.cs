@@ -2,9 +2,9 @@ using System;
 using System.Runtime.InteropServices;
 
 
-using MonoTouch.Foundation;
-using MonoTouch.ObjCRuntime;
-using MonoTouch.UIKit;
+using Foundation;
+using ObjCRuntime;
+using UIKit;
 using Obbemex.iOS.Core;
 
 

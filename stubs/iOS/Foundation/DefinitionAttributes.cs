@@ -31,7 +31,7 @@ namespace Foundation
 	{
 	}
 
-	[AttributeUsage (AttributeTargets.Parameter | AttributeTargets.Property | AttributeTargets.Method)]
+	[AttributeUsage (AttributeTargets.Parameter | AttributeTargets.Property | AttributeTargets.Method | AttributeTargets.ReturnValue)]
 	public sealed class NullAllowedAttribute : Attribute
 	{
 	}

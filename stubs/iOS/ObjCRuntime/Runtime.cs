@@ -12,7 +12,7 @@ namespace ObjCRuntime
 		SIMULATOR,
 	}
 
-	public static class Runtime
+	public static partial class Runtime
 	{
 		public static Arch Arch = Arch.SIMULATOR;
 

@@ -1,0 +1,12 @@
+// Stands in for the iOS host: Foundation's NSDictionary and NSMutableDictionary, passed through the
+// bindings' font descriptor calls.
+namespace Foundation
+{
+	public class NSDictionary : NSObject
+	{
+	}
+
+	public class NSMutableDictionary : NSDictionary
+	{
+	}
+}
