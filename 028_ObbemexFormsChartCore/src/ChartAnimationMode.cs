@@ -18,6 +18,16 @@ namespace Obbemex.Forms.ChartCore
 
         RightToLeft,
 
-        TopToBottom
+        TopToBottom,
+
+        /// <summary>
+        /// Indicates animation will occur for all series and data points.
+        /// </summary>
+        All,
+
+        /// <summary>
+        /// Indicates animation will occur on only individual series.
+        /// </summary>
+        Series
     }
 }

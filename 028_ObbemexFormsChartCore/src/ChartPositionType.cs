@@ -33,6 +33,31 @@ namespace Obbemex.Forms.ChartCore
         /// <summary>
         /// Indicates to anchor to bottom.
         /// </summary>
-        Bottom
+        Bottom,
+
+        /// <summary>
+        /// Indicates to anchor to the centre.
+        /// </summary>
+        Center,
+
+        /// <summary>
+        /// Indicates to anchor to the far side.
+        /// </summary>
+        Far,
+
+        /// <summary>
+        /// Indicates to anchor to the top right corner.
+        /// </summary>
+        TopRight,
+
+        /// <summary>
+        /// Indicates to move along the radius of a pie.
+        /// </summary>
+        Radial,
+
+        /// <summary>
+        /// Indicates to place within the chart area.
+        /// </summary>
+        Chart
     }
 }

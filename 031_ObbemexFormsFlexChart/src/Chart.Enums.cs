@@ -31,7 +31,16 @@ namespace Obbemex.Forms.FlexChart
         Footer,
         Series,
         SeriesSymbol,
-        Annotation
+        Annotation,
+        AxisXLabels,
+        AxisYLabels,
+        AxisXTitle,
+        AxisYTitle,
+        DataLabel,
+        // The names the Android and iOS renderers give Series, ChartArea and LegendSeries.
+        SeriesPoint = Series,
+        Chart = ChartArea,
+        LegendItem = LegendSeries
     }
 
     /// <summary>
@@ -87,7 +96,16 @@ namespace Obbemex.Forms.FlexChart
     {
         Min,
         Center,
-        Max
+        Max,
+        /// <summary>
+        /// The names the iOS renderer gives Min, Center and Max, and the Android renderer Min and
+        /// Center.
+        /// </summary>
+        Beginning = Min,
+        Middle = Center,
+        End = Max,
+        MinPoint = Min,
+        MiddlePoint = Center
     }
     /// <summary>
     /// Specifies a visibility of a series.
@@ -128,7 +146,11 @@ namespace Obbemex.Forms.FlexChart
         /// <summary>
         /// Stacking is activated and series values are displayed as a percentage from 100 in the range 0 to 1.
         /// </summary>
-        Stacked100pc
+        Stacked100pc,
+        /// <summary>
+        /// The name the app and the Windows Phone renderer give Stacked100pc.
+        /// </summary>
+        Stacked100Pct = Stacked100pc
     }
 
     /// <summary>
@@ -183,7 +205,25 @@ namespace Obbemex.Forms.FlexChart
         /// <summary>
         /// Spline area chart.
         /// </summary>
-        SplineArea
+        SplineArea,
+        /// <summary>
+        /// High-low chart.
+        /// </summary>
+        HighLow,
+        /// <summary>
+        /// Funnel chart.
+        /// </summary>
+        Funnel,
+        /// <summary>
+        /// Fan chart; its tooltip sits beside the element, as for Bar.
+        /// </summary>
+        Fan,
+        /// <summary>
+        /// The names the iOS and Windows Phone renderers give Candle, Hloc and LineSymbols.
+        /// </summary>
+        Candlestick = Candle,
+        HighLowOpenClose = Hloc,
+        LineSymbol = LineSymbols
     }
 
     /// <summary>
@@ -194,6 +234,8 @@ namespace Obbemex.Forms.FlexChart
         X,
         Y,
         XY,
-        Disabled
+        Disabled,
+        // Zooms both axes, pinching from the corners.
+        XYCorners
     }
 }

@@ -9,7 +9,10 @@ namespace Obbemex.Forms.FlexPie
         None,
         Inside,
         Center,
-        Outside
+        Outside,
+        Auto,
+        // The iOS renderer's name for Outside.
+        End = Outside
     }
 
     public class PieDataLabel : ChartDataLabelBase

@@ -9,7 +9,13 @@ namespace Obbemex.Forms.FlexChart.Enums
         BottomRight,
         BottomLeft,
         TopRight,
-        TopLeft
+        TopLeft,
+        // Single sides and the centre, as the iOS renderer maps them.
+        Left,
+        Right,
+        Top,
+        Bottom,
+        Center
     }
 
     /// <summary>

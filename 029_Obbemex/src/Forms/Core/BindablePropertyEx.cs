@@ -60,7 +60,7 @@ namespace Obbemex.Forms.Core
 		/// <typeparam name="TDeclarer">Property owner type.</typeparam>
 		/// <typeparam name="TPropertyType">Property type.</typeparam>
 		public static BindableProperty Create<TDeclarer, TPropertyType>(Expression<Func<TDeclarer, TPropertyType>> getter,
-			TPropertyType defaultValue, Xamarin.Forms.BindingMode defaultBindingMode = Xamarin.Forms.BindingMode.OneWay,
+			TPropertyType defaultValue = default(TPropertyType), Xamarin.Forms.BindingMode defaultBindingMode = Xamarin.Forms.BindingMode.OneWay,
 			Xamarin.Forms.BindableProperty.ValidateValueDelegate<TPropertyType> validateValue = null,
 			Xamarin.Forms.BindableProperty.BindingPropertyChangedDelegate<TPropertyType> propertyChanged = null,
 			Xamarin.Forms.BindableProperty.BindingPropertyChangingDelegate<TPropertyType> propertyChanging = null,

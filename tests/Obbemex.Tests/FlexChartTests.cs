@@ -1,0 +1,129 @@
+using System.Collections.Generic;
+using System.Linq;
+using Obbemex.Forms.ChartCore;
+using Obbemex.Forms.FlexChart;
+using Xamarin.Forms;
+using Xunit;
+
+namespace Obbemex.Tests
+{
+    public class FlexChartTests
+    {
+        class Sale
+        {
+            public string Month { get; set; }
+            public double Amount { get; set; }
+            public Sale Target { get; set; }
+        }
+
+        [Fact]
+        public void SeriesReadTheirValuesFromTheItemsByBindingPath()
+        {
+            TestPlatform.Init();
+            var items = new List<Sale>
+            {
+                new Sale { Month = "Jan", Amount = 3, Target = new Sale { Amount = 4 } },
+                new Sale { Month = "Feb", Amount = 5 }
+            };
+            var chart = new FlexChart { ItemsSource = items, BindingX = "Month" };
+            var sales = new ChartSeries { Name = "Sales", Binding = "Amount" };
+            var targets = new ChartSeries { Name = "Targets", Binding = "Target.Amount" };
+            chart.Series.Add(sales);
+            chart.Series.Add(targets);
+
+            var points = targets.GetDataPoints();
+            Assert.Same(chart, targets.FlexChart);
+            Assert.Equal(new[] { 3d, 5d }, sales.GetDataPoints().Select(p => p.Value));
+            Assert.Equal(new object[] { "Jan", "Feb" }, points.Select(p => p.ValueX));
+            Assert.Equal(4d, points[0].Value);
+            Assert.True(double.IsNaN(points[1].Value));
+            Assert.Same(items[1], points[1].DataObject);
+            Assert.Equal(1, points[1].SeriesIndex);
+        }
+
+        [Fact]
+        public void AFinancialSeriesTakesHighLowOpenCloseFromItsOwnItems()
+        {
+            TestPlatform.Init();
+            var chart = new FlexChart { ItemsSource = new[] { new Sale() } };
+            var series = new ChartSeries
+            {
+                ChartType = ChartType.Candlestick,
+                Binding = "Amount,Target.Amount,Amount,Amount",
+                ItemsSource = new[] { new Sale { Amount = 9, Target = new Sale { Amount = 2 } } }
+            };
+            chart.Series.Add(series);
+
+            var point = series.GetDataPoints().Single();
+            Assert.Equal(new[] { 9d, 2d, 9d, 9d }, new[] { point.High, point.Low, point.Open, point.Close });
+        }
+
+        [Fact]
+        public void TheXAndYAxesLeadTheAxesAndOwnersFollowTheCollections()
+        {
+            TestPlatform.Init();
+            var chart = new FlexChart();
+            var extra = new ChartAxis { AxisType = ChartAxisType.Y, Name = "right" };
+            chart.Axes.Add(extra);
+            var axisX = new ChartAxis(null, ChartAxisType.X);
+            chart.AxisX = axisX;
+
+            Assert.Equal(new[] { axisX, chart.AxisY, extra }, chart.Axes);
+            Assert.Same(chart, axisX.FlexChart);
+            Assert.Same(chart, extra.FlexChart);
+            Assert.True(chart.AxisY.MajorGridVisible);
+            Assert.False(axisX.MajorGridVisible);
+
+            var series = new ChartSeries();
+            chart.Series.Add(series);
+            chart.Series.Remove(series);
+            Assert.Null(series.FlexChart);
+        }
+
+        [Fact]
+        public void HitTestAndSelectionGoToTheRendererOnceThereIsOne()
+        {
+            TestPlatform.Init();
+            var chart = new FlexChart();
+            var first = new ChartSeries();
+            var second = new ChartSeries();
+            chart.Series.Add(first);
+            chart.Series.Add(second);
+            chart.Selection = first;
+            Assert.Null(chart.HitTest(new Point(1, 1)));
+            Assert.Same(first, chart.Selection);
+
+            ChartSeries nativeSelection = null;
+            chart.GetSelectionAction = () => nativeSelection;
+            chart.SetSelectionAction = s => nativeSelection = s;
+            chart.HitTestFunc = p => new ChartHitTestInfo { FlexChart = chart, Point = p };
+            chart.Selection = second;
+            Assert.Same(second, nativeSelection);
+            nativeSelection = first;
+            Assert.Same(first, chart.Selection);
+            Assert.Equal(new Point(2, 3), chart.HitTest(new Point(2, 3)).Point);
+        }
+
+        [Fact]
+        public void TheTooltipShowsItsContentAboveTheElementAndHides()
+        {
+            TestPlatform.Init();
+            var chart = new FlexChart();
+            chart.Layout(new Rectangle(0, 0, 300, 200));
+            var tooltip = (FlexChartTooltip)chart.Tooltip;
+            tooltip.Content = new Label { Text = "12", WidthRequest = 40, HeightRequest = 20 };
+            tooltip.Gap = 5;
+            tooltip.Left = 100;
+            tooltip.Right = 120;
+            tooltip.Top = 50;
+            tooltip.Bottom = 60;
+
+            tooltip.Show();
+            Assert.True(tooltip.IsVisible);
+            Assert.Equal(1, chart.Children.Count(c => c == tooltip));
+            Assert.Equal(new Rectangle(90, 25, 40, 20), tooltip.Bounds);
+            tooltip.Hide();
+            Assert.False(tooltip.IsVisible);
+        }
+    }
+}
