@@ -1,7 +1,7 @@
 // Stands in for the iOS host: Foundation's NSData, returned by bindings that hand back bytes.
 namespace Foundation
 {
-	public class NSData : NSObject
+	public partial class NSData : NSObject
 	{
 	}
 }

@@ -5,7 +5,7 @@ using System.Globalization;
 
 namespace Foundation
 {
-	public class NSValue : NSObject
+	public partial class NSValue : NSObject
 	{
 		internal NSValue ()
 		{

@@ -4,7 +4,7 @@ using Foundation;
 
 namespace UIKit
 {
-	public class UIButton : UIView
+	public partial class UIButton : UIControl
 	{
 		protected UIButton (NSObjectFlag t) : base (t)
 		{

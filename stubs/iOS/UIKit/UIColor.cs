@@ -4,7 +4,7 @@ using Foundation;
 
 namespace UIKit
 {
-	public class UIColor : NSObject
+	public partial class UIColor : NSObject
 	{
 		readonly nfloat red, green, blue, alpha;
 

@@ -4,7 +4,7 @@ using Foundation;
 
 namespace UIKit
 {
-	public class UIView : NSObject
+	public partial class UIView : NSObject
 	{
 		protected UIView (NSObjectFlag t) : base (t)
 		{

@@ -44,7 +44,7 @@ namespace Obbemex.Forms.Core.Platform.iOS
             {
                 switch (dataType)
                 {
-                    case ObbemexDataType.DateTime:
+                    case ObbemexDataType.Date:
                         var localDateTime = TimeZone.CurrentTimeZone.ToLocalTime(new DateTime(2001, 1, 1, 0, 0, 0));
                         var time = localDateTime.AddSeconds(((NSDate)value).SecondsSinceReferenceDate);
 

@@ -4,6 +4,8 @@ using Xamarin.Forms;
 using Obbemex.iOS.Core;
 using System.ComponentModel;
 
+[assembly: ExportRenderer(typeof(Obbemex.Forms.Core.ObbemexCheckBox), typeof(Obbemex.Forms.Core.Platform.iOS.ObbemexCheckBoxRenderer))]
+
 namespace Obbemex.Forms.Core.Platform.iOS
 {
     /// <summary>

@@ -6,6 +6,8 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.iOS;
 using UIKit;
 
+[assembly: ExportRenderer(typeof(Obbemex.Forms.Core.ObbemexToggleButton), typeof(Obbemex.Forms.Core.Platform.iOS.ObbemexToggleButtonRenderer))]
+
 namespace Obbemex.Forms.Core.Platform.iOS
 {
     public class ObbemexToggleButtonRenderer : ViewRenderer<ObbemexToggleButton, Obbemex.iOS.Core.ObbemexButton>

@@ -1,0 +1,82 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Text.RegularExpressions;
+using Foundation;
+using Obbemex.Forms.Core;
+using Obbemex.Forms.Core.Platform.iOS;
+using Obbemex.Forms.Core.Platform.iOS.Extensions;
+using UIKit;
+using Xamarin.Forms;
+using Xamarin.Forms.Internals;
+using Xunit;
+using Native = Obbemex.iOS.Core;
+
+namespace Obbemex.iOS.Tests
+{
+	// The Forms core's iOS part (005) on the iOS stand-ins: its conversions and value formatter. The
+	// renderers' native controls message the Objective-C runtime, which is not here.
+	public class FormsCoreiOSTests
+	{
+		[Fact]
+		public void KeyboardsMapToNativeKeyboardTypes ()
+		{
+			Assert.Equal (UIKeyboardType.EmailAddress, Keyboard.Email.ToNative ());
+			Assert.Equal (UIKeyboardType.NumberPad, Keyboard.Numeric.ToNative ());
+			Assert.Equal (UIKeyboardType.PhonePad, Keyboard.Telephone.ToNative ());
+			Assert.Equal (UIKeyboardType.Url, Keyboard.Url.ToNative ());
+			Assert.Equal (UIKeyboardType.Default, Keyboard.Chat.ToNative ());
+		}
+
+		[Fact]
+		public void ValuesConvertToFoundationAndBack ()
+		{
+			// The callers hand over values typed object.
+			Func<object, Type, object> roundTrip = (value, type) => value.ToNative ().ToObject (type);
+			Assert.Same (NSNull.Null, ((object)null).ToNative ());
+			Assert.Equal ("abc", roundTrip ("abc", typeof (string)));
+			Assert.Equal (5, roundTrip (5, typeof (int)));
+			Assert.Equal (2.5m, roundTrip (2.5m, typeof (decimal)));
+			Assert.Equal ("Friday", roundTrip (DayOfWeek.Friday, typeof (string)));
+			var date = new DateTime (2016, 1, 15, 9, 30, 0, DateTimeKind.Utc);
+			Assert.Equal (date.ToLocalTime (), roundTrip (date, typeof (DateTime)));
+			// A number asked for as a type with no mapping comes back as itself.
+			var number = NSNumber.FromInt32 (3);
+			Assert.Same (number, number.ToObject (typeof (string)));
+			var array = new object [] { "x", 3 }.ToNative ();
+			Assert.Equal (new object [] { "x", 3.0 }, new [] { 0, 1 }.Select (i => array.GetItem<NSObject> ((nuint)i).ToObject (typeof (double))));
+		}
+
+		[Fact]
+		public void FormatterFormatsDatesNumbersAndOtherValues ()
+		{
+			// The formatter's native init needs the Objective-C runtime; its managed peer is made
+			// without it, as the runtime would hand it over.
+			var formatter = (DotNetObbemexValueFormatter)RuntimeHelpers.GetUninitializedObject (typeof (DotNetObbemexValueFormatter));
+			var date = Native.DateTimeExtensions.ToIOS (new DateTime (2016, 1, 15, 9, 30, 0));
+			Assert.Equal ("2016-01-15 09:30", formatter.Format (date, "yyyy-MM-dd HH:mm", Native.ObbemexDataType.Date));
+			Assert.Equal ("042", formatter.Format (NSNumber.FromInt32 (42), "000", Native.ObbemexDataType.Number));
+			Assert.Equal ("x", formatter.Format (new NSString ("x"), "000", Native.ObbemexDataType.String));
+		}
+
+		[Fact]
+		public void RenderersAreExportedForControlsHavingTheirProperties ()
+		{
+			var assembly = typeof (ObbemexCheckBoxRenderer).Assembly;
+			Registrar.RegisterRenderers (assembly.GetCustomAttributes<ExportRendererAttribute> ().ToArray ());
+			var source = AppContext.BaseDirectory;
+			while (!Directory.Exists (Path.Combine (source, "005_ObbemexFormsCore")))
+				source = Path.GetDirectoryName (source);
+			foreach (var control in new [] { typeof (ObbemexCheckBox), typeof (ObbemexToggleButton) }) {
+				var renderer = Registrar.Registered.GetHandlerType (control);
+				Assert.Equal (control.Name + "Renderer", renderer.Name);
+				var code = File.ReadAllText (Path.Combine (source, "005_ObbemexFormsCore/src/Platform/iOS", renderer.Name + ".cs"));
+				var names = Regex.Matches (code, "PropertyName == \"(\\w+)\"").Select (m => m.Groups [1].Value).Distinct ().ToList ();
+				Assert.NotEmpty (names);
+				Assert.All (names, name => Assert.NotNull (control.GetField (name + "Property")));
+			}
+		}
+	}
+}
