@@ -539,5 +539,96 @@ namespace Com.GrapeCity.Obbemex.Calendar
 			SuperObbemexCalendar __this = global::Java.Lang.Object.GetObject<SuperObbemexCalendar> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.Animated = p0;
 		}
+
+		static Delegate cb_onRendered;
+#pragma warning disable 0169
+		static Delegate GetOnRenderedHandler ()
+		{
+			if (cb_onRendered == null)
+				cb_onRendered = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_OnRendered);
+			return cb_onRendered;
+		}
+
+		static void n_OnRendered (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.GrapeCity.Obbemex.Calendar.SuperObbemexCalendar __this = global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.Calendar.SuperObbemexCalendar> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.OnRendered ();
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_onRendered;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.calendar']/class[@name='ObbemexCalendar']/method[@name='onRendered' and count(parameter)=0]"
+		[Register ("onRendered", "()V", "GetOnRenderedHandler")]
+		public virtual unsafe void OnRendered ()
+		{
+			if (id_onRendered == IntPtr.Zero)
+				id_onRendered = JNIEnv.GetMethodID (class_ref, "onRendered", "()V");
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_onRendered);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onRendered", "()V"));
+		}
+
+		static Delegate cb_getValueFormatter;
+#pragma warning disable 0169
+		static Delegate GetGetValueFormatterHandler ()
+		{
+			if (cb_getValueFormatter == null)
+				cb_getValueFormatter = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetValueFormatter);
+			return cb_getValueFormatter;
+		}
+
+		static IntPtr n_GetValueFormatter (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.GrapeCity.Obbemex.Calendar.SuperObbemexCalendar __this = global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.Calendar.SuperObbemexCalendar> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.ValueFormatter);
+		}
+#pragma warning restore 0169
+
+		static Delegate cb_setValueFormatter_Lcom_grapecity_obbemex_core_globalization_IObbemexValueFormatter_;
+#pragma warning disable 0169
+		static Delegate GetSetValueFormatter_Lcom_grapecity_obbemex_core_globalization_IObbemexValueFormatter_Handler ()
+		{
+			if (cb_setValueFormatter_Lcom_grapecity_obbemex_core_globalization_IObbemexValueFormatter_ == null)
+				cb_setValueFormatter_Lcom_grapecity_obbemex_core_globalization_IObbemexValueFormatter_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetValueFormatter_Lcom_grapecity_obbemex_core_globalization_IObbemexValueFormatter_);
+			return cb_setValueFormatter_Lcom_grapecity_obbemex_core_globalization_IObbemexValueFormatter_;
+		}
+
+		static void n_SetValueFormatter_Lcom_grapecity_obbemex_core_globalization_IObbemexValueFormatter_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.GrapeCity.Obbemex.Calendar.SuperObbemexCalendar __this = global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.Calendar.SuperObbemexCalendar> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.GrapeCity.Obbemex.Core.Globalization.IObbemexValueFormatter p0 = global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.Core.Globalization.IObbemexValueFormatter> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.ValueFormatter = p0;
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_getValueFormatter;
+		static IntPtr id_setValueFormatter_Lcom_grapecity_obbemex_core_globalization_IObbemexValueFormatter_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.calendar']/class[@name='ObbemexCalendar']/method[@name='getValueFormatter' and count(parameter)=0]"
+		public virtual unsafe global::Com.GrapeCity.Obbemex.Core.Globalization.IObbemexValueFormatter ValueFormatter {
+			[Register ("getValueFormatter", "()Lcom/grapecity/obbemex/core/globalization/IObbemexValueFormatter;", "GetGetValueFormatterHandler")]
+			get {
+				if (id_getValueFormatter == IntPtr.Zero)
+					id_getValueFormatter = JNIEnv.GetMethodID (class_ref, "getValueFormatter", "()Lcom/grapecity/obbemex/core/globalization/IObbemexValueFormatter;");
+				IntPtr __ret;
+				if (GetType () == ThresholdType)
+					__ret = JNIEnv.CallObjectMethod (Handle, id_getValueFormatter);
+				else
+					__ret = JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getValueFormatter", "()Lcom/grapecity/obbemex/core/globalization/IObbemexValueFormatter;"));
+				return global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.Core.Globalization.IObbemexValueFormatter> (__ret, JniHandleOwnership.TransferLocalRef);
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.calendar']/class[@name='ObbemexCalendar']/method[@name='setValueFormatter' and count(parameter)=1 and parameter[1][@type='com.grapecity.obbemex.core.globalization.IObbemexValueFormatter']]"
+			[Register ("setValueFormatter", "(Lcom/grapecity/obbemex/core/globalization/IObbemexValueFormatter;)V", "GetSetValueFormatter_Lcom_grapecity_obbemex_core_globalization_IObbemexValueFormatter_Handler")]
+			set {
+				if (id_setValueFormatter_Lcom_grapecity_obbemex_core_globalization_IObbemexValueFormatter_ == IntPtr.Zero)
+					id_setValueFormatter_Lcom_grapecity_obbemex_core_globalization_IObbemexValueFormatter_ = JNIEnv.GetMethodID (class_ref, "setValueFormatter", "(Lcom/grapecity/obbemex/core/globalization/IObbemexValueFormatter;)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (value);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setValueFormatter_Lcom_grapecity_obbemex_core_globalization_IObbemexValueFormatter_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setValueFormatter", "(Lcom/grapecity/obbemex/core/globalization/IObbemexValueFormatter;)V"), __args);
+			}
+		}
 	}
 }

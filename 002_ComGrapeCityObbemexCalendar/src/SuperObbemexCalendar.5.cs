@@ -2,8 +2,6 @@ using System;
 using Android.Runtime;
 
 namespace Com.GrapeCity.Obbemex.Calendar {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.grapecity.obbemex.calendar']/class[@name='ObbemexCalendar']"
-	[global::Android.Runtime.Register ("com/grapecity/obbemex/calendar/ObbemexCalendar", DoNotGenerateAcw=true)]
 	public partial class SuperObbemexCalendar : global::Com.GrapeCity.Obbemex.Core.View.FlexFrameLayout {
 
 #pragma warning disable 0169
@@ -23,7 +21,6 @@ namespace Com.GrapeCity.Obbemex.Calendar {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setSelectionChanging_Lcom_grapecity_obbemex_core_Event_;
 #pragma warning disable 0169
 		static Delegate GetSetSelectionChanging_Lcom_grapecity_obbemex_core_Event_Handler ()
 		{
@@ -45,8 +42,6 @@ namespace Com.GrapeCity.Obbemex.Calendar {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getSelectionChanging;
-		static IntPtr id_setSelectionChanging_Lcom_grapecity_obbemex_core_Event_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.calendar']/class[@name='ObbemexCalendar']/method[@name='getSelectionChanging' and count(parameter)=0]"
 		public virtual unsafe global::Com.GrapeCity.Obbemex.Core.Event SelectionChanging {
 			[Register ("getSelectionChanging", "()Lcom/grapecity/obbemex/core/Event;", "GetGetSelectionChangingHandler")]
@@ -91,7 +86,6 @@ namespace Com.GrapeCity.Obbemex.Calendar {
 			}
 		}
 
-		static Delegate cb_getSelectionTextColor;
 #pragma warning disable 0169
 		static Delegate GetGetSelectionTextColorHandler ()
 		{
@@ -111,7 +105,6 @@ namespace Com.GrapeCity.Obbemex.Calendar {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setSelectionTextColor_I;
 #pragma warning disable 0169
 		static Delegate GetSetSelectionTextColor_IHandler ()
 		{
@@ -131,8 +124,6 @@ namespace Com.GrapeCity.Obbemex.Calendar {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getSelectionTextColor;
-		static IntPtr id_setSelectionTextColor_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.calendar']/class[@name='ObbemexCalendar']/method[@name='getSelectionTextColor' and count(parameter)=0]"
 		public virtual unsafe int SelectionTextColor {
 			[Register ("getSelectionTextColor", "()I", "GetGetSelectionTextColorHandler")]
@@ -166,7 +157,6 @@ namespace Com.GrapeCity.Obbemex.Calendar {
 			}
 		}
 
-		static Delegate cb_isShowHeader;
 #pragma warning disable 0169
 		static Delegate GetIsShowHeaderHandler ()
 		{
@@ -186,7 +176,6 @@ namespace Com.GrapeCity.Obbemex.Calendar {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setShowHeader_Z;
 #pragma warning disable 0169
 		static Delegate GetSetShowHeader_ZHandler ()
 		{
@@ -202,8 +191,6 @@ namespace Com.GrapeCity.Obbemex.Calendar {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_isShowHeader;
-		static IntPtr id_setShowHeader_Z;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.calendar']/class[@name='ObbemexCalendar']/method[@name='isShowHeader' and count(parameter)=0]"
 		public virtual unsafe bool ShowHeader {
 			[Register ("isShowHeader", "()Z", "GetIsShowHeaderHandler")]
@@ -235,7 +222,6 @@ namespace Com.GrapeCity.Obbemex.Calendar {
 			}
 		}
 
-		static Delegate cb_isShowNavigationButtons;
 #pragma warning disable 0169
 		static Delegate GetIsShowNavigationButtonsHandler ()
 		{
@@ -255,7 +241,6 @@ namespace Com.GrapeCity.Obbemex.Calendar {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setShowNavigationButtons_Z;
 #pragma warning disable 0169
 		static Delegate GetSetShowNavigationButtons_ZHandler ()
 		{
@@ -271,8 +256,6 @@ namespace Com.GrapeCity.Obbemex.Calendar {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_isShowNavigationButtons;
-		static IntPtr id_setShowNavigationButtons_Z;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.calendar']/class[@name='ObbemexCalendar']/method[@name='isShowNavigationButtons' and count(parameter)=0]"
 		public virtual unsafe bool ShowNavigationButtons {
 			[Register ("isShowNavigationButtons", "()Z", "GetIsShowNavigationButtonsHandler")]
@@ -304,7 +287,6 @@ namespace Com.GrapeCity.Obbemex.Calendar {
 			}
 		}
 
-		static Delegate cb_getTextColor;
 #pragma warning disable 0169
 		static Delegate GetGetTextColorHandler ()
 		{
@@ -320,7 +302,6 @@ namespace Com.GrapeCity.Obbemex.Calendar {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setTextColor_I;
 #pragma warning disable 0169
 		static Delegate GetSetTextColor_IHandler ()
 		{
@@ -340,8 +321,6 @@ namespace Com.GrapeCity.Obbemex.Calendar {
 		/// Each property keeps separate static IDs for its getter and setter. Sharing one field
 		/// between them would make one call invoke the wrong Java method.
 		/// </summary>
-		static IntPtr id_getTextColor;
-		static IntPtr id_setTextColor_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.calendar']/class[@name='ObbemexCalendar']/method[@name='getTextColor' and count(parameter)=0]"
 		public virtual unsafe int TextColor {
 			[Register ("getTextColor", "()I", "GetGetTextColorHandler")]
@@ -373,7 +352,6 @@ namespace Com.GrapeCity.Obbemex.Calendar {
 			}
 		}
 
-		static Delegate cb_getTodayBackgroundColor;
 #pragma warning disable 0169
 		static Delegate GetGetTodayBackgroundColorHandler ()
 		{
@@ -389,7 +367,6 @@ namespace Com.GrapeCity.Obbemex.Calendar {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setTodayBackgroundColor_Ljava_lang_Integer_;
 #pragma warning disable 0169
 		static Delegate GetSetTodayBackgroundColor_Ljava_lang_Integer_Handler ()
 		{
@@ -408,8 +385,6 @@ namespace Com.GrapeCity.Obbemex.Calendar {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getTodayBackgroundColor;
-		static IntPtr id_setTodayBackgroundColor_Ljava_lang_Integer_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.calendar']/class[@name='ObbemexCalendar']/method[@name='getTodayBackgroundColor' and count(parameter)=0]"
 		public virtual unsafe global::Java.Lang.Integer TodayBackgroundColor {
 			[Register ("getTodayBackgroundColor", "()Ljava/lang/Integer;", "GetGetTodayBackgroundColorHandler")]
@@ -444,7 +419,6 @@ namespace Com.GrapeCity.Obbemex.Calendar {
 			}
 		}
 
-		static Delegate cb_getTodayFontTypeface;
 #pragma warning disable 0169
 		static Delegate GetGetTodayFontTypefaceHandler ()
 		{
@@ -460,7 +434,6 @@ namespace Com.GrapeCity.Obbemex.Calendar {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setTodayFontTypeface_Landroid_graphics_Typeface_;
 #pragma warning disable 0169
 		static Delegate GetSetTodayFontTypeface_Landroid_graphics_Typeface_Handler ()
 		{
@@ -479,8 +452,6 @@ namespace Com.GrapeCity.Obbemex.Calendar {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getTodayFontTypeface;
-		static IntPtr id_setTodayFontTypeface_Landroid_graphics_Typeface_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.calendar']/class[@name='ObbemexCalendar']/method[@name='getTodayFontTypeface' and count(parameter)=0]"
 		public virtual unsafe global::Android.Graphics.Typeface TodayFontTypeface {
 			[Register ("getTodayFontTypeface", "()Landroid/graphics/Typeface;", "GetGetTodayFontTypefaceHandler")]
@@ -514,7 +485,6 @@ namespace Com.GrapeCity.Obbemex.Calendar {
 			}
 		}
 
-		static Delegate cb_getTodayTextColor;
 #pragma warning disable 0169
 		static Delegate GetGetTodayTextColorHandler ()
 		{
@@ -530,7 +500,6 @@ namespace Com.GrapeCity.Obbemex.Calendar {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setTodayTextColor_I;
 #pragma warning disable 0169
 		static Delegate GetSetTodayTextColor_IHandler ()
 		{
@@ -546,8 +515,6 @@ namespace Com.GrapeCity.Obbemex.Calendar {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getTodayTextColor;
-		static IntPtr id_setTodayTextColor_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.calendar']/class[@name='ObbemexCalendar']/method[@name='getTodayTextColor' and count(parameter)=0]"
 		public virtual unsafe int TodayTextColor {
 			[Register ("getTodayTextColor", "()I", "GetGetTodayTextColorHandler")]
@@ -579,7 +546,6 @@ namespace Com.GrapeCity.Obbemex.Calendar {
 			}
 		}
 
-		static Delegate cb_getViewMode;
 #pragma warning disable 0169
 		static Delegate GetGetViewModeHandler ()
 		{
@@ -598,7 +564,6 @@ namespace Com.GrapeCity.Obbemex.Calendar {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setViewMode_Lcom_grapecity_obbemex_calendar_CalendarViewMode_;
 #pragma warning disable 0169
 		static Delegate GetSetViewMode_Lcom_grapecity_obbemex_calendar_CalendarViewMode_Handler ()
 		{
@@ -621,8 +586,6 @@ namespace Com.GrapeCity.Obbemex.Calendar {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getViewMode;
-		static IntPtr id_setViewMode_Lcom_grapecity_obbemex_calendar_CalendarViewMode_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.calendar']/class[@name='ObbemexCalendar']/method[@name='getViewMode' and count(parameter)=0]"
 		public virtual unsafe global::Com.GrapeCity.Obbemex.Calendar.CalendarViewMode ViewMode {
 			[Register ("getViewMode", "()Lcom/grapecity/obbemex/calendar/CalendarViewMode;", "GetGetViewModeHandler")]

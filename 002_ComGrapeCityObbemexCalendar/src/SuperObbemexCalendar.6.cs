@@ -5,8 +5,6 @@ using Android.Runtime;
 
 namespace Com.GrapeCity.Obbemex.Calendar
 {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.grapecity.obbemex.calendar']/class[@name='ObbemexCalendar']"
-	[global::Android.Runtime.Register ("com/grapecity/obbemex/calendar/ObbemexCalendar", DoNotGenerateAcw=true)]
 	public partial class SuperObbemexCalendar : global::Com.GrapeCity.Obbemex.Core.View.FlexFrameLayout {
 
 		/// <summary>
@@ -14,7 +12,6 @@ namespace Com.GrapeCity.Obbemex.Calendar
 		/// and it stays reachable for as long as Java may call through it. If the delegate were
 		/// collected, native calls into n_GetViewModeAnimation would land on freed memory.
 		/// </summary>
-		static Delegate cb_getViewModeAnimation;
 #pragma warning disable 0169
 		static Delegate GetGetViewModeAnimationHandler ()
 		{
@@ -37,7 +34,6 @@ namespace Com.GrapeCity.Obbemex.Calendar
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setViewModeAnimation_Lcom_grapecity_obbemex_calendar_CalendarViewModeAnimation_;
 #pragma warning disable 0169
 		static Delegate GetSetViewModeAnimation_Lcom_grapecity_obbemex_calendar_CalendarViewModeAnimation_Handler ()
 		{
@@ -58,8 +54,6 @@ namespace Com.GrapeCity.Obbemex.Calendar
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getViewModeAnimation;
-		static IntPtr id_setViewModeAnimation_Lcom_grapecity_obbemex_calendar_CalendarViewModeAnimation_;
 		/// <summary>
 		/// Both accessors choose between a virtual and a nonvirtual Java call. When the runtime
 		/// type is exactly this binding type, a normal virtual call reaches the Java
@@ -97,7 +91,6 @@ namespace Com.GrapeCity.Obbemex.Calendar
 			}
 		}
 
-		static Delegate cb_getYearSlotLoading;
 #pragma warning disable 0169
 		static Delegate GetGetYearSlotLoadingHandler ()
 		{
@@ -113,7 +106,6 @@ namespace Com.GrapeCity.Obbemex.Calendar
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setYearSlotLoading_Lcom_grapecity_obbemex_core_Event_;
 #pragma warning disable 0169
 		static Delegate GetSetYearSlotLoading_Lcom_grapecity_obbemex_core_Event_Handler ()
 		{
@@ -130,8 +122,6 @@ namespace Com.GrapeCity.Obbemex.Calendar
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getYearSlotLoading;
-		static IntPtr id_setYearSlotLoading_Lcom_grapecity_obbemex_core_Event_;
 		/// <summary>
 		/// YearSlotLoading follows the same dispatch rules as ViewModeAnimation. The handler named
 		/// in each Register attribute must match the method names below exactly.
@@ -165,7 +155,6 @@ namespace Com.GrapeCity.Obbemex.Calendar
 		/// Cached delegate for the two-argument changeViewMode. The Action type carries four
 		/// IntPtrs: the JNI environment, the instance, and one for each Java argument.
 		/// </summary>
-		static Delegate cb_changeViewMode_Lcom_grapecity_obbemex_calendar_CalendarViewMode_Ljava_util_Date_;
 #pragma warning disable 0169
 		static Delegate GetChangeViewMode_Lcom_grapecity_obbemex_calendar_CalendarViewMode_Ljava_util_Date_Handler ()
 		{
@@ -187,7 +176,6 @@ namespace Com.GrapeCity.Obbemex.Calendar
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_changeViewMode_Lcom_grapecity_obbemex_calendar_CalendarViewMode_Ljava_util_Date_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.calendar']/class[@name='ObbemexCalendar']/method[@name='changeViewMode' and count(parameter)=2 and parameter[1][@type='com.grapecity.obbemex.calendar.CalendarViewMode'] and parameter[2][@type='java.util.Date']]"
 		[Register ("changeViewMode", "(Lcom/grapecity/obbemex/calendar/CalendarViewMode;Ljava/util/Date;)V", "GetChangeViewMode_Lcom_grapecity_obbemex_calendar_CalendarViewMode_Ljava_util_Date_Handler")]
 		public virtual unsafe void ChangeViewMode (global::Com.GrapeCity.Obbemex.Calendar.CalendarViewMode p0, global::Java.Util.Date p1)
@@ -206,7 +194,6 @@ namespace Com.GrapeCity.Obbemex.Calendar
 				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "changeViewMode", "(Lcom/grapecity/obbemex/calendar/CalendarViewMode;Ljava/util/Date;)V"), __args);
 		}
 
-		static Delegate cb_clickDate_Ljava_util_Date_;
 #pragma warning disable 0169
 		static Delegate GetClickDate_Ljava_util_Date_Handler ()
 		{
@@ -223,7 +210,6 @@ namespace Com.GrapeCity.Obbemex.Calendar
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_clickDate_Ljava_util_Date_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.calendar']/class[@name='ObbemexCalendar']/method[@name='clickDate' and count(parameter)=1 and parameter[1][@type='java.util.Date']]"
 		[Register ("clickDate", "(Ljava/util/Date;)V", "GetClickDate_Ljava_util_Date_Handler")]
 		protected virtual unsafe void ClickDate (global::Java.Util.Date p0)
@@ -238,7 +224,6 @@ namespace Com.GrapeCity.Obbemex.Calendar
 				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "clickDate", "(Ljava/util/Date;)V"), __args);
 		}
 
-		static Delegate cb_getDisplayDate;
 #pragma warning disable 0169
 		/// <summary>
 		/// The handler name keeps the lower-case "get" used in the Register attribute of
@@ -258,7 +243,6 @@ namespace Com.GrapeCity.Obbemex.Calendar
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getDisplayDate;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.calendar']/class[@name='ObbemexCalendar']/method[@name='getDisplayDate' and count(parameter)=0]"
 		[Register ("getDisplayDate", "()Ljava/util/Date;", "GetgetJavaDisplayDateHandler")]
 		public virtual global::Java.Util.Date getJavaDisplayDate ()
@@ -271,7 +255,6 @@ namespace Com.GrapeCity.Obbemex.Calendar
 				return global::Java.Lang.Object.GetObject<global::Java.Util.Date> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDisplayDate", "()Ljava/util/Date;")), JniHandleOwnership.TransferLocalRef);
 		}
 
-		static Delegate cb_getMaxDate;
 #pragma warning disable 0169
 		static Delegate GetgetJavaMaxDateHandler ()
 		{
@@ -287,7 +270,6 @@ namespace Com.GrapeCity.Obbemex.Calendar
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getMaxDate;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.calendar']/class[@name='ObbemexCalendar']/method[@name='getMaxDate' and count(parameter)=0]"
 		[Register ("getMaxDate", "()Ljava/util/Date;", "GetgetJavaMaxDateHandler")]
 		public virtual global::Java.Util.Date getJavaMaxDate ()
@@ -300,7 +282,6 @@ namespace Com.GrapeCity.Obbemex.Calendar
 				return global::Java.Lang.Object.GetObject<global::Java.Util.Date> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMaxDate", "()Ljava/util/Date;")), JniHandleOwnership.TransferLocalRef);
 		}
 
-		static Delegate cb_getMinDate;
 #pragma warning disable 0169
 		static Delegate GetgetJavaMinDateHandler ()
 		{
@@ -316,7 +297,6 @@ namespace Com.GrapeCity.Obbemex.Calendar
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getMinDate;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.calendar']/class[@name='ObbemexCalendar']/method[@name='getMinDate' and count(parameter)=0]"
 		[Register ("getMinDate", "()Ljava/util/Date;", "GetgetJavaMinDateHandler")]
 		public virtual global::Java.Util.Date getJavaMinDate ()
@@ -329,7 +309,6 @@ namespace Com.GrapeCity.Obbemex.Calendar
 				return global::Java.Lang.Object.GetObject<global::Java.Util.Date> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMinDate", "()Ljava/util/Date;")), JniHandleOwnership.TransferLocalRef);
 		}
 
-		static Delegate cb_getPreparedCustomView_Landroid_view_View_;
 #pragma warning disable 0169
 		static Delegate GetGetPreparedCustomView_Landroid_view_View_Handler ()
 		{
@@ -351,7 +330,6 @@ namespace Com.GrapeCity.Obbemex.Calendar
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getPreparedCustomView_Landroid_view_View_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.calendar']/class[@name='ObbemexCalendar']/method[@name='getPreparedCustomView' and count(parameter)=1 and parameter[1][@type='android.view.View']]"
 		[Register ("getPreparedCustomView", "(Landroid/view/View;)Landroid/widget/LinearLayout;", "GetGetPreparedCustomView_Landroid_view_View_Handler")]
 		protected virtual unsafe global::Android.Widget.LinearLayout GetPreparedCustomView (global::Android.Views.View p0)
@@ -368,7 +346,6 @@ namespace Com.GrapeCity.Obbemex.Calendar
 			return __ret;
 		}
 
-		static Delegate cb_getSelectedDate;
 #pragma warning disable 0169
 		static Delegate GetgetJavaSelectedDateHandler ()
 		{
@@ -384,7 +361,6 @@ namespace Com.GrapeCity.Obbemex.Calendar
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getSelectedDate;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.calendar']/class[@name='ObbemexCalendar']/method[@name='getSelectedDate' and count(parameter)=0]"
 		[Register ("getSelectedDate", "()Ljava/util/Date;", "GetgetJavaSelectedDateHandler")]
 		public virtual global::Java.Util.Date getJavaSelectedDate ()
@@ -397,7 +373,6 @@ namespace Com.GrapeCity.Obbemex.Calendar
 				return global::Java.Lang.Object.GetObject<global::Java.Util.Date> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSelectedDate", "()Ljava/util/Date;")), JniHandleOwnership.TransferLocalRef);
 		}
 
-		static Delegate cb_getSelectedDates;
 #pragma warning disable 0169
 		static Delegate GetgetJavaSelectedDatesHandler ()
 		{
@@ -415,7 +390,6 @@ namespace Com.GrapeCity.Obbemex.Calendar
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getSelectedDates;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.calendar']/class[@name='ObbemexCalendar']/method[@name='getSelectedDates' and count(parameter)=0]"
 		[Register ("getSelectedDates", "()Ljava/util/List;", "GetgetJavaSelectedDatesHandler")]
 		public virtual global::System.Collections.Generic.IList<global::Java.Util.Date> getJavaSelectedDates ()
@@ -430,7 +404,6 @@ namespace Com.GrapeCity.Obbemex.Calendar
 				return JavaList<global::Java.Util.Date>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSelectedDates", "()Ljava/util/List;")), JniHandleOwnership.TransferLocalRef);
 		}
 
-		static Delegate cb_goBackward;
 #pragma warning disable 0169
 		/// <summary>
 		/// The no-argument navigation methods use an Action with only the environment and instance
@@ -450,7 +423,6 @@ namespace Com.GrapeCity.Obbemex.Calendar
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_goBackward;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.calendar']/class[@name='ObbemexCalendar']/method[@name='goBackward' and count(parameter)=0]"
 		[Register ("goBackward", "()V", "GetGoBackwardHandler")]
 		public virtual void GoBackward ()
@@ -464,7 +436,6 @@ namespace Com.GrapeCity.Obbemex.Calendar
 				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "goBackward", "()V"));
 		}
 
-		static Delegate cb_goForward;
 #pragma warning disable 0169
 		static Delegate GetGoForwardHandler ()
 		{
@@ -480,7 +451,6 @@ namespace Com.GrapeCity.Obbemex.Calendar
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_goForward;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.calendar']/class[@name='ObbemexCalendar']/method[@name='goForward' and count(parameter)=0]"
 		[Register ("goForward", "()V", "GetGoForwardHandler")]
 		public virtual void GoForward ()
@@ -493,7 +463,6 @@ namespace Com.GrapeCity.Obbemex.Calendar
 				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "goForward", "()V"));
 		}
 
-		static Delegate cb_goForwardDirectly;
 #pragma warning disable 0169
 		static Delegate GetGoForwardDirectlyHandler ()
 		{
@@ -509,7 +478,6 @@ namespace Com.GrapeCity.Obbemex.Calendar
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_goForwardDirectly;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.calendar']/class[@name='ObbemexCalendar']/method[@name='goForwardDirectly' and count(parameter)=0]"
 		[Register ("goForwardDirectly", "()V", "GetGoForwardDirectlyHandler")]
 		protected virtual void GoForwardDirectly ()
@@ -522,7 +490,6 @@ namespace Com.GrapeCity.Obbemex.Calendar
 				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "goForwardDirectly", "()V"));
 		}
 
-		static Delegate cb_onDayOfWeekSlotLoading_Lcom_grapecity_obbemex_calendar_CalendarDayOfWeekSlotLoadingEventArgs_;
 #pragma warning disable 0169
 		static Delegate GetOnDayOfWeekSlotLoading_Lcom_grapecity_obbemex_calendar_CalendarDayOfWeekSlotLoadingEventArgs_Handler ()
 		{

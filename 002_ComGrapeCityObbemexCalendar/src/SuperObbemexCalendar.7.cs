@@ -22,7 +22,7 @@ namespace Com.GrapeCity.Obbemex.Calendar
         public virtual unsafe void OnDayOfWeekSlotLoading(CalendarDayOfWeekSlotLoadingEventArgs p0)
         {
             if (id_onDayOfWeekSlotLoading_Lcom_grapecity_obbemex_calendar_CalendarDayOfWeekSlotLoadingEventArgs_ == IntPtr.Zero)
-                this.id_onDayOfWeekSlotLoading_Lcom_grapecity_obbemex_calendar_CalendarDayOfWeekSlotLoadingEventArgs_ = JNIEnv.GetMethodID(class_ref, "onDayOfWeekSlotLoading", "(Lcom/grapecity/obbemex/calendar/CalendarDayOfWeekSlotLoadingEventArgs;)V");
+                id_onDayOfWeekSlotLoading_Lcom_grapecity_obbemex_calendar_CalendarDayOfWeekSlotLoadingEventArgs_ = JNIEnv.GetMethodID(class_ref, "onDayOfWeekSlotLoading", "(Lcom/grapecity/obbemex/calendar/CalendarDayOfWeekSlotLoadingEventArgs;)V");
             JValue* jvaluePtr = stackalloc JValue[1];
             jvaluePtr[0] = new JValue((IJavaObject)p0);
             // A subclass that overrides this method is reached from Java through the registered
@@ -30,10 +30,10 @@ namespace Com.GrapeCity.Obbemex.Calendar
             // recurse without end. Only the exact bound type may use the virtual call; any
             // subclass calls the Java implementation of the threshold class directly and
             // non-virtually.
-            if (this.GetType() == SuperObbemexCalendar.ThresholdType)
-                JNIEnv.CallVoidMethod(this.Handle, this.id_onDayOfWeekSlotLoading_Lcom_grapecity_obbemex_calendar_CalendarDayOfWeekSlotLoadingEventArgs_, jvaluePtr);
+            if (this.GetType() == ThresholdType)
+                JNIEnv.CallVoidMethod(this.Handle, id_onDayOfWeekSlotLoading_Lcom_grapecity_obbemex_calendar_CalendarDayOfWeekSlotLoadingEventArgs_, jvaluePtr);
             else
-                JNIEnv.CallNonvirtualVoidMethod(this.Handle, SuperObbemexCalendar.ThresholdClass, JNIEnv.GetMethodID(SuperObbemexCalendar.ThresholdClass, "onDayOfWeekSlotLoading", "(Lcom/grapecity/obbemex/calendar/CalendarDayOfWeekSlotLoadingEventArgs;)V"), jvaluePtr);
+                JNIEnv.CallNonvirtualVoidMethod(this.Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "onDayOfWeekSlotLoading", "(Lcom/grapecity/obbemex/calendar/CalendarDayOfWeekSlotLoadingEventArgs;)V"), jvaluePtr);
         }
 
         /// <summary>
@@ -73,7 +73,7 @@ namespace Com.GrapeCity.Obbemex.Calendar
             // The method ID is resolved on first use and then cached in a field. A zero value
             // means it has not been looked up yet.
             if (id_onDaySlotLoading_Lcom_grapecity_obbemex_calendar_CalendarDaySlotLoadingEventArgs_ == IntPtr.Zero)
-                this.id_onDaySlotLoading_Lcom_grapecity_obbemex_calendar_CalendarDaySlotLoadingEventArgs_ = JNIEnv.GetMethodID(class_ref, "onDaySlotLoading", "(Lcom/grapecity/obbemex/calendar/CalendarDaySlotLoadingEventArgs;)V");
+                id_onDaySlotLoading_Lcom_grapecity_obbemex_calendar_CalendarDaySlotLoadingEventArgs_ = JNIEnv.GetMethodID(class_ref, "onDaySlotLoading", "(Lcom/grapecity/obbemex/calendar/CalendarDaySlotLoadingEventArgs;)V");
             // Room for exactly one JNI argument is made on the stack. It lives only until this
             // method returns, which is long enough for the synchronous JNI call.
             JValue* jvaluePtr = stackalloc JValue[1];
@@ -82,10 +82,10 @@ namespace Com.GrapeCity.Obbemex.Calendar
             jvaluePtr[0] = new JValue((IJavaObject)p0);
             // Same dispatch rule as above. Only the exact bound type calls virtually, to avoid
             // re-entering a managed override.
-            if (this.GetType() == SuperObbemexCalendar.ThresholdType)
-                JNIEnv.CallVoidMethod(this.Handle, this.id_onDaySlotLoading_Lcom_grapecity_obbemex_calendar_CalendarDaySlotLoadingEventArgs_, jvaluePtr);
+            if (this.GetType() == ThresholdType)
+                JNIEnv.CallVoidMethod(this.Handle, id_onDaySlotLoading_Lcom_grapecity_obbemex_calendar_CalendarDaySlotLoadingEventArgs_, jvaluePtr);
             else
-                JNIEnv.CallNonvirtualVoidMethod(this.Handle, SuperObbemexCalendar.ThresholdClass, JNIEnv.GetMethodID(SuperObbemexCalendar.ThresholdClass, "onDaySlotLoading", "(Lcom/grapecity/obbemex/calendar/CalendarDaySlotLoadingEventArgs;)V"), jvaluePtr);
+                JNIEnv.CallNonvirtualVoidMethod(this.Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "onDaySlotLoading", "(Lcom/grapecity/obbemex/calendar/CalendarDaySlotLoadingEventArgs;)V"), jvaluePtr);
         }
 
         /// <summary>
@@ -117,15 +117,15 @@ namespace Com.GrapeCity.Obbemex.Calendar
         public virtual unsafe void OnDisplayDateChanged(Com.GrapeCity.Obbemex.Core.EventArgs p0)
         {
             if (id_onDisplayDateChanged_Lcom_grapecity_obbemex_core_EventArgs_ == IntPtr.Zero)
-                this.id_onDisplayDateChanged_Lcom_grapecity_obbemex_core_EventArgs_ = JNIEnv.GetMethodID(class_ref, "onDisplayDateChanged", "(Lcom/grapecity/obbemex/core/EventArgs;)V");
+                id_onDisplayDateChanged_Lcom_grapecity_obbemex_core_EventArgs_ = JNIEnv.GetMethodID(class_ref, "onDisplayDateChanged", "(Lcom/grapecity/obbemex/core/EventArgs;)V");
             JValue* jvaluePtr = stackalloc JValue[1];
             jvaluePtr[0] = new JValue((IJavaObject)p0);
             // Subclasses take the non-virtual path so that a base call from an override does not
             // loop back into managed code.
-            if (this.GetType() == SuperObbemexCalendar.ThresholdType)
-                JNIEnv.CallVoidMethod(this.Handle, this.id_onDisplayDateChanged_Lcom_grapecity_obbemex_core_EventArgs_, jvaluePtr);
+            if (this.GetType() == ThresholdType)
+                JNIEnv.CallVoidMethod(this.Handle, id_onDisplayDateChanged_Lcom_grapecity_obbemex_core_EventArgs_, jvaluePtr);
             else
-                JNIEnv.CallNonvirtualVoidMethod(this.Handle, SuperObbemexCalendar.ThresholdClass, JNIEnv.GetMethodID(SuperObbemexCalendar.ThresholdClass, "onDisplayDateChanged", "(Lcom/grapecity/obbemex/core/EventArgs;)V"), jvaluePtr);
+                JNIEnv.CallNonvirtualVoidMethod(this.Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "onDisplayDateChanged", "(Lcom/grapecity/obbemex/core/EventArgs;)V"), jvaluePtr);
         }
 
         /// <summary>
@@ -156,13 +156,13 @@ namespace Com.GrapeCity.Obbemex.Calendar
         public virtual unsafe void OnDisplayDateChanging(Com.GrapeCity.Obbemex.Core.EventArgs p0)
         {
             if (id_onDisplayDateChanging_Lcom_grapecity_obbemex_core_EventArgs_ == IntPtr.Zero)
-                this.id_onDisplayDateChanging_Lcom_grapecity_obbemex_core_EventArgs_ = JNIEnv.GetMethodID(class_ref, "onDisplayDateChanging", "(Lcom/grapecity/obbemex/core/EventArgs;)V");
+                id_onDisplayDateChanging_Lcom_grapecity_obbemex_core_EventArgs_ = JNIEnv.GetMethodID(class_ref, "onDisplayDateChanging", "(Lcom/grapecity/obbemex/core/EventArgs;)V");
             JValue* jvaluePtr = stackalloc JValue[1];
             jvaluePtr[0] = new JValue((IJavaObject)p0);
-            if (this.GetType() == SuperObbemexCalendar.ThresholdType)
-                JNIEnv.CallVoidMethod(this.Handle, this.id_onDisplayDateChanging_Lcom_grapecity_obbemex_core_EventArgs_, jvaluePtr);
+            if (this.GetType() == ThresholdType)
+                JNIEnv.CallVoidMethod(this.Handle, id_onDisplayDateChanging_Lcom_grapecity_obbemex_core_EventArgs_, jvaluePtr);
             else
-                JNIEnv.CallNonvirtualVoidMethod(this.Handle, SuperObbemexCalendar.ThresholdClass, JNIEnv.GetMethodID(SuperObbemexCalendar.ThresholdClass, "onDisplayDateChanging", "(Lcom/grapecity/obbemex/core/EventArgs;)V"), jvaluePtr);
+                JNIEnv.CallNonvirtualVoidMethod(this.Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "onDisplayDateChanging", "(Lcom/grapecity/obbemex/core/EventArgs;)V"), jvaluePtr);
         }
 
         /// <summary>
@@ -192,13 +192,13 @@ namespace Com.GrapeCity.Obbemex.Calendar
         public virtual unsafe void OnDisplayModeChanged(Com.GrapeCity.Obbemex.Core.EventArgs p0)
         {
             if (id_onDisplayModeChanged_Lcom_grapecity_obbemex_core_EventArgs_ == IntPtr.Zero)
-                this.id_onDisplayModeChanged_Lcom_grapecity_obbemex_core_EventArgs_ = JNIEnv.GetMethodID(class_ref, "onDisplayModeChanged", "(Lcom/grapecity/obbemex/core/EventArgs;)V");
+                id_onDisplayModeChanged_Lcom_grapecity_obbemex_core_EventArgs_ = JNIEnv.GetMethodID(class_ref, "onDisplayModeChanged", "(Lcom/grapecity/obbemex/core/EventArgs;)V");
             JValue* jvaluePtr = stackalloc JValue[1];
             jvaluePtr[0] = new JValue((IJavaObject)p0);
-            if (this.GetType() == SuperObbemexCalendar.ThresholdType)
-                JNIEnv.CallVoidMethod(this.Handle, this.id_onDisplayModeChanged_Lcom_grapecity_obbemex_core_EventArgs_, jvaluePtr);
+            if (this.GetType() == ThresholdType)
+                JNIEnv.CallVoidMethod(this.Handle, id_onDisplayModeChanged_Lcom_grapecity_obbemex_core_EventArgs_, jvaluePtr);
             else
-                JNIEnv.CallNonvirtualVoidMethod(this.Handle, SuperObbemexCalendar.ThresholdClass, JNIEnv.GetMethodID(SuperObbemexCalendar.ThresholdClass, "onDisplayModeChanged", "(Lcom/grapecity/obbemex/core/EventArgs;)V"), jvaluePtr);
+                JNIEnv.CallNonvirtualVoidMethod(this.Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "onDisplayModeChanged", "(Lcom/grapecity/obbemex/core/EventArgs;)V"), jvaluePtr);
         }
 
         /// <summary>
@@ -228,13 +228,13 @@ namespace Com.GrapeCity.Obbemex.Calendar
         public virtual unsafe void OnHeaderLoading(CalendarHeaderLoadingEventArgs p0)
         {
             if (id_onHeaderLoading_Lcom_grapecity_obbemex_calendar_CalendarHeaderLoadingEventArgs_ == IntPtr.Zero)
-                this.id_onHeaderLoading_Lcom_grapecity_obbemex_calendar_CalendarHeaderLoadingEventArgs_ = JNIEnv.GetMethodID(class_ref, "onHeaderLoading", "(Lcom/grapecity/obbemex/calendar/CalendarHeaderLoadingEventArgs;)V");
+                id_onHeaderLoading_Lcom_grapecity_obbemex_calendar_CalendarHeaderLoadingEventArgs_ = JNIEnv.GetMethodID(class_ref, "onHeaderLoading", "(Lcom/grapecity/obbemex/calendar/CalendarHeaderLoadingEventArgs;)V");
             JValue* jvaluePtr = stackalloc JValue[1];
             jvaluePtr[0] = new JValue((IJavaObject)p0);
-            if (this.GetType() == SuperObbemexCalendar.ThresholdType)
-                JNIEnv.CallVoidMethod(this.Handle, this.id_onHeaderLoading_Lcom_grapecity_obbemex_calendar_CalendarHeaderLoadingEventArgs_, jvaluePtr);
+            if (this.GetType() == ThresholdType)
+                JNIEnv.CallVoidMethod(this.Handle, id_onHeaderLoading_Lcom_grapecity_obbemex_calendar_CalendarHeaderLoadingEventArgs_, jvaluePtr);
             else
-                JNIEnv.CallNonvirtualVoidMethod(this.Handle, SuperObbemexCalendar.ThresholdClass, JNIEnv.GetMethodID(SuperObbemexCalendar.ThresholdClass, "onHeaderLoading", "(Lcom/grapecity/obbemex/calendar/CalendarHeaderLoadingEventArgs;)V"), jvaluePtr);
+                JNIEnv.CallNonvirtualVoidMethod(this.Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "onHeaderLoading", "(Lcom/grapecity/obbemex/calendar/CalendarHeaderLoadingEventArgs;)V"), jvaluePtr);
         }
 
         /// <summary>
@@ -264,13 +264,13 @@ namespace Com.GrapeCity.Obbemex.Calendar
         public virtual unsafe void OnMonthSlotLoading(CalendarMonthSlotLoadingEventArgs p0)
         {
             if (id_onMonthSlotLoading_Lcom_grapecity_obbemex_calendar_CalendarMonthSlotLoadingEventArgs_ == IntPtr.Zero)
-                this.id_onMonthSlotLoading_Lcom_grapecity_obbemex_calendar_CalendarMonthSlotLoadingEventArgs_ = JNIEnv.GetMethodID(class_ref, "onMonthSlotLoading", "(Lcom/grapecity/obbemex/calendar/CalendarMonthSlotLoadingEventArgs;)V");
+                id_onMonthSlotLoading_Lcom_grapecity_obbemex_calendar_CalendarMonthSlotLoadingEventArgs_ = JNIEnv.GetMethodID(class_ref, "onMonthSlotLoading", "(Lcom/grapecity/obbemex/calendar/CalendarMonthSlotLoadingEventArgs;)V");
             JValue* jvaluePtr = stackalloc JValue[1];
             jvaluePtr[0] = new JValue((IJavaObject)p0);
-            if (this.GetType() == SuperObbemexCalendar.ThresholdType)
-                JNIEnv.CallVoidMethod(this.Handle, this.id_onMonthSlotLoading_Lcom_grapecity_obbemex_calendar_CalendarMonthSlotLoadingEventArgs_, jvaluePtr);
+            if (this.GetType() == ThresholdType)
+                JNIEnv.CallVoidMethod(this.Handle, id_onMonthSlotLoading_Lcom_grapecity_obbemex_calendar_CalendarMonthSlotLoadingEventArgs_, jvaluePtr);
             else
-                JNIEnv.CallNonvirtualVoidMethod(this.Handle, SuperObbemexCalendar.ThresholdClass, JNIEnv.GetMethodID(SuperObbemexCalendar.ThresholdClass, "onMonthSlotLoading", "(Lcom/grapecity/obbemex/calendar/CalendarMonthSlotLoadingEventArgs;)V"), jvaluePtr);
+                JNIEnv.CallNonvirtualVoidMethod(this.Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "onMonthSlotLoading", "(Lcom/grapecity/obbemex/calendar/CalendarMonthSlotLoadingEventArgs;)V"), jvaluePtr);
         }
 
         /// <summary>
@@ -300,13 +300,13 @@ namespace Com.GrapeCity.Obbemex.Calendar
         public virtual unsafe void OnSelectionChanged(CalendarSelectionChangedEventArgs p0)
         {
             if (id_onSelectionChanged_Lcom_grapecity_obbemex_calendar_CalendarSelectionChangedEventArgs_ == IntPtr.Zero)
-                this.id_onSelectionChanged_Lcom_grapecity_obbemex_calendar_CalendarSelectionChangedEventArgs_ = JNIEnv.GetMethodID(class_ref, "onSelectionChanged", "(Lcom/grapecity/obbemex/calendar/CalendarSelectionChangedEventArgs;)V");
+                id_onSelectionChanged_Lcom_grapecity_obbemex_calendar_CalendarSelectionChangedEventArgs_ = JNIEnv.GetMethodID(class_ref, "onSelectionChanged", "(Lcom/grapecity/obbemex/calendar/CalendarSelectionChangedEventArgs;)V");
             JValue* jvaluePtr = stackalloc JValue[1];
             jvaluePtr[0] = new JValue((IJavaObject)p0);
-            if (this.GetType() == SuperObbemexCalendar.ThresholdType)
-                JNIEnv.CallVoidMethod(this.Handle, this.id_onSelectionChanged_Lcom_grapecity_obbemex_calendar_CalendarSelectionChangedEventArgs_, jvaluePtr);
+            if (this.GetType() == ThresholdType)
+                JNIEnv.CallVoidMethod(this.Handle, id_onSelectionChanged_Lcom_grapecity_obbemex_calendar_CalendarSelectionChangedEventArgs_, jvaluePtr);
             else
-                JNIEnv.CallNonvirtualVoidMethod(this.Handle, SuperObbemexCalendar.ThresholdClass, JNIEnv.GetMethodID(SuperObbemexCalendar.ThresholdClass, "onSelectionChanged", "(Lcom/grapecity/obbemex/calendar/CalendarSelectionChangedEventArgs;)V"), jvaluePtr);
+                JNIEnv.CallNonvirtualVoidMethod(this.Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "onSelectionChanged", "(Lcom/grapecity/obbemex/calendar/CalendarSelectionChangedEventArgs;)V"), jvaluePtr);
         }
 
         /// <summary>
@@ -336,13 +336,13 @@ namespace Com.GrapeCity.Obbemex.Calendar
         public virtual unsafe void OnSelectionChanging(CalendarSelectionChangingEventArgs p0)
         {
             if (id_onSelectionChanging_Lcom_grapecity_obbemex_calendar_CalendarSelectionChangingEventArgs_ == IntPtr.Zero)
-                this.id_onSelectionChanging_Lcom_grapecity_obbemex_calendar_CalendarSelectionChangingEventArgs_ = JNIEnv.GetMethodID(class_ref, "onSelectionChanging", "(Lcom/grapecity/obbemex/calendar/CalendarSelectionChangingEventArgs;)V");
+                id_onSelectionChanging_Lcom_grapecity_obbemex_calendar_CalendarSelectionChangingEventArgs_ = JNIEnv.GetMethodID(class_ref, "onSelectionChanging", "(Lcom/grapecity/obbemex/calendar/CalendarSelectionChangingEventArgs;)V");
             JValue* jvaluePtr = stackalloc JValue[1];
             jvaluePtr[0] = new JValue((IJavaObject)p0);
-            if (this.GetType() == SuperObbemexCalendar.ThresholdType)
-                JNIEnv.CallVoidMethod(this.Handle, this.id_onSelectionChanging_Lcom_grapecity_obbemex_calendar_CalendarSelectionChangingEventArgs_, jvaluePtr);
+            if (this.GetType() == ThresholdType)
+                JNIEnv.CallVoidMethod(this.Handle, id_onSelectionChanging_Lcom_grapecity_obbemex_calendar_CalendarSelectionChangingEventArgs_, jvaluePtr);
             else
-                JNIEnv.CallNonvirtualVoidMethod(this.Handle, SuperObbemexCalendar.ThresholdClass, JNIEnv.GetMethodID(SuperObbemexCalendar.ThresholdClass, "onSelectionChanging", "(Lcom/grapecity/obbemex/calendar/CalendarSelectionChangingEventArgs;)V"), jvaluePtr);
+                JNIEnv.CallNonvirtualVoidMethod(this.Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "onSelectionChanging", "(Lcom/grapecity/obbemex/calendar/CalendarSelectionChangingEventArgs;)V"), jvaluePtr);
         }
 
         /// <summary>
@@ -372,13 +372,13 @@ namespace Com.GrapeCity.Obbemex.Calendar
         public virtual unsafe void OnYearSlotLoading(CalendarYearSlotLoadingEventArgs p0)
         {
             if (id_onYearSlotLoading_Lcom_grapecity_obbemex_calendar_CalendarYearSlotLoadingEventArgs_ == IntPtr.Zero)
-                this.id_onYearSlotLoading_Lcom_grapecity_obbemex_calendar_CalendarYearSlotLoadingEventArgs_ = JNIEnv.GetMethodID(class_ref, "onYearSlotLoading", "(Lcom/grapecity/obbemex/calendar/CalendarYearSlotLoadingEventArgs;)V");
+                id_onYearSlotLoading_Lcom_grapecity_obbemex_calendar_CalendarYearSlotLoadingEventArgs_ = JNIEnv.GetMethodID(class_ref, "onYearSlotLoading", "(Lcom/grapecity/obbemex/calendar/CalendarYearSlotLoadingEventArgs;)V");
             JValue* jvaluePtr = stackalloc JValue[1];
             jvaluePtr[0] = new JValue((IJavaObject)p0);
-            if (this.GetType() == SuperObbemexCalendar.ThresholdType)
-                JNIEnv.CallVoidMethod(this.Handle, this.id_onYearSlotLoading_Lcom_grapecity_obbemex_calendar_CalendarYearSlotLoadingEventArgs_, jvaluePtr);
+            if (this.GetType() == ThresholdType)
+                JNIEnv.CallVoidMethod(this.Handle, id_onYearSlotLoading_Lcom_grapecity_obbemex_calendar_CalendarYearSlotLoadingEventArgs_, jvaluePtr);
             else
-                JNIEnv.CallNonvirtualVoidMethod(this.Handle, SuperObbemexCalendar.ThresholdClass, JNIEnv.GetMethodID(SuperObbemexCalendar.ThresholdClass, "onYearSlotLoading", "(Lcom/grapecity/obbemex/calendar/CalendarYearSlotLoadingEventArgs;)V"), jvaluePtr);
+                JNIEnv.CallNonvirtualVoidMethod(this.Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "onYearSlotLoading", "(Lcom/grapecity/obbemex/calendar/CalendarYearSlotLoadingEventArgs;)V"), jvaluePtr);
         }
 
         /// <summary>
@@ -411,10 +411,10 @@ namespace Com.GrapeCity.Obbemex.Calendar
                 id_refresh = JNIEnv.GetMethodID(class_ref, "refresh", "()V");
             // Same dispatch rule: subclasses go non-virtual to avoid recursing into their own
             // override.
-            if (this.GetType() == SuperObbemexCalendar.ThresholdType)
+            if (this.GetType() == ThresholdType)
                 JNIEnv.CallVoidMethod(this.Handle, id_refresh);
             else
-                JNIEnv.CallNonvirtualVoidMethod(this.Handle, SuperObbemexCalendar.ThresholdClass, JNIEnv.GetMethodID(SuperObbemexCalendar.ThresholdClass, "refresh", "()V"));
+                JNIEnv.CallNonvirtualVoidMethod(this.Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "refresh", "()V"));
         }
 
 
@@ -451,17 +451,17 @@ namespace Com.GrapeCity.Obbemex.Calendar
         public virtual unsafe void setJavaDisplayDate(Date p0)
         {
             if (id_setDisplayDate_Ljava_util_Date_ == IntPtr.Zero)
-                this.id_setDisplayDate_Ljava_util_Date_ = JNIEnv.GetMethodID(class_ref, "setDisplayDate", "(Ljava/util/Date;)V");
+                id_setDisplayDate_Ljava_util_Date_ = JNIEnv.GetMethodID(class_ref, "setDisplayDate", "(Ljava/util/Date;)V");
             JValue* jvaluePtr = stackalloc JValue[1];
             // The date is passed as its Java handle. A managed DateTime has to be turned into a
             // java.util.Date before it reaches this method.
             jvaluePtr[0] = new JValue((IJavaObject)p0);
             // A subclass reaches the Java setter non-virtually, so overriding setJavaDisplayDate
             // and calling base does not recurse.
-            if (this.GetType() == SuperObbemexCalendar.ThresholdType)
-                JNIEnv.CallVoidMethod(this.Handle, this.id_setDisplayDate_Ljava_util_Date_, jvaluePtr);
+            if (this.GetType() == ThresholdType)
+                JNIEnv.CallVoidMethod(this.Handle, id_setDisplayDate_Ljava_util_Date_, jvaluePtr);
             else
-                JNIEnv.CallNonvirtualVoidMethod(this.Handle, SuperObbemexCalendar.ThresholdClass, JNIEnv.GetMethodID(SuperObbemexCalendar.ThresholdClass, "setDisplayDate", "(Ljava/util/Date;)V"), jvaluePtr);
+                JNIEnv.CallNonvirtualVoidMethod(this.Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setDisplayDate", "(Ljava/util/Date;)V"), jvaluePtr);
         }
     }
 }

@@ -173,6 +173,7 @@ namespace Com.GrapeCity.Obbemex.FlexGrid {
 			return __ret;
 		}
 
+		static IntPtr id_getMergedRange_Lcom_grapecity_obbemex_flexgrid_GridPanel_Lcom_grapecity_obbemex_flexgrid_GridCellRange_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.flexgrid']/class[@name='GridMergeManager']/method[@name='getMergedRange' and count(parameter)=2 and parameter[1][@type='com.grapecity.obbemex.flexgrid.GridPanel'] and parameter[2][@type='com.grapecity.obbemex.flexgrid.GridCellRange']]"
 		[Register ("getMergedRange", "(Lcom/grapecity/obbemex/flexgrid/GridPanel;Lcom/grapecity/obbemex/flexgrid/GridCellRange;)Lcom/grapecity/obbemex/flexgrid/GridCellRange;", "GetGetMergedRange_Lcom_grapecity_obbemex_flexgrid_GridPanel_Lcom_grapecity_obbemex_flexgrid_GridCellRange_Handler")]
 		protected virtual unsafe global::Com.GrapeCity.Obbemex.FlexGrid.GridCellRange GetMergedRange (global::Com.GrapeCity.Obbemex.FlexGrid.GridPanel p0, global::Com.GrapeCity.Obbemex.FlexGrid.GridCellRange p1)
@@ -212,6 +213,7 @@ namespace Com.GrapeCity.Obbemex.FlexGrid {
 			return __ret;
 		}
 
+		static IntPtr id_getMergedRange_Lcom_grapecity_obbemex_flexgrid_GridPanel_Lcom_grapecity_obbemex_flexgrid_GridCellRange_Z;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.flexgrid']/class[@name='GridMergeManager']/method[@name='getMergedRange' and count(parameter)=3 and parameter[1][@type='com.grapecity.obbemex.flexgrid.GridPanel'] and parameter[2][@type='com.grapecity.obbemex.flexgrid.GridCellRange'] and parameter[3][@type='boolean']]"
 		[Register ("getMergedRange", "(Lcom/grapecity/obbemex/flexgrid/GridPanel;Lcom/grapecity/obbemex/flexgrid/GridCellRange;Z)Lcom/grapecity/obbemex/flexgrid/GridCellRange;", "GetGetMergedRange_Lcom_grapecity_obbemex_flexgrid_GridPanel_Lcom_grapecity_obbemex_flexgrid_GridCellRange_ZHandler")]
 		protected virtual unsafe global::Com.GrapeCity.Obbemex.FlexGrid.GridCellRange GetMergedRange (global::Com.GrapeCity.Obbemex.FlexGrid.GridPanel p0, global::Com.GrapeCity.Obbemex.FlexGrid.GridCellRange p1, bool p2)
@@ -249,6 +251,7 @@ namespace Com.GrapeCity.Obbemex.FlexGrid {
 			return __ret;
 		}
 
+		static IntPtr id_getMergedRange_Lcom_grapecity_obbemex_flexgrid_GridPanel_Lcom_grapecity_obbemex_flexgrid_GridCellRange_ZZ;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.flexgrid']/class[@name='GridMergeManager']/method[@name='getMergedRange' and count(parameter)=4 and parameter[1][@type='com.grapecity.obbemex.flexgrid.GridPanel'] and parameter[2][@type='com.grapecity.obbemex.flexgrid.GridCellRange'] and parameter[3][@type='boolean'] and parameter[4][@type='boolean']]"
 		[Register ("getMergedRange", "(Lcom/grapecity/obbemex/flexgrid/GridPanel;Lcom/grapecity/obbemex/flexgrid/GridCellRange;ZZ)Lcom/grapecity/obbemex/flexgrid/GridCellRange;", "GetGetMergedRange_Lcom_grapecity_obbemex_flexgrid_GridPanel_Lcom_grapecity_obbemex_flexgrid_GridCellRange_ZZHandler")]
 		protected virtual unsafe global::Com.GrapeCity.Obbemex.FlexGrid.GridCellRange GetMergedRange (global::Com.GrapeCity.Obbemex.FlexGrid.GridPanel p0, global::Com.GrapeCity.Obbemex.FlexGrid.GridCellRange p1, bool p2, bool p3)

@@ -10,7 +10,6 @@ namespace Com.GrapeCity.Obbemex.FlexGrid {
 		/// Register attribute must match the Java method exactly, or the method lookup and native
 		/// registration fail at run time.
 		/// </summary>
-		static Delegate cb_onCellEditEnded_Lcom_grapecity_obbemex_core_CancelEventArgs_;
 #pragma warning disable 0169
 		/// <summary>
 		/// The runtime finds this getter only by the name given in the Register attribute, never by
@@ -65,7 +64,6 @@ namespace Com.GrapeCity.Obbemex.FlexGrid {
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onCellEditEnded", "(Lcom/grapecity/obbemex/core/CancelEventArgs;)V"), __args);
 		}
 
-		static Delegate cb_onCellEditEnding_Lcom_grapecity_obbemex_core_CancelEventArgs_;
 #pragma warning disable 0169
 		static Delegate GetOnCellEditEnding_Lcom_grapecity_obbemex_core_CancelEventArgs_Handler ()
 		{
@@ -99,7 +97,6 @@ namespace Com.GrapeCity.Obbemex.FlexGrid {
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onCellEditEnding", "(Lcom/grapecity/obbemex/core/CancelEventArgs;)V"), __args);
 		}
 
-		static Delegate cb_onCellLongPressed_Lcom_grapecity_obbemex_flexgrid_GridCellRangeEventArgs_;
 #pragma warning disable 0169
 		static Delegate GetOnCellLongPressed_Lcom_grapecity_obbemex_flexgrid_GridCellRangeEventArgs_Handler ()
 		{
@@ -130,7 +127,6 @@ namespace Com.GrapeCity.Obbemex.FlexGrid {
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onCellLongPressed", "(Lcom/grapecity/obbemex/flexgrid/GridCellRangeEventArgs;)V"), __args);
 		}
 
-		static Delegate cb_onCellTapped_Lcom_grapecity_obbemex_flexgrid_GridCellRangeEventArgs_;
 #pragma warning disable 0169
 		static Delegate GetOnCellTapped_Lcom_grapecity_obbemex_flexgrid_GridCellRangeEventArgs_Handler ()
 		{
@@ -178,7 +174,6 @@ namespace Com.GrapeCity.Obbemex.FlexGrid {
 			JNIEnv.CallVoidMethod (Handle, id_onDraw_Landroid_graphics_Canvas_, __args);
 		}
 
-		static Delegate cb_onGroupCollapsedChanged_Lcom_grapecity_obbemex_flexgrid_GridCellRangeEventArgs_;
 #pragma warning disable 0169
 		static Delegate GetOnGroupCollapsedChanged_Lcom_grapecity_obbemex_flexgrid_GridCellRangeEventArgs_Handler ()
 		{
@@ -221,7 +216,6 @@ namespace Com.GrapeCity.Obbemex.FlexGrid {
 			return __ret;
 		}
 
-		static Delegate cb_onGroupCollapsedChanging_Lcom_grapecity_obbemex_flexgrid_GridCellRangeEventArgs_;
 #pragma warning disable 0169
 		static Delegate GetOnGroupCollapsedChanging_Lcom_grapecity_obbemex_flexgrid_GridCellRangeEventArgs_Handler ()
 		{
@@ -261,7 +255,6 @@ namespace Com.GrapeCity.Obbemex.FlexGrid {
 			return __ret;
 		}
 
-		static Delegate cb_onItemSourceChanged_Lcom_grapecity_obbemex_core_EventArgs_;
 #pragma warning disable 0169
 		static Delegate GetOnItemSourceChanged_Lcom_grapecity_obbemex_core_EventArgs_Handler ()
 		{
@@ -296,7 +289,6 @@ namespace Com.GrapeCity.Obbemex.FlexGrid {
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onItemSourceChanged", "(Lcom/grapecity/obbemex/core/EventArgs;)V"), __args);
 		}
 
-		static Delegate cb_onLoadedRows_Lcom_grapecity_obbemex_core_CancelEventArgs_;
 #pragma warning disable 0169
 		static Delegate GetOnLoadedRows_Lcom_grapecity_obbemex_core_CancelEventArgs_Handler ()
 		{
@@ -331,7 +323,6 @@ namespace Com.GrapeCity.Obbemex.FlexGrid {
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onLoadedRows", "(Lcom/grapecity/obbemex/core/CancelEventArgs;)V"), __args);
 		}
 
-		static Delegate cb_onLoadingRows_Lcom_grapecity_obbemex_core_CancelEventArgs_;
 #pragma warning disable 0169
 		static Delegate GetOnLoadingRows_Lcom_grapecity_obbemex_core_CancelEventArgs_Handler ()
 		{
@@ -366,7 +357,6 @@ namespace Com.GrapeCity.Obbemex.FlexGrid {
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onLoadingRows", "(Lcom/grapecity/obbemex/core/CancelEventArgs;)V"), __args);
 		}
 
-		static Delegate cb_onPrepareCellForEdit_Lcom_grapecity_obbemex_flexgrid_GridCellEditEventArgs_;
 #pragma warning disable 0169
 		static Delegate GetOnPrepareCellForEdit_Lcom_grapecity_obbemex_flexgrid_GridCellEditEventArgs_Handler ()
 		{
@@ -402,7 +392,6 @@ namespace Com.GrapeCity.Obbemex.FlexGrid {
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onPrepareCellForEdit", "(Lcom/grapecity/obbemex/flexgrid/GridCellEditEventArgs;)V"), __args);
 		}
 
-		static Delegate cb_onRendering;
 #pragma warning disable 0169
 		static Delegate GetOnRenderingHandler ()
 		{
@@ -435,7 +424,6 @@ namespace Com.GrapeCity.Obbemex.FlexGrid {
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onRendering", "()V"));
 		}
 
-		static Delegate cb_onResizedColumn_Lcom_grapecity_obbemex_flexgrid_GridCellRangeEventArgs_;
 #pragma warning disable 0169
 		static Delegate GetOnResizedColumn_Lcom_grapecity_obbemex_flexgrid_GridCellRangeEventArgs_Handler ()
 		{

@@ -422,5 +422,21 @@ namespace Com.GrapeCity.Obbemex.FlexGrid
 			var p2 = Java.Lang.Object.GetObject<Java.Lang.Object> (native_p2, JniHandleOwnership.DoNotTransfer);
 			__this.SetCellValue (p0, p1, p2);
 		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.flexgrid']/class[@name='FlexGrid']/method[@name='setCellValue' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='java.lang.Object']]"
+		[Register ("setCellValue", "(IILjava/lang/Object;)V", "GetSetCellValue_IILjava_lang_Object_Handler")]
+		public virtual unsafe void SetCellValue (int p0, int p1, global::Java.Lang.Object p2)
+		{
+			if (id_setCellValue_IILjava_lang_Object_ == IntPtr.Zero)
+				id_setCellValue_IILjava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "setCellValue", "(IILjava/lang/Object;)V");
+			JValue* __args = stackalloc JValue [3];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			__args [2] = new JValue (p2);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setCellValue_IILjava_lang_Object_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCellValue", "(IILjava/lang/Object;)V"), __args);
+		}
 	}
 }

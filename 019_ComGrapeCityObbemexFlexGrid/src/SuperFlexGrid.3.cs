@@ -534,5 +534,20 @@ namespace Com.GrapeCity.Obbemex.FlexGrid {
 			// when the callback returns.
 			return JNIEnv.ToLocalJniHandle (__this.Cells);
 		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.flexgrid']/class[@name='FlexGrid']/method[@name='getCells' and count(parameter)=0]"
+		public virtual unsafe global::Com.GrapeCity.Obbemex.FlexGrid.GridPanel Cells {
+			[Register ("getCells", "()Lcom/grapecity/obbemex/flexgrid/GridPanel;", "GetGetCellsHandler")]
+			get {
+				if (id_getCells == IntPtr.Zero)
+					id_getCells = JNIEnv.GetMethodID (class_ref, "getCells", "()Lcom/grapecity/obbemex/flexgrid/GridPanel;");
+				IntPtr __ret;
+				if (GetType () == ThresholdType)
+					__ret = JNIEnv.CallObjectMethod (Handle, id_getCells);
+				else
+					__ret = JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCells", "()Lcom/grapecity/obbemex/flexgrid/GridPanel;"));
+				return global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.FlexGrid.GridPanel> (__ret, JniHandleOwnership.TransferLocalRef);
+			}
+		}
 	}
 }

@@ -3,8 +3,6 @@ using Android.Runtime;
 
 namespace Com.GrapeCity.Obbemex.FlexGrid
 {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.grapecity.obbemex.flexgrid']/class[@name='FlexGrid']"
-	[global::Android.Runtime.RegisterAttribute ("com/grapecity/obbemex/flexgrid/FlexGrid", DoNotGenerateAcw=true)]
 	public partial class SuperFlexGrid : global::Com.GrapeCity.Obbemex.Core.View.FlexFrameLayout
 	{
 		
@@ -60,7 +58,6 @@ namespace Com.GrapeCity.Obbemex.FlexGrid
 		/// The delegate is held in a static field so the garbage collector cannot free it while the
 		/// Java runtime still holds the native function pointer made from it.
 		/// </summary>
-		static Delegate cb_getRowBackgroundColor;
 #pragma warning disable 0169
 		static Delegate GetGetRowBackgroundColorHandler ()
 		{
@@ -84,7 +81,6 @@ namespace Com.GrapeCity.Obbemex.FlexGrid
 		/// <summary>
 		/// This is kept alive statically for the same reason as the getter delegate.
 		/// </summary>
-		static Delegate cb_setRowBackgroundColor_I;
 		static Delegate GetSetRowBackgroundColor_IHandler ()
 		{
 			if (cb_setRowBackgroundColor_I == null)
@@ -138,7 +134,6 @@ namespace Com.GrapeCity.Obbemex.FlexGrid
 			}
 		}
 		
-		static Delegate cb_getRowHeaderFontSize;
 #pragma warning disable 0169
 		static Delegate GetGetRowHeaderFontSizeHandler ()
 		{
@@ -156,7 +151,6 @@ namespace Com.GrapeCity.Obbemex.FlexGrid
 			return JNIEnv.ToLocalJniHandle (__this.RowHeaderFontSize);
 		}
 
-		static Delegate cb_setRowHeaderFontSize_Ljava_lang_Float_;
 		static Delegate GetSetRowHeaderFontSize_Ljava_lang_Float_Handler ()
 		{
 			if (cb_setRowHeaderFontSize_Ljava_lang_Float_ == null)
@@ -205,7 +199,6 @@ namespace Com.GrapeCity.Obbemex.FlexGrid
 			}
 		}
 		
-		static Delegate cb_getRowHeaderFontTypeface;
 #pragma warning disable 0169
 		static Delegate GetGetRowHeaderFontTypefaceHandler ()
 		{
@@ -221,7 +214,6 @@ namespace Com.GrapeCity.Obbemex.FlexGrid
 			return JNIEnv.ToLocalJniHandle (__this.RowHeaderFontTypeface);
 		}
 
-		static Delegate cb_setRowHeaderFontTypeface_Landroid_graphics_Typeface_;
 		static Delegate GetSetRowHeaderFontTypeface_Landroid_graphics_Typeface_Handler ()
 		{
 			if (cb_setRowHeaderFontTypeface_Landroid_graphics_Typeface_ == null)
@@ -256,7 +248,6 @@ namespace Com.GrapeCity.Obbemex.FlexGrid
 			}
 		}
 		
-		static Delegate cb_getRowHeaders;
 #pragma warning disable 0169
 		static Delegate GetGetRowHeadersHandler ()
 		{
@@ -288,7 +279,6 @@ namespace Com.GrapeCity.Obbemex.FlexGrid
 			}
 		}
 		
-		static Delegate cb_getRows;
 #pragma warning disable 0169
 		static Delegate GetGetRowsHandler ()
 		{
@@ -338,7 +328,6 @@ namespace Com.GrapeCity.Obbemex.FlexGrid
 			}
 		}
 		
-		static Delegate cb_getScrollPosition;
 #pragma warning disable 0169
 		static Delegate GetGetScrollPositionHandler ()
 		{
@@ -353,7 +342,6 @@ namespace Com.GrapeCity.Obbemex.FlexGrid
 			return JNIEnv.ToLocalJniHandle (__this.ScrollPosition);
 		}
 
-		static Delegate cb_setScrollPosition_Landroid_graphics_Point_;
 		static Delegate GetSetScrollPosition_Landroid_graphics_Point_Handler ()
 		{
 			if (cb_setScrollPosition_Landroid_graphics_Point_ == null)
@@ -387,7 +375,6 @@ namespace Com.GrapeCity.Obbemex.FlexGrid
 			}
 		}
 		
-		static Delegate cb_getScrollPositionChanged;
 #pragma warning disable 0169
 		static Delegate GetGetScrollPositionChangedHandler ()
 		{
@@ -434,7 +421,6 @@ namespace Com.GrapeCity.Obbemex.FlexGrid
 			}
 		}
 		
-		static Delegate cb_getSelection;
 #pragma warning disable 0169
 		static Delegate GetGetSelectionHandler ()
 		{
@@ -449,7 +435,6 @@ namespace Com.GrapeCity.Obbemex.FlexGrid
 			return JNIEnv.ToLocalJniHandle (__this.Selection);
 		}
 
-		static Delegate cb_setSelection_Lcom_grapecity_obbemex_flexgrid_GridCellRange_;
 		static Delegate GetSetSelection_Lcom_grapecity_obbemex_flexgrid_GridCellRange_Handler ()
 		{
 			if (cb_setSelection_Lcom_grapecity_obbemex_flexgrid_GridCellRange_ == null)
@@ -483,7 +468,6 @@ namespace Com.GrapeCity.Obbemex.FlexGrid
 			}
 		}
 		
-		static Delegate cb_getSelectionChanged;
 #pragma warning disable 0169
 		static Delegate GetGetSelectionChangedHandler ()
 		{
@@ -516,7 +500,6 @@ namespace Com.GrapeCity.Obbemex.FlexGrid
 			}
 		}
 		
-		static Delegate cb_getSelectionChanging;
 #pragma warning disable 0169
 		static Delegate GetGetSelectionChangingHandler ()
 		{
@@ -536,7 +519,6 @@ namespace Com.GrapeCity.Obbemex.FlexGrid
 		/// These callbacks route Java calls for the selection mode to the managed SelectionMode
 		/// property.
 		/// </summary>
-		static Delegate cb_getSelectionMode;
 #pragma warning disable 0169
 		static Delegate GetGetSelectionModeHandler ()
 		{
@@ -554,7 +536,6 @@ namespace Com.GrapeCity.Obbemex.FlexGrid
 			return JNIEnv.ToLocalJniHandle (__this.SelectionMode);
 		}
 
-		static Delegate cb_setSelectionMode_Lcom_grapecity_obbemex_flexgrid_GridSelectionMode_;
 		static Delegate GetSetSelectionMode_Lcom_grapecity_obbemex_flexgrid_GridSelectionMode_Handler ()
 		{
 			if (cb_setSelectionMode_Lcom_grapecity_obbemex_flexgrid_GridSelectionMode_ == null)

@@ -24,9 +24,10 @@ namespace Android.Runtime
 			get { return typeof (Java.Lang.Object); }
 		}
 
+		/// <summary>The list's managed peer where it is a list (a managed ObservableList subclass), else a view of the Java list.</summary>
 		public static IList FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
 		{
-			return handle == IntPtr.Zero ? null : new JavaList (handle, transfer);
+			return handle == IntPtr.Zero ? null : ObjectStore.Get (handle).Peer as IList ?? new JavaList (handle, transfer);
 		}
 
 		/// <summary>A Java object list keeps its handle; any other list is copied into a new java.util.ArrayList.</summary>
@@ -75,12 +76,12 @@ namespace Android.Runtime
 
 		public static new IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
 		{
-			return handle == IntPtr.Zero ? null : new JavaList<T> (handle, transfer);
+			return handle == IntPtr.Zero ? null : ObjectStore.Get (handle).Peer as IList<T> ?? new JavaList<T> (handle, transfer);
 		}
 
 		public static IntPtr ToLocalJniHandle (IList<T> items)
 		{
-			return JavaList.ToLocalJniHandle (items as IList ?? items?.ToList ());
+			return items is IJavaObject java ? java.Handle : JavaList.ToLocalJniHandle (items as IList ?? items?.ToList ());
 		}
 
 		public new T this [int index] {

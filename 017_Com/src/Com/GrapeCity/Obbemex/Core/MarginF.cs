@@ -1,0 +1,27 @@
+using System;
+using Android.Runtime;
+
+namespace Com.GrapeCity.Obbemex.Core {
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.grapecity.obbemex.core']/class[@name='MarginF']"
+	[global::Android.Runtime.Register ("com/grapecity/obbemex/core/MarginF", DoNotGenerateAcw=true)]
+	public partial class MarginF : global::Java.Lang.Object {
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/grapecity/obbemex/core/MarginF", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (MarginF); }
+		}
+
+		protected MarginF (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+
+	}
+}

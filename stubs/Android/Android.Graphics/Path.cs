@@ -1,0 +1,14 @@
+// Stands in for the Android host: android.graphics.Path, as value in signatures.
+using System;
+using Android.Runtime;
+
+namespace Android.Graphics
+{
+	[Register ("android/graphics/Path", DoNotGenerateAcw = true)]
+	public partial class Path : Java.Lang.Object
+	{
+		protected Path (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}
