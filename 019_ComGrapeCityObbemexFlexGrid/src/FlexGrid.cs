@@ -94,14 +94,14 @@ namespace Com.GrapeCity.Obbemex.FlexGrid
 			return base.OnGroupCollapsedChanging (p0);
 		}
 
-		public event EventHandler<GridCellEditEventArgs> PrepareCellForEdit;
+		public new event EventHandler<GridCellEditEventArgs> PrepareCellForEdit;
 
 		public override void OnPrepareCellForEdit (GridCellEditEventArgs p0)
 		{
 			PrepareCellForEdit?.Invoke (this, p0);
 		}
 
-		public event EventHandler Rendering;
+		public new event EventHandler Rendering;
 
 		public override void OnRendering ()
 		{
