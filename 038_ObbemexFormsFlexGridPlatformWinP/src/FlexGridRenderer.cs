@@ -16,6 +16,8 @@ using Obbemex.FlexGrid;
 using Obbemex.CollectionView;
 using System.Windows.Input;
 
+[assembly: ExportRenderer(typeof(Obbemex.Forms.FlexGrid.FlexGrid), typeof(Obbemex.Forms.FlexGrid.Platform.WinPhone.FlexGridRenderer))]
+
 namespace Obbemex.Forms.FlexGrid.Platform.WinPhone
 {
 	// Renders a single FlexGrid instance.

@@ -57,9 +57,9 @@ namespace Obbemex.Forms.FlexGrid.Platform.WinPhone
             switch (cellType)
             {
                 case Obbemex.FlexGrid.CellType.None:
-                // Values with no matching case come back as None instead of throwing.
+                // Values with no matching case come back as Cell instead of throwing.
                 default:
-                    return GridCellType.None;
+                    return GridCellType.Cell;
                 case Obbemex.FlexGrid.CellType.Cell: 
                     return GridCellType.Cell;
                 case Obbemex.FlexGrid.CellType.RowHeader: 
@@ -116,10 +116,8 @@ namespace Obbemex.Forms.FlexGrid.Platform.WinPhone
                     return Obbemex.FlexGrid.SelectionMode.Row;
                 // An unrecognized value falls to MultiRow, not None, so selection stays enabled.
                 default:
-                case GridSelectionMode.MultiRow:
+                case GridSelectionMode.RowRange:
                     return Obbemex.FlexGrid.SelectionMode.MultiRow;
-                case GridSelectionMode.ListBox:
-                    return Obbemex.FlexGrid.SelectionMode.ListBox;
             }
         }
 

@@ -21,6 +21,8 @@ using System.Windows.Controls;
 using Xamarin.Forms;
 using Microsoft.Phone.Controls;
 
+[assembly: ExportRenderer(typeof(Obbemex.Forms.Input.ObbemexComboBox), typeof(Obbemex.Forms.Input.Platform.WinPhone.ObbemexComboBoxRenderer))]
+
 namespace Obbemex.Forms.Input.Platform.WinPhone
 {
 	public class ObbemexComboBoxRenderer : ViewRenderer<ObbemexRelativeView, Obbemex.Input.ObbemexComboBox>

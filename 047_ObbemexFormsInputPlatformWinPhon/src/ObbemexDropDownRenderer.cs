@@ -16,6 +16,8 @@ using Obbemex.Input;
 using Obbemex.Forms.Core;
 using Obbemex.Forms.Core.Platform.WinPhone;
 
+[assembly: ExportRenderer(typeof(Obbemex.Forms.Input.ObbemexDropDown), typeof(Obbemex.Forms.Input.Platform.WinPhone.ObbemexDropDownRenderer))]
+
 namespace Obbemex.Forms.Input.Platform.WinPhone
 {
 	/// <summary>

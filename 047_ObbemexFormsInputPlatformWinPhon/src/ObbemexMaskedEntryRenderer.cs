@@ -5,6 +5,9 @@ using Obbemex.Core;
 using Obbemex.Forms.Core;
 using Obbemex.Forms.Core.Platform.WinPhone;
 using Obbemex.Input;
+using LicenseManager = Obbemex.Forms.Core.LicenseManager;
+
+[assembly: ExportRenderer(typeof(Obbemex.Forms.Input.ObbemexMaskedEntry), typeof(Obbemex.Forms.Input.Platform.WinPhone.ObbemexMaskedEntryRenderer))]
 
 
 namespace Obbemex.Forms.Input.Platform.WinPhone

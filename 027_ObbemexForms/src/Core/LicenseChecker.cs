@@ -1,7 +1,5 @@
 using System;
 using Xamarin.Forms;
-using Obbemex.WinPhone.Core;
-using Obbemex.WinPhone.Calendar;
 
 namespace Obbemex.Forms.Core
 {

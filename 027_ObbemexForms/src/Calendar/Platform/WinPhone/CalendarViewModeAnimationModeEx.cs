@@ -11,24 +11,24 @@ namespace Obbemex.Forms.Calendar.Platform.WinPhone
         {
             switch (mode)
             {
-                case CalendarViewModeAnimationMode.Fade:
-                    return Obbemex.Calendar.CalendarViewModeAnimationMode.Fade;
+                case CalendarViewModeAnimationMode.ZoomOutIn:
+                    return Obbemex.Calendar.CalendarViewModeAnimationMode.ZoomOutIn;
             }
 
-            // Only Fade maps across; every other value, including undefined ones, becomes Resize.
-            return Obbemex.Calendar.CalendarViewModeAnimationMode.Resize;
+            // Only ZoomOutIn maps across; every other value, including undefined ones, becomes Zoom.
+            return Obbemex.Calendar.CalendarViewModeAnimationMode.Zoom;
         }
 
         public static CalendarViewModeAnimationMode ToObbemex(this Obbemex.Calendar.CalendarViewModeAnimationMode mode)
         {
             switch (mode)
             {
-                case Obbemex.Calendar.CalendarViewModeAnimationMode.Resize:
-                    return CalendarViewModeAnimationMode.Resize;
+                case Obbemex.Calendar.CalendarViewModeAnimationMode.Zoom:
+                    return CalendarViewModeAnimationMode.Zoom;
             }
 
-            // Mirror of ToNative: only Resize is matched, everything else becomes Fade.
-            return CalendarViewModeAnimationMode.Fade;
+            // Mirror of ToNative: only Zoom is matched, everything else becomes ZoomOutIn.
+            return CalendarViewModeAnimationMode.ZoomOutIn;
         }
     }
 }

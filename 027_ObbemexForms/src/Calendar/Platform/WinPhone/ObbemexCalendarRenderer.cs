@@ -19,6 +19,8 @@ using GridLength = System.Windows.GridLength;
 using GridUnitType = System.Windows.GridUnitType;
 using BindingMode = System.Windows.Data.BindingMode;
 
+[assembly: ExportRenderer(typeof(Obbemex.Forms.Calendar.ObbemexCalendar), typeof(Obbemex.Forms.Calendar.Platform.WinPhone.ObbemexCalendarRenderer))]
+
 namespace Obbemex.Forms.Calendar.Platform.WinPhone
 {
 	using Calendar = Obbemex.Calendar;

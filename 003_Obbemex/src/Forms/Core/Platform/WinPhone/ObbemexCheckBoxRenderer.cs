@@ -8,6 +8,8 @@ using Obbemex.Core;
 using Xamarin.Forms.Platform.WinPhone;
 using Obbemex.Forms.Core.Platform.WinPhone;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(Obbemex.Forms.Core.ObbemexCheckBox), typeof(Obbemex.Forms.Core.Platform.WinPhone.ObbemexCheckBoxRenderer))]
+
 namespace Obbemex.Forms.Core.Platform.WinPhone {
 	
 	

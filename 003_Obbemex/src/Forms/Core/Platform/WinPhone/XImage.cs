@@ -12,6 +12,7 @@ using Xamarin.Forms.Platform.WinPhone;
 using Windows.UI.Core;
 using System.IO;
 using System.Threading;
+using Stretch = System.Windows.Media.Stretch;
 
 namespace Obbemex.Forms.Core.Platform.WinPhone
 {

@@ -5,6 +5,7 @@ using Microsoft.Phone.Controls;
 using System.Windows;
 using System.Windows.Controls;
 using System;
+using Label = Xamarin.Forms.Label;
 
 namespace Obbemex.Forms.Core.Platform.WinPhone
 {
