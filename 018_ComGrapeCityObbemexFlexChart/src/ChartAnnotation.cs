@@ -9,6 +9,29 @@ using Com.GrapeCity.Obbemex.FlexChart;
 
 namespace Com.GrapeCity.Obbemex.FlexChart {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.grapecity.obbemex.flexchart']/class[@name='ChartAnnotation']"
+	[global::Android.Runtime.Register ("com/grapecity/obbemex/flexchart/ChartAnnotation", DoNotGenerateAcw=true)]
+	public abstract class ChartAnnotation : global::Java.Lang.Object {
+
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/grapecity/obbemex/flexchart/ChartAnnotation", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (ChartAnnotation); }
+		}
+
+		protected ChartAnnotation (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+	}
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.grapecity.obbemex.flexchart']/class[@name='ChartAnnotation']"
 	[global::Android.Runtime.Register ("com/grapecity/obbemex/flexchart/ChartAnnotation", DoNotGenerateAcw = true)]
 	internal class ChartAnnotationInvoker : ChartAnnotation {
 

@@ -6,16 +6,9 @@ using Com.GrapeCity.Obbemex.FlexChart;
 using Android.App;
 using Android.Content;
 using Android.Graphics;
-using Android.Graphics.Drawables;
 using Android.OS;
-using Android.Webkit;
 using Android.Widget;
 using Android.Views;
-using Android.Telephony;
-using Android.Locations;
-using Android.Provider;
-using Java.IO;
-using Java.Net;
 
 namespace Com.GrapeCity.Obbemex.FlexChart
 {
@@ -32,12 +25,12 @@ namespace Com.GrapeCity.Obbemex.FlexChart
         /// <summary>
         /// Size and high/low/open/close are passed as null, so this point carries only x and y.
         /// </summary>
-        public ChartDataPoint (SuperFlexChart flexChart, Com.GrapeCity.Obbemex.ChartCore.ChartType chartType, int seriesIndex, int pointIndex, Java.Lang.Object xValue, Java.Lang.Object yValue)
+        public ChartDataPoint (SuperFlexChart flexChart, ChartType chartType, int seriesIndex, int pointIndex, Java.Lang.Object xValue, Java.Lang.Object yValue)
             : base (flexChart, chartType, seriesIndex, pointIndex, xValue, yValue, null, null, null, null, null)
         {
         }
 
-        public ChartDataPoint (SuperFlexChart flexChart, Com.GrapeCity.Obbemex.ChartCore.ChartType chartType, int seriesIndex, int pointIndex, Java.Lang.Object xValue, Java.Lang.Object yValue, Java.Lang.Double size)
+        public ChartDataPoint (SuperFlexChart flexChart, ChartType chartType, int seriesIndex, int pointIndex, Java.Lang.Object xValue, Java.Lang.Object yValue, Java.Lang.Double size)
             : base (flexChart, chartType, seriesIndex, pointIndex, xValue, yValue, size, null, null, null, null)
         {
         }
@@ -45,12 +38,12 @@ namespace Com.GrapeCity.Obbemex.FlexChart
         /// <summary>
         /// Size stays null; only the high, low, open and close figures are set.
         /// </summary>
-        public ChartDataPoint (SuperFlexChart flexChart, Com.GrapeCity.Obbemex.ChartCore.ChartType chartType, int seriesIndex, int pointIndex, Java.Lang.Object xValue, Java.Lang.Object yValue, Java.Lang.Double high, Java.Lang.Double low, Java.Lang.Double open, Java.Lang.Double close)
+        public ChartDataPoint (SuperFlexChart flexChart, ChartType chartType, int seriesIndex, int pointIndex, Java.Lang.Object xValue, Java.Lang.Object yValue, Java.Lang.Double high, Java.Lang.Double low, Java.Lang.Double open, Java.Lang.Double close)
             : base (flexChart, chartType, seriesIndex, pointIndex, xValue, yValue, null, high, low, open, close)
         {
         }
 
-        public ChartDataPoint (SuperFlexChart flexChart, Com.GrapeCity.Obbemex.ChartCore.ChartType chartType, int seriesIndex, int pointIndex, Java.Lang.Object xValue, Java.Lang.Object yValue, Java.Lang.Double size, Java.Lang.Double high, Java.Lang.Double low, Java.Lang.Double open, Java.Lang.Double close)
+        public ChartDataPoint (SuperFlexChart flexChart, ChartType chartType, int seriesIndex, int pointIndex, Java.Lang.Object xValue, Java.Lang.Object yValue, Java.Lang.Double size, Java.Lang.Double high, Java.Lang.Double low, Java.Lang.Double open, Java.Lang.Double close)
             : base (flexChart, chartType, seriesIndex, pointIndex, xValue, yValue, size, high, low, open, close)
         {
         }

@@ -3,8 +3,6 @@ using Android.Runtime;
 
 using Android.Views;
 using Android.Widget;
-using Android.Text;
-using Android.Text.Method;
 
 
 using Com.GrapeCity.Obbemex.ChartCore;

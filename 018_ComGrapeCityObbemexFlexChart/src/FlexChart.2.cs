@@ -5,7 +5,6 @@ using Android.Runtime;
 namespace Com.GrapeCity.Obbemex.FlexChart
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.grapecity.obbemex.flexchart']/class[@name='FlexChart']"
-	[Register ("com/grapecity/obbemex/flexchart/FlexChart", DoNotGenerateAcw=true)]
 	public partial class SuperFlexChart : global::Com.GrapeCity.Obbemex.ChartCore.BaseChart
 	{
 
@@ -24,7 +23,6 @@ namespace Com.GrapeCity.Obbemex.FlexChart
 		/// The delegate is kept in a static field so it is created once and stays reachable while
 		/// Java holds the native entry point built from it.
 		/// </summary>
-		static Delegate cb_setInnerRippleDuration_I;
 		static Delegate GetSetInnerRippleDuration_IHandler ()
 		{
 			// Creation is lazy. The first call fills the field and later calls reuse the same
@@ -43,8 +41,6 @@ namespace Com.GrapeCity.Obbemex.FlexChart
 			__this.InnerRippleDuration = p0;
 		}
 
-		static IntPtr id_getInnerRippleDuration;
-		static IntPtr id_setInnerRippleDuration_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.flexchart']/class[@name='FlexChart']/method[@name='getInnerRippleDuration' and count(parameter)=0]"
 		public unsafe virtual int InnerRippleDuration {
 			// The Register entry ties the Java name, its JNI signature and the handler factory
@@ -82,7 +78,6 @@ namespace Com.GrapeCity.Obbemex.FlexChart
 					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setInnerRippleDuration", "(I)V"), __args);
 			}
 		}
-		static Delegate cb_isInterpolateNulls;
 		static Delegate GetIsInterpolateNullsHandler ()
 		{
 			if (cb_isInterpolateNulls == null)
@@ -96,7 +91,6 @@ namespace Com.GrapeCity.Obbemex.FlexChart
 			return __this.InterpolateNulls;
 		}
 
-		static Delegate cb_setInterpolateNulls_Z;
 		static Delegate GetSetInterpolateNulls_ZHandler ()
 		{
 			if (cb_setInterpolateNulls_Z == null)
@@ -110,8 +104,6 @@ namespace Com.GrapeCity.Obbemex.FlexChart
 			__this.InterpolateNulls = p0;
 		}
 
-		static IntPtr id_isInterpolateNulls;
-		static IntPtr id_setInterpolateNulls_Z;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.flexchart']/class[@name='FlexChart']/method[@name='isInterpolateNulls' and count(parameter)=0]"
 		public unsafe virtual bool InterpolateNulls {
 			[Register ("isInterpolateNulls", "()Z", "GetIsInterpolateNullsHandler")]
@@ -139,7 +131,6 @@ namespace Com.GrapeCity.Obbemex.FlexChart
 			}
 		}
 
-		static Delegate cb_isInverted;
 		static Delegate GetIsInvertedHandler ()
 		{
 			if (cb_isInverted == null)
@@ -157,7 +148,6 @@ namespace Com.GrapeCity.Obbemex.FlexChart
 		/// IsInverted has only a getter here. The Java side is the only place that changes it, so
 		/// no setter ID is cached.
 		/// </summary>
-		static IntPtr id_isInverted;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.flexchart']/class[@name='FlexChart']/method[@name='isInverted' and count(parameter)=0]"
 		public virtual unsafe bool IsInverted {
 			[Register ("isInverted", "()Z", "GetIsInvertedHandler")]
@@ -171,7 +161,6 @@ namespace Com.GrapeCity.Obbemex.FlexChart
 			}
 		}
 
-		static Delegate cb_isUpdatingProperties;
 		static Delegate GetIsUpdatingPropertiesHandler ()
 		{
 			if (cb_isUpdatingProperties == null)
@@ -189,7 +178,6 @@ namespace Com.GrapeCity.Obbemex.FlexChart
 		/// IsUpdatingProperties is read-only from managed code. Each read queries the Java object,
 		/// so the value reflects its state at that moment.
 		/// </summary>
-		static IntPtr id_isUpdatingProperties;
 		public virtual unsafe bool IsUpdatingProperties {
 			[Register ("isUpdatingProperties", "()Z", "GetIsUpdatingPropertiesHandler")]
 			get {
@@ -202,7 +190,6 @@ namespace Com.GrapeCity.Obbemex.FlexChart
 			}
 		}
 
-		static Delegate cb_getItemsSource;
 		static Delegate GetGetItemsSourceHandler ()
 		{
 			if (cb_getItemsSource == null)
@@ -218,7 +205,6 @@ namespace Com.GrapeCity.Obbemex.FlexChart
 			return global::Android.Runtime.JavaList<object>.ToLocalJniHandle (__this.ItemsSource);
 		}
 
-		static Delegate cb_setItemsSource_Ljava_util_List_;
 		static Delegate GetSetItemsSource_Ljava_util_List_Handler ()
 		{
 			if (cb_setItemsSource_Ljava_util_List_ == null)
@@ -235,8 +221,6 @@ namespace Com.GrapeCity.Obbemex.FlexChart
 			__this.ItemsSource = p0;
 		}
 
-		static IntPtr id_getItemsSource;
-		static IntPtr id_setItemsSource_Ljava_util_List_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.flexchart']/class[@name='FlexChart']/method[@name='getItemsSource' and count(parameter)=0]"
 		public unsafe virtual global::System.Collections.Generic.IList<object> ItemsSource {
 			[Register ("getItemsSource", "()Ljava/util/List;", "GetGetItemsSourceHandler")]
@@ -271,7 +255,6 @@ namespace Com.GrapeCity.Obbemex.FlexChart
 			}
 		}
 
-		static Delegate cb_getLoadAnimation;
 		static Delegate GetGetLoadAnimationHandler ()
 		{
 			if (cb_getLoadAnimation == null)
@@ -288,7 +271,6 @@ namespace Com.GrapeCity.Obbemex.FlexChart
 			return JNIEnv.ToLocalJniHandle (__this.LoadAnimation);
 		}
 
-		static Delegate cb_setLoadAnimation_Lcom_grapecity_obbemex_chartcore_ChartLoadAnimation_;
 		static Delegate GetSetLoadAnimation_Lcom_grapecity_obbemex_chartcore_ChartLoadAnimation_Handler ()
 		{
 			if (cb_setLoadAnimation_Lcom_grapecity_obbemex_chartcore_ChartLoadAnimation_ == null)
@@ -305,8 +287,6 @@ namespace Com.GrapeCity.Obbemex.FlexChart
 			__this.LoadAnimation = p0;
 		}
 
-		static IntPtr id_getLoadAnimation;
-		static IntPtr id_setLoadAnimation_Lcom_grapecity_obbemex_chartcore_ChartLoadAnimation_;
 		public unsafe virtual global::Com.GrapeCity.Obbemex.ChartCore.ChartLoadAnimation LoadAnimation {
 			[Register ("getLoadAnimation", "()Lcom/grapecity/obbemex/chartcore/ChartLoadAnimation;", "GetGetLoadAnimationHandler")]
 			get {
@@ -332,7 +312,6 @@ namespace Com.GrapeCity.Obbemex.FlexChart
 			}
 		}
 
-		static Delegate cb_getMarker;
 		static Delegate GetGetMarkerHandler ()
 		{
 			if (cb_getMarker == null)
@@ -346,7 +325,6 @@ namespace Com.GrapeCity.Obbemex.FlexChart
 			return JNIEnv.ToLocalJniHandle (__this.Marker);
 		}
 
-		static Delegate cb_setMarker_Lcom_grapecity_obbemex_flexchart_ChartLineMarker_;
 		static Delegate GetSetMarker_Lcom_grapecity_obbemex_flexchart_ChartLineMarker_Handler ()
 		{
 			if (cb_setMarker_Lcom_grapecity_obbemex_flexchart_ChartLineMarker_ == null)
@@ -363,8 +341,6 @@ namespace Com.GrapeCity.Obbemex.FlexChart
 			__this.Marker = p0;
 		}
 
-		static IntPtr id_getMarker;
-		static IntPtr id_setMarker_Lcom_grapecity_obbemex_flexchart_ChartLineMarker_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.flexchart']/class[@name='FlexChart']/method[@name='getMarker' and count(parameter)=0]"
 		public unsafe virtual global::Com.GrapeCity.Obbemex.FlexChart.SuperChartLineMarker Marker {
 			[Register ("getMarker", "()Lcom/grapecity/obbemex/flexchart/ChartLineMarker;", "GetGetMarkerHandler")]
@@ -390,7 +366,6 @@ namespace Com.GrapeCity.Obbemex.FlexChart
 			}
 		}
 
-		static Delegate cb_getOnTouchListeners;
 		static Delegate GetGetOnTouchListenersHandler ()
 		{
 			if (cb_getOnTouchListeners == null)
@@ -410,7 +385,6 @@ namespace Com.GrapeCity.Obbemex.FlexChart
 		/// OnTouchListeners has only a getter. Callers work through the returned list rather than
 		/// replacing it.
 		/// </summary>
-		static IntPtr id_getOnTouchListeners;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.flexchart']/class[@name='FlexChart']/method[@name='getOnTouchListeners' and count(parameter)=0]"
 		public unsafe virtual global::System.Collections.Generic.IList<global::Com.GrapeCity.Obbemex.FlexChart.Listeners.BaseOnFlexChartTouchListener> OnTouchListeners {
 			[Register ("getOnTouchListeners", "()Ljava/util/List;", "GetGetOnTouchListenersHandler")]
@@ -424,7 +398,6 @@ namespace Com.GrapeCity.Obbemex.FlexChart
 			}
 		}
 
-		static Delegate cb_getOuterRippleColor;
 		static Delegate GetGetOuterRippleColorHandler ()
 		{
 			if (cb_getOuterRippleColor == null)
@@ -439,7 +412,6 @@ namespace Com.GrapeCity.Obbemex.FlexChart
 			return __this.OuterRippleColor;
 		}
 
-		static Delegate cb_setOuterRippleColor_I;
 		static Delegate GetSetOuterRippleColor_IHandler ()
 		{
 			if (cb_setOuterRippleColor_I == null)
@@ -453,8 +425,6 @@ namespace Com.GrapeCity.Obbemex.FlexChart
 			__this.OuterRippleColor = p0;
 		}
 
-		static IntPtr id_getOuterRippleColor;
-		static IntPtr id_setOuterRippleColor_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.flexchart']/class[@name='FlexChart']/method[@name='getOuterRippleColor' and count(parameter)=0]"
 		public unsafe virtual int OuterRippleColor {
 			[Register ("getOuterRippleColor", "()I", "GetGetOuterRippleColorHandler")]
@@ -481,7 +451,6 @@ namespace Com.GrapeCity.Obbemex.FlexChart
 			}
 		}
 
-		static Delegate cb_getOuterRippleDuration;
 		static Delegate GetGetOuterRippleDurationHandler ()
 		{
 			if (cb_getOuterRippleDuration == null)
@@ -497,7 +466,6 @@ namespace Com.GrapeCity.Obbemex.FlexChart
 			return __this.OuterRippleDuration;
 		}
 
-		static Delegate cb_setOuterRippleDuration_I;
 		static Delegate GetSetOuterRippleDuration_IHandler ()
 		{
 			if (cb_setOuterRippleDuration_I == null)
@@ -511,8 +479,6 @@ namespace Com.GrapeCity.Obbemex.FlexChart
 			__this.OuterRippleDuration = p0;
 		}
 
-		static IntPtr id_getOuterRippleDuration;
-		static IntPtr id_setOuterRippleDuration_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.flexchart']/class[@name='FlexChart']/method[@name='getOuterRippleDuration' and count(parameter)=0]"
 		public unsafe virtual int OuterRippleDuration {
 			[Register ("getOuterRippleDuration", "()I", "GetGetOuterRippleDurationHandler")]

@@ -6,7 +6,6 @@ using Com.GrapeCity.Obbemex.Core;
 using Java.Interop;
 using Java.Lang;
 
-using ICanvasRenderEngine = Com.GrapeCity.Obbemex.ChartCore.ICanvasRenderEngine;
 
 namespace Com.GrapeCity.Obbemex.FlexChart {
 	/// <summary>

@@ -7,7 +7,6 @@ using Com.GrapeCity.Obbemex.Core;
 using Java.Interop;
 using Java.Lang;
 
-using IChartRenderContext = Com.GrapeCity.Obbemex.ChartCore.IChartRenderContext;
 
 namespace Com.GrapeCity.Obbemex.FlexChart {
 	/// <summary>

@@ -5,13 +5,9 @@ using System;
 using Com.GrapeCity.Obbemex.Core;
 using Android.App;
 using Android.Content;
-using Android.Content.PM;
-using Android.Net;
 using Android.OS;
-using Android.Provider;
 using Java.Interop;
 using Java.Lang;
-using Java.Sql;
 
 namespace Com.GrapeCity.Obbemex.FlexChart
 {
@@ -612,6 +608,27 @@ namespace Com.GrapeCity.Obbemex.FlexChart
 			if (cb_draw_Z == null)
 				cb_draw_Z = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, bool>) n_Draw_Z);
 			return cb_draw_Z;
+		}
+
+		static void n_Draw_Z (IntPtr jnienv, IntPtr native__this, bool p0)
+		{
+			global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis __this = global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.Draw (p0);
+		}
+
+		static IntPtr id_draw_Z;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.flexchart']/class[@name='ChartAxis']/method[@name='draw' and count(parameter)=1 and parameter[1][@type='boolean']]"
+		[Register ("draw", "(Z)V", "GetDraw_ZHandler")]
+		public virtual unsafe void Draw (bool p0)
+		{
+			if (id_draw_Z == IntPtr.Zero)
+				id_draw_Z = JNIEnv.GetMethodID (class_ref, "draw", "(Z)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_draw_Z, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "draw", "(Z)V"), __args);
 		}
 	}
 }

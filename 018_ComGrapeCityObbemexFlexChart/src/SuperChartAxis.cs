@@ -13,6 +13,184 @@ namespace Com.GrapeCity.Obbemex.FlexChart {
 	/// com/grapecity/obbemex/flexchart/ChartAxis
 	/// </java-name>
 	public partial class SuperChartAxis : global::Java.Lang.Object {
+		/// <summary>
+		/// Field and method IDs are looked up on first use and kept here for every later call.
+		/// </summary>
+		static Delegate cb_convertBack_D;
+		static Delegate cb_convert_D;
+		static Delegate cb_draw_Z;
+		static Delegate cb_getMajorUnit;
+		static Delegate cb_getMax;
+		static Delegate cb_getMin;
+		static Delegate cb_getMinorGridColor;
+		static Delegate cb_getMinorGridDashes;
+		static Delegate cb_getMinorGridFill;
+		static Delegate cb_getMinorGridWidth;
+		static Delegate cb_getMinorTickColor;
+		static Delegate cb_getMinorTickOverlap;
+		static Delegate cb_getMinorTickWidth;
+		static Delegate cb_getMinorUnit;
+		static Delegate cb_getName;
+		static Delegate cb_getOrigin;
+		static Delegate cb_getOutsideMajorTickLength;
+		static Delegate cb_getOverlappingLabels;
+		static Delegate cb_getPosition;
+		static Delegate cb_getRangeChange;
+		static Delegate cb_getScale;
+		static Delegate cb_getScrollPosition;
+		static Delegate cb_getTitle;
+		static Delegate cb_getTitleFontColor;
+		static Delegate cb_getTitleFontSize;
+		static Delegate cb_getTitleFontTypeface;
+		static Delegate cb_getTitleSizeF;
+		static Delegate cb_isMinorGridVisible;
+		static Delegate cb_isReversed;
+		static Delegate cb_setMajorUnit_Ljava_lang_Double_;
+		static Delegate cb_setMax_Ljava_lang_Double_;
+		static Delegate cb_setMin_Ljava_lang_Double_;
+		static Delegate cb_setMinorGridColor_I;
+		static Delegate cb_setMinorGridDashes_Landroid_graphics_PathEffect_;
+		static Delegate cb_setMinorGridFill_Ljava_lang_Integer_;
+		static Delegate cb_setMinorGridVisible_Z;
+		static Delegate cb_setMinorGridWidth_F;
+		static Delegate cb_setMinorTickColor_I;
+		static Delegate cb_setMinorTickOverlap_Lcom_grapecity_obbemex_flexchart_TickMarkType_;
+		static Delegate cb_setMinorTickWidth_F;
+		static Delegate cb_setMinorUnit_Ljava_lang_Double_;
+		static Delegate cb_setName_Ljava_lang_String_;
+		static Delegate cb_setOrigin_Ljava_lang_Float_;
+		static Delegate cb_setOverlappingLabels_Lcom_grapecity_obbemex_flexchart_ChartOverlappingLabels_;
+		static Delegate cb_setPosition_Lcom_grapecity_obbemex_chartcore_ChartPositionType_;
+		static Delegate cb_setRangeChange_Lcom_grapecity_obbemex_core_Event_;
+		static Delegate cb_setReversed_Z;
+		static Delegate cb_setScale_F;
+		static Delegate cb_setScrollPosition_F;
+		static Delegate cb_setTitleFontColor_I;
+		static Delegate cb_setTitleFontSize_F;
+		static Delegate cb_setTitleFontTypeface_Landroid_graphics_Typeface_;
+		static Delegate cb_setTitle_Ljava_lang_String_;
+		static IntPtr id_convertBack_D;
+		static IntPtr id_convert_D;
+		static IntPtr id_getActualMin;
+		static IntPtr id_getAnnoSize;
+		static IntPtr id_getAxisType;
+		static IntPtr id_getBaseLine;
+		static IntPtr id_getChart;
+		static IntPtr id_getDataInfo;
+		static IntPtr id_getDataType;
+		static IntPtr id_getDesiredSize;
+		static IntPtr id_getDisplayedRange;
+		static IntPtr id_getFormat;
+		static IntPtr id_getMajorTickWidth;
+		static IntPtr id_getMajorUnit;
+		static IntPtr id_getMax;
+		static IntPtr id_getMin;
+		static IntPtr id_getMinorGridColor;
+		static IntPtr id_getMinorGridDashes;
+		static IntPtr id_getMinorGridFill;
+		static IntPtr id_getMinorGridWidth;
+		static IntPtr id_getMinorTickColor;
+		static IntPtr id_getMinorTickOverlap;
+		static IntPtr id_getMinorTickWidth;
+		static IntPtr id_getMinorUnit;
+		static IntPtr id_getName;
+		static IntPtr id_getOrigin;
+		static IntPtr id_getOutsideMajorTickLength;
+		static IntPtr id_getOverlappingLabels;
+		static IntPtr id_getPosition;
+		static IntPtr id_getRangeChange;
+		static IntPtr id_getScale;
+		static IntPtr id_getScrollPosition;
+		static IntPtr id_getTitle;
+		static IntPtr id_getTitleFontColor;
+		static IntPtr id_getTitleFontSize;
+		static IntPtr id_getTitleFontTypeface;
+		static IntPtr id_getTitleSizeF;
+		static IntPtr id_isAxisLineVisible;
+		static IntPtr id_isMinorGridVisible;
+		static IntPtr id_isReversed;
+		static IntPtr id_setAnnoSize_Lcom_grapecity_obbemex_core_SizeF_;
+		static IntPtr id_setAxisLineVisible_Z;
+		static IntPtr id_setDataInfo_Lcom_grapecity_obbemex_flexchart_DataInfo_;
+		static IntPtr id_setDesiredSize_Lcom_grapecity_obbemex_core_SizeF_;
+		static IntPtr id_setDisplayedRange_Ljava_lang_Double_;
+		static IntPtr id_setFormat_Ljava_lang_String_;
+		static IntPtr id_setMajorTickWidth_F;
+		static IntPtr id_setMajorUnit_Ljava_lang_Double_;
+		static IntPtr id_setMax_Ljava_lang_Double_;
+		static IntPtr id_setMin_Ljava_lang_Double_;
+		static IntPtr id_setMinorGridColor_I;
+		static IntPtr id_setMinorGridDashes_Landroid_graphics_PathEffect_;
+		static IntPtr id_setMinorGridFill_Ljava_lang_Integer_;
+		static IntPtr id_setMinorGridVisible_Z;
+		static IntPtr id_setMinorGridWidth_F;
+		static IntPtr id_setMinorTickColor_I;
+		static IntPtr id_setMinorTickOverlap_Lcom_grapecity_obbemex_flexchart_TickMarkType_;
+		static IntPtr id_setMinorTickWidth_F;
+		static IntPtr id_setMinorUnit_Ljava_lang_Double_;
+		static IntPtr id_setName_Ljava_lang_String_;
+		static IntPtr id_setOrigin_Ljava_lang_Float_;
+		static IntPtr id_setOverlappingLabels_Lcom_grapecity_obbemex_flexchart_ChartOverlappingLabels_;
+		static IntPtr id_setPosition_Lcom_grapecity_obbemex_chartcore_ChartPositionType_;
+		static IntPtr id_setRangeChange_Lcom_grapecity_obbemex_core_Event_;
+		static IntPtr id_setReversed_Z;
+		static IntPtr id_setScale_F;
+		static IntPtr id_setScrollPosition_F;
+		static IntPtr id_setTitleFontColor_I;
+		static IntPtr id_setTitleFontSize_F;
+		static IntPtr id_setTitleFontTypeface_Landroid_graphics_Typeface_;
+		static IntPtr id_setTitle_Ljava_lang_String_;
+
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/grapecity/obbemex/flexchart/ChartAxis", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (SuperChartAxis); }
+		}
+
+		protected SuperChartAxis (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static IntPtr id_ctor_Lcom_grapecity_obbemex_flexchart_FlexChart_Lcom_grapecity_obbemex_chartcore_ChartPositionType_Ljava_lang_String_;
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.grapecity.obbemex.flexchart']/class[@name='ChartAxis']/constructor[@name='ChartAxis' and count(parameter)=3 and parameter[1][@type='com.grapecity.obbemex.flexchart.FlexChart'] and parameter[2][@type='com.grapecity.obbemex.chartcore.ChartPositionType'] and parameter[3][@type='java.lang.String']]"
+		[Register (".ctor", "(Lcom/grapecity/obbemex/flexchart/FlexChart;Lcom/grapecity/obbemex/chartcore/ChartPositionType;Ljava/lang/String;)V", "")]
+		public unsafe SuperChartAxis (global::Com.GrapeCity.Obbemex.FlexChart.SuperFlexChart p0, global::Com.GrapeCity.Obbemex.ChartCore.ChartPositionType p1, string p2) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (native_p2);
+				if (GetType () != typeof (SuperChartAxis)) {
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Lcom/grapecity/obbemex/flexchart/FlexChart;Lcom/grapecity/obbemex/chartcore/ChartPositionType;Ljava/lang/String;)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Lcom/grapecity/obbemex/flexchart/FlexChart;Lcom/grapecity/obbemex/chartcore/ChartPositionType;Ljava/lang/String;)V", __args);
+					return;
+				}
+
+				if (id_ctor_Lcom_grapecity_obbemex_flexchart_FlexChart_Lcom_grapecity_obbemex_chartcore_ChartPositionType_Ljava_lang_String_ == IntPtr.Zero)
+					id_ctor_Lcom_grapecity_obbemex_flexchart_FlexChart_Lcom_grapecity_obbemex_chartcore_ChartPositionType_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Lcom/grapecity/obbemex/flexchart/FlexChart;Lcom/grapecity/obbemex/chartcore/ChartPositionType;Ljava/lang/String;)V");
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Lcom_grapecity_obbemex_flexchart_FlexChart_Lcom_grapecity_obbemex_chartcore_ChartPositionType_Ljava_lang_String_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Lcom_grapecity_obbemex_flexchart_FlexChart_Lcom_grapecity_obbemex_chartcore_ChartPositionType_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
+
 		/// <java-name>
 		/// getActualMin
 		/// </java-name>

@@ -2,7 +2,6 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 using Android.Graphics;
-using Com.GrapeCity.Obbemex.Chart;
 using Com.GrapeCity.Obbemex.Core;
 
 namespace Com.GrapeCity.Obbemex.FlexChart

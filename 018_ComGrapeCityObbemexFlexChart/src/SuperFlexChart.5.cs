@@ -3,7 +3,6 @@ using System;
 using Android.Graphics;
 using Java.Interop;
 using Java.Lang;
-using Java.Util.Concurrent;
 
 
 namespace Com.GrapeCity.Obbemex.FlexChart {
@@ -262,5 +261,165 @@ namespace Com.GrapeCity.Obbemex.FlexChart {
 			return __ret;
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.flexchart']/class[@name='FlexChart']/method[@name='getNewChartDataPoint' and count(parameter)=2 and parameter[1][@type='com.grapecity.obbemex.flexchart.FlexChart'] and parameter[2][@type='int']]"
+		[Register ("getNewChartDataPoint", "(Lcom/grapecity/obbemex/flexchart/FlexChart;I)Lcom/grapecity/obbemex/flexchart/ChartDataPoint;", "GetGetNewChartDataPoint_Lcom_grapecity_obbemex_flexchart_FlexChart_IHandler")]
+		public virtual unsafe global::Com.GrapeCity.Obbemex.FlexChart.SuperChartDataPoint GetNewChartDataPoint (global::Com.GrapeCity.Obbemex.FlexChart.SuperFlexChart p0, int p1)
+		{
+			if (id_getNewChartDataPoint_Lcom_grapecity_obbemex_flexchart_FlexChart_I == IntPtr.Zero)
+				id_getNewChartDataPoint_Lcom_grapecity_obbemex_flexchart_FlexChart_I = JNIEnv.GetMethodID (class_ref, "getNewChartDataPoint", "(Lcom/grapecity/obbemex/flexchart/FlexChart;I)Lcom/grapecity/obbemex/flexchart/ChartDataPoint;");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			if (GetType () == ThresholdType)
+				return global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.FlexChart.SuperChartDataPoint> (JNIEnv.CallObjectMethod (Handle, id_getNewChartDataPoint_Lcom_grapecity_obbemex_flexchart_FlexChart_I, __args), JniHandleOwnership.TransferLocalRef);
+			else
+				return global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.FlexChart.SuperChartDataPoint> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getNewChartDataPoint", "(Lcom/grapecity/obbemex/flexchart/FlexChart;I)Lcom/grapecity/obbemex/flexchart/ChartDataPoint;"), __args), JniHandleOwnership.TransferLocalRef);
+		}
+
+#pragma warning disable 0169
+		static Delegate GetHitTest_IIHandler ()
+		{
+			if (cb_hitTest_II == null)
+				cb_hitTest_II = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int, int, IntPtr>) n_HitTest_II);
+			return cb_hitTest_II;
+		}
+
+		static IntPtr n_HitTest_II (IntPtr jnienv, IntPtr native__this, int p0, int p1)
+		{
+			global::Com.GrapeCity.Obbemex.FlexChart.SuperFlexChart __this = global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.FlexChart.SuperFlexChart> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.HitTest (p0, p1));
+		}
+#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.flexchart']/class[@name='FlexChart']/method[@name='hitTest' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
+		[Register ("hitTest", "(II)Lcom/grapecity/obbemex/flexchart/FlexChartHitTestInfo;", "GetHitTest_IIHandler")]
+		public virtual unsafe global::Com.GrapeCity.Obbemex.FlexChart.FlexChartHitTestInfo HitTest (int p0, int p1)
+		{
+			if (id_hitTest_II == IntPtr.Zero)
+				id_hitTest_II = JNIEnv.GetMethodID (class_ref, "hitTest", "(II)Lcom/grapecity/obbemex/flexchart/FlexChartHitTestInfo;");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			if (GetType () == ThresholdType)
+				return global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.FlexChart.FlexChartHitTestInfo> (JNIEnv.CallObjectMethod (Handle, id_hitTest_II, __args), JniHandleOwnership.TransferLocalRef);
+			else
+				return global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.FlexChart.FlexChartHitTestInfo> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "hitTest", "(II)Lcom/grapecity/obbemex/flexchart/FlexChartHitTestInfo;"), __args), JniHandleOwnership.TransferLocalRef);
+		}
+
+#pragma warning disable 0169
+		static Delegate GetOnPlotElementLoading_Lcom_grapecity_obbemex_flexchart_ChartPlotElementEventArgs_Handler ()
+		{
+			if (cb_onPlotElementLoading_Lcom_grapecity_obbemex_flexchart_ChartPlotElementEventArgs_ == null)
+				cb_onPlotElementLoading_Lcom_grapecity_obbemex_flexchart_ChartPlotElementEventArgs_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_OnPlotElementLoading_Lcom_grapecity_obbemex_flexchart_ChartPlotElementEventArgs_);
+			return cb_onPlotElementLoading_Lcom_grapecity_obbemex_flexchart_ChartPlotElementEventArgs_;
+		}
+
+		static void n_OnPlotElementLoading_Lcom_grapecity_obbemex_flexchart_ChartPlotElementEventArgs_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.GrapeCity.Obbemex.FlexChart.SuperFlexChart __this = global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.FlexChart.SuperFlexChart> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.GrapeCity.Obbemex.FlexChart.ChartPlotElementEventArgs p0 = global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.FlexChart.ChartPlotElementEventArgs> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.OnPlotElementLoading (p0);
+		}
+#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.flexchart']/class[@name='FlexChart']/method[@name='onPlotElementLoading' and count(parameter)=1 and parameter[1][@type='com.grapecity.obbemex.flexchart.ChartPlotElementEventArgs']]"
+		[Register ("onPlotElementLoading", "(Lcom/grapecity/obbemex/flexchart/ChartPlotElementEventArgs;)V", "GetOnPlotElementLoading_Lcom_grapecity_obbemex_flexchart_ChartPlotElementEventArgs_Handler")]
+		public virtual unsafe void OnPlotElementLoading (global::Com.GrapeCity.Obbemex.FlexChart.ChartPlotElementEventArgs p0)
+		{
+			if (id_onPlotElementLoading_Lcom_grapecity_obbemex_flexchart_ChartPlotElementEventArgs_ == IntPtr.Zero)
+				id_onPlotElementLoading_Lcom_grapecity_obbemex_flexchart_ChartPlotElementEventArgs_ = JNIEnv.GetMethodID (class_ref, "onPlotElementLoading", "(Lcom/grapecity/obbemex/flexchart/ChartPlotElementEventArgs;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_onPlotElementLoading_Lcom_grapecity_obbemex_flexchart_ChartPlotElementEventArgs_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onPlotElementLoading", "(Lcom/grapecity/obbemex/flexchart/ChartPlotElementEventArgs;)V"), __args);
+		}
+
+#pragma warning disable 0169
+		static Delegate GetOnSelectionChanged_Lcom_grapecity_obbemex_flexchart_FlexChartHitTestInfo_Handler ()
+		{
+			if (cb_onSelectionChanged_Lcom_grapecity_obbemex_flexchart_FlexChartHitTestInfo_ == null)
+				cb_onSelectionChanged_Lcom_grapecity_obbemex_flexchart_FlexChartHitTestInfo_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_OnSelectionChanged_Lcom_grapecity_obbemex_flexchart_FlexChartHitTestInfo_);
+			return cb_onSelectionChanged_Lcom_grapecity_obbemex_flexchart_FlexChartHitTestInfo_;
+		}
+
+		static void n_OnSelectionChanged_Lcom_grapecity_obbemex_flexchart_FlexChartHitTestInfo_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.GrapeCity.Obbemex.FlexChart.SuperFlexChart __this = global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.FlexChart.SuperFlexChart> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.GrapeCity.Obbemex.FlexChart.FlexChartHitTestInfo p0 = global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.FlexChart.FlexChartHitTestInfo> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.OnSelectionChanged (p0);
+		}
+#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.flexchart']/class[@name='FlexChart']/method[@name='onSelectionChanged' and count(parameter)=1 and parameter[1][@type='com.grapecity.obbemex.flexchart.FlexChartHitTestInfo']]"
+		[Register ("onSelectionChanged", "(Lcom/grapecity/obbemex/flexchart/FlexChartHitTestInfo;)V", "GetOnSelectionChanged_Lcom_grapecity_obbemex_flexchart_FlexChartHitTestInfo_Handler")]
+		public virtual unsafe void OnSelectionChanged (global::Com.GrapeCity.Obbemex.FlexChart.FlexChartHitTestInfo p0)
+		{
+			if (id_onSelectionChanged_Lcom_grapecity_obbemex_flexchart_FlexChartHitTestInfo_ == IntPtr.Zero)
+				id_onSelectionChanged_Lcom_grapecity_obbemex_flexchart_FlexChartHitTestInfo_ = JNIEnv.GetMethodID (class_ref, "onSelectionChanged", "(Lcom/grapecity/obbemex/flexchart/FlexChartHitTestInfo;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_onSelectionChanged_Lcom_grapecity_obbemex_flexchart_FlexChartHitTestInfo_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onSelectionChanged", "(Lcom/grapecity/obbemex/flexchart/FlexChartHitTestInfo;)V"), __args);
+		}
+
+#pragma warning disable 0169
+		static Delegate GetOnSeriesVisibilityChanged_IHandler ()
+		{
+			if (cb_onSeriesVisibilityChanged_I == null)
+				cb_onSeriesVisibilityChanged_I = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int>) n_OnSeriesVisibilityChanged_I);
+			return cb_onSeriesVisibilityChanged_I;
+		}
+
+		static void n_OnSeriesVisibilityChanged_I (IntPtr jnienv, IntPtr native__this, int p0)
+		{
+			global::Com.GrapeCity.Obbemex.FlexChart.SuperFlexChart __this = global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.FlexChart.SuperFlexChart> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.OnSeriesVisibilityChanged (p0);
+		}
+#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.flexchart']/class[@name='FlexChart']/method[@name='onSeriesVisibilityChanged' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("onSeriesVisibilityChanged", "(I)V", "GetOnSeriesVisibilityChanged_IHandler")]
+		public virtual unsafe void OnSeriesVisibilityChanged (int p0)
+		{
+			if (id_onSeriesVisibilityChanged_I == IntPtr.Zero)
+				id_onSeriesVisibilityChanged_I = JNIEnv.GetMethodID (class_ref, "onSeriesVisibilityChanged", "(I)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_onSeriesVisibilityChanged_I, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onSeriesVisibilityChanged", "(I)V"), __args);
+		}
+
+#pragma warning disable 0169
+		static Delegate GetResetAnimationHandler ()
+		{
+			if (cb_resetAnimation == null)
+				cb_resetAnimation = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_ResetAnimation);
+			return cb_resetAnimation;
+		}
+
+		static void n_ResetAnimation (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.GrapeCity.Obbemex.FlexChart.SuperFlexChart __this = global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.FlexChart.SuperFlexChart> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.ResetAnimation ();
+		}
+#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.flexchart']/class[@name='FlexChart']/method[@name='resetAnimation' and count(parameter)=0]"
+		[Register ("resetAnimation", "()V", "GetResetAnimationHandler")]
+		public virtual unsafe void ResetAnimation ()
+		{
+			if (id_resetAnimation == IntPtr.Zero)
+				id_resetAnimation = JNIEnv.GetMethodID (class_ref, "resetAnimation", "()V");
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_resetAnimation);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "resetAnimation", "()V"));
+		}
 	}
 }

@@ -13,7 +13,7 @@ namespace Com.GrapeCity.Obbemex.FlexPie
 	/// com/grapecity/obbemex/flexpie/IItemFormatter
 	/// </java-name>
 	[global::Android.Runtime.Register ("com/grapecity/obbemex/flexpie/IItemFormatter", DoNotGenerateAcw=true)]
-	public interface IItemFormatter : global::Java.Lang.IObject {
+	public interface IItemFormatter : IJavaObject {
 
 		/// <java-name>
 		/// format

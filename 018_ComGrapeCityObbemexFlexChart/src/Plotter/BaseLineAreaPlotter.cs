@@ -381,16 +381,16 @@ namespace Com.GrapeCity.Obbemex.FlexChart.Plotter
         static void n_PlotSeriesCollection_Ljava_util_List_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
         {
             var __this = Java.Lang.Object.GetObject<BaseLineAreaPlotter>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            var p0 = JavaList<global::Com.GrapeCity.Obbemex.FlexChart.ChartSeries>.FromJniHandle(native_p0, JniHandleOwnership.DoNotTransfer);
+            var p0 = JavaList<global::Com.GrapeCity.Obbemex.FlexChart.SuperChartSeries>.FromJniHandle(native_p0, JniHandleOwnership.DoNotTransfer);
             __this.PlotSeriesCollection(p0);
         }
 
         [Register("plotSeriesCollection", "(Ljava/util/List;)V", "GetPlotSeriesCollection_Ljava_util_List_Handler")]
-        public override unsafe void PlotSeriesCollection(IList<global::Com.GrapeCity.Obbemex.FlexChart.ChartSeries> p0)
+        public override unsafe void PlotSeriesCollection(IList<global::Com.GrapeCity.Obbemex.FlexChart.SuperChartSeries> p0)
         {
             if (id_plotSeriesCollection_Ljava_util_List_ == IntPtr.Zero)
                 id_plotSeriesCollection_Ljava_util_List_ = JNIEnv.GetMethodID(class_ref, "plotSeriesCollection", "(Ljava/util/List;)V");
-            IntPtr native_p0 = JavaList<global::Com.GrapeCity.Obbemex.FlexChart.ChartSeries>.ToLocalJniHandle(p0);
+            IntPtr native_p0 = JavaList<global::Com.GrapeCity.Obbemex.FlexChart.SuperChartSeries>.ToLocalJniHandle(p0);
             try
             {
                 JValue* __args = stackalloc JValue[1];

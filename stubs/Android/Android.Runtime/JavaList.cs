@@ -73,14 +73,15 @@ namespace Android.Runtime
 			get { return typeof (T); }
 		}
 
+		/// <summary>The list's own managed peer where it has one of that kind, else a new view of it.</summary>
 		public static new IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
 		{
-			return handle == IntPtr.Zero ? null : new JavaList<T> (handle, transfer);
+			return handle == IntPtr.Zero ? null : ObjectStore.Get (handle).Peer as IList<T> ?? new JavaList<T> (handle, transfer);
 		}
 
 		public static IntPtr ToLocalJniHandle (IList<T> items)
 		{
-			return JavaList.ToLocalJniHandle (items as IList ?? items?.ToList ());
+			return items is IJavaObject java ? java.Handle : JavaList.ToLocalJniHandle (items as IList ?? items?.ToList ());
 		}
 
 		public new T this [int index] {

@@ -8,7 +8,7 @@ namespace Com.GrapeCity.Obbemex.FlexChart.Listeners.Impl {
 	/// time.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/grapecity/obbemex/flexchart/listeners/impl/LegendItemTouchListener", DoNotGenerateAcw=true)]
-	public class LegendItemTouchListener : global::Com.GrapeCity.Obbemex.FlexChart.Listeners.Impl.BaseOnFlexChartTouchListener {
+	public class LegendItemTouchListener : global::Com.GrapeCity.Obbemex.FlexChart.Listeners.BaseOnFlexChartTouchListener {
 
 		/// <summary>
 		/// Holds the cached global class reference that class_ref fills in. It hides the base field
@@ -153,7 +153,7 @@ namespace Com.GrapeCity.Obbemex.FlexChart.Listeners.Impl {
 	/// Same binding pattern as LegendItemTouchListener, mapped to the marker listener's Java class.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/grapecity/obbemex/flexchart/listeners/impl/MarkerTouchListener", DoNotGenerateAcw=true)]
-	public class MarkerTouchListener : global::Com.GrapeCity.Obbemex.FlexChart.Listeners.Impl.BaseOnFlexChartTouchListener {
+	public class MarkerTouchListener : global::Com.GrapeCity.Obbemex.FlexChart.Listeners.BaseOnFlexChartTouchListener {
 
 		internal new static IntPtr java_class_handle;
 		static IntPtr id_ctor_Lcom_grapecity_obbemex_flexchart_FlexChart_;
@@ -255,7 +255,7 @@ namespace Com.GrapeCity.Obbemex.FlexChart.Listeners.Impl {
 	/// Same binding pattern as the other listeners, mapped to the tooltip listener's Java class.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/grapecity/obbemex/flexchart/listeners/impl/TooltipTouchListener", DoNotGenerateAcw=true)]
-	public class TooltipTouchListener : global::Com.GrapeCity.Obbemex.FlexChart.Listeners.Impl.BaseOnFlexChartTouchListener {
+	public class TooltipTouchListener : global::Com.GrapeCity.Obbemex.FlexChart.Listeners.BaseOnFlexChartTouchListener {
 
 		internal new static IntPtr java_class_handle;
 		static IntPtr id_ctor_Lcom_grapecity_obbemex_flexchart_FlexChart_;
@@ -356,7 +356,7 @@ namespace Com.GrapeCity.Obbemex.FlexChart.Listeners.Impl {
 	/// class.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/grapecity/obbemex/flexchart/listeners/impl/TouchFeedbackListener", DoNotGenerateAcw=true)]
-	public class TouchFeedbackListener : global::Com.GrapeCity.Obbemex.FlexChart.Listeners.Impl.BaseOnFlexChartTouchListener {
+	public class TouchFeedbackListener : global::Com.GrapeCity.Obbemex.FlexChart.Listeners.BaseOnFlexChartTouchListener {
 
 		internal new static IntPtr java_class_handle;
 		static IntPtr id_ctor_Lcom_grapecity_obbemex_flexchart_FlexChart_;
