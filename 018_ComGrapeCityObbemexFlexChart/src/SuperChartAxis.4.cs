@@ -630,5 +630,70 @@ namespace Com.GrapeCity.Obbemex.FlexChart
 			else
 				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "draw", "(Z)V"), __args);
 		}
+
+		static Delegate cb_scrollTo_Ljava_lang_Double_Lcom_grapecity_obbemex_flexchart_Position_;
+#pragma warning disable 0169
+		static Delegate GetScrollTo_Ljava_lang_Double_Lcom_grapecity_obbemex_flexchart_Position_Handler ()
+		{
+			if (cb_scrollTo_Ljava_lang_Double_Lcom_grapecity_obbemex_flexchart_Position_ == null)
+				cb_scrollTo_Ljava_lang_Double_Lcom_grapecity_obbemex_flexchart_Position_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr>) n_ScrollTo_Ljava_lang_Double_Lcom_grapecity_obbemex_flexchart_Position_);
+			return cb_scrollTo_Ljava_lang_Double_Lcom_grapecity_obbemex_flexchart_Position_;
+		}
+
+		static void n_ScrollTo_Ljava_lang_Double_Lcom_grapecity_obbemex_flexchart_Position_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis __this = global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.Double p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Double> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Com.GrapeCity.Obbemex.FlexChart.Position p1 = global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.FlexChart.Position> (native_p1, JniHandleOwnership.DoNotTransfer);
+			__this.ScrollTo (p0, p1);
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_scrollTo_Ljava_lang_Double_Lcom_grapecity_obbemex_flexchart_Position_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.flexchart']/class[@name='ChartAxis']/method[@name='scrollTo' and count(parameter)=2 and parameter[1][@type='java.lang.Double'] and parameter[2][@type='com.grapecity.obbemex.flexchart.Position']]"
+		[Register ("scrollTo", "(Ljava/lang/Double;Lcom/grapecity/obbemex/flexchart/Position;)V", "GetScrollTo_Ljava_lang_Double_Lcom_grapecity_obbemex_flexchart_Position_Handler")]
+		public virtual unsafe void ScrollTo (global::Java.Lang.Double p0, global::Com.GrapeCity.Obbemex.FlexChart.Position p1)
+		{
+			if (id_scrollTo_Ljava_lang_Double_Lcom_grapecity_obbemex_flexchart_Position_ == IntPtr.Zero)
+				id_scrollTo_Ljava_lang_Double_Lcom_grapecity_obbemex_flexchart_Position_ = JNIEnv.GetMethodID (class_ref, "scrollTo", "(Ljava/lang/Double;Lcom/grapecity/obbemex/flexchart/Position;)V");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_scrollTo_Ljava_lang_Double_Lcom_grapecity_obbemex_flexchart_Position_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "scrollTo", "(Ljava/lang/Double;Lcom/grapecity/obbemex/flexchart/Position;)V"), __args);
+		}
+
+		static Delegate cb_setXamarinAxisLabelsCustomized_Z;
+#pragma warning disable 0169
+		static Delegate GetSetXamarinAxisLabelsCustomized_ZHandler ()
+		{
+			if (cb_setXamarinAxisLabelsCustomized_Z == null)
+				cb_setXamarinAxisLabelsCustomized_Z = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, bool>) n_SetXamarinAxisLabelsCustomized_Z);
+			return cb_setXamarinAxisLabelsCustomized_Z;
+		}
+
+		static void n_SetXamarinAxisLabelsCustomized_Z (IntPtr jnienv, IntPtr native__this, bool p0)
+		{
+			global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis __this = global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.SetXamarinAxisLabelsCustomized (p0);
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_setXamarinAxisLabelsCustomized_Z;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.flexchart']/class[@name='ChartAxis']/method[@name='setXamarinAxisLabelsCustomized' and count(parameter)=1 and parameter[1][@type='boolean']]"
+		[Register ("setXamarinAxisLabelsCustomized", "(Z)V", "GetSetXamarinAxisLabelsCustomized_ZHandler")]
+		public virtual unsafe void SetXamarinAxisLabelsCustomized (bool p0)
+		{
+			if (id_setXamarinAxisLabelsCustomized_Z == IntPtr.Zero)
+				id_setXamarinAxisLabelsCustomized_Z = JNIEnv.GetMethodID (class_ref, "setXamarinAxisLabelsCustomized", "(Z)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setXamarinAxisLabelsCustomized_Z, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setXamarinAxisLabelsCustomized", "(Z)V"), __args);
+		}
 	}
 }

@@ -744,5 +744,925 @@ namespace Com.GrapeCity.Obbemex.FlexChart {
 				}
 			}
 		}
+
+		static Delegate cb_getActualMax;
+#pragma warning disable 0169
+		static Delegate GetGetActualMaxHandler ()
+		{
+			if (cb_getActualMax == null)
+				cb_getActualMax = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetActualMax);
+			return cb_getActualMax;
+		}
+
+		static IntPtr n_GetActualMax (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis __this = global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.ActualMax);
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_getActualMax;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.flexchart']/class[@name='ChartAxis']/method[@name='getActualMax' and count(parameter)=0]"
+		public virtual unsafe global::Java.Lang.Double ActualMax {
+			[Register ("getActualMax", "()Ljava/lang/Double;", "GetGetActualMaxHandler")]
+			get {
+				if (id_getActualMax == IntPtr.Zero)
+					id_getActualMax = JNIEnv.GetMethodID (class_ref, "getActualMax", "()Ljava/lang/Double;");
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Double> (JNIEnv.CallObjectMethod (Handle, id_getActualMax), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Double> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getActualMax", "()Ljava/lang/Double;")), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		static Delegate cb_getLabelAngle;
+#pragma warning disable 0169
+		static Delegate GetGetLabelAngleHandler ()
+		{
+			if (cb_getLabelAngle == null)
+				cb_getLabelAngle = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, float>) n_GetLabelAngle);
+			return cb_getLabelAngle;
+		}
+
+		static float n_GetLabelAngle (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis __this = global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.LabelAngle;
+		}
+#pragma warning restore 0169
+
+		static Delegate cb_setLabelAngle_F;
+#pragma warning disable 0169
+		static Delegate GetSetLabelAngle_FHandler ()
+		{
+			if (cb_setLabelAngle_F == null)
+				cb_setLabelAngle_F = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, float>) n_SetLabelAngle_F);
+			return cb_setLabelAngle_F;
+		}
+
+		static void n_SetLabelAngle_F (IntPtr jnienv, IntPtr native__this, float p0)
+		{
+			global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis __this = global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.LabelAngle = p0;
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_getLabelAngle;
+		static IntPtr id_setLabelAngle_F;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.flexchart']/class[@name='ChartAxis']/method[@name='getLabelAngle' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.flexchart']/class[@name='ChartAxis']/method[@name='setLabelAngle' and count(parameter)=1 and parameter[1][@type='float']]"
+		public virtual unsafe float LabelAngle {
+			[Register ("getLabelAngle", "()F", "GetGetLabelAngleHandler")]
+			get {
+				if (id_getLabelAngle == IntPtr.Zero)
+					id_getLabelAngle = JNIEnv.GetMethodID (class_ref, "getLabelAngle", "()F");
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallFloatMethod (Handle, id_getLabelAngle);
+				else
+					return JNIEnv.CallNonvirtualFloatMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLabelAngle", "()F"));
+			}
+			[Register ("setLabelAngle", "(F)V", "GetSetLabelAngle_FHandler")]
+			set {
+				if (id_setLabelAngle_F == IntPtr.Zero)
+					id_setLabelAngle_F = JNIEnv.GetMethodID (class_ref, "setLabelAngle", "(F)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (value);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLabelAngle_F, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLabelAngle", "(F)V"), __args);
+			}
+		}
+
+		static Delegate cb_getLabelFontColor;
+#pragma warning disable 0169
+		static Delegate GetGetLabelFontColorHandler ()
+		{
+			if (cb_getLabelFontColor == null)
+				cb_getLabelFontColor = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetLabelFontColor);
+			return cb_getLabelFontColor;
+		}
+
+		static int n_GetLabelFontColor (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis __this = global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.LabelFontColor;
+		}
+#pragma warning restore 0169
+
+		static Delegate cb_setLabelFontColor_I;
+#pragma warning disable 0169
+		static Delegate GetSetLabelFontColor_IHandler ()
+		{
+			if (cb_setLabelFontColor_I == null)
+				cb_setLabelFontColor_I = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int>) n_SetLabelFontColor_I);
+			return cb_setLabelFontColor_I;
+		}
+
+		static void n_SetLabelFontColor_I (IntPtr jnienv, IntPtr native__this, int p0)
+		{
+			global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis __this = global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.LabelFontColor = p0;
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_getLabelFontColor;
+		static IntPtr id_setLabelFontColor_I;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.flexchart']/class[@name='ChartAxis']/method[@name='getLabelFontColor' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.flexchart']/class[@name='ChartAxis']/method[@name='setLabelFontColor' and count(parameter)=1 and parameter[1][@type='int']]"
+		public virtual unsafe int LabelFontColor {
+			[Register ("getLabelFontColor", "()I", "GetGetLabelFontColorHandler")]
+			get {
+				if (id_getLabelFontColor == IntPtr.Zero)
+					id_getLabelFontColor = JNIEnv.GetMethodID (class_ref, "getLabelFontColor", "()I");
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (Handle, id_getLabelFontColor);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLabelFontColor", "()I"));
+			}
+			[Register ("setLabelFontColor", "(I)V", "GetSetLabelFontColor_IHandler")]
+			set {
+				if (id_setLabelFontColor_I == IntPtr.Zero)
+					id_setLabelFontColor_I = JNIEnv.GetMethodID (class_ref, "setLabelFontColor", "(I)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (value);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLabelFontColor_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLabelFontColor", "(I)V"), __args);
+			}
+		}
+
+		static Delegate cb_getLabelFontSize;
+#pragma warning disable 0169
+		static Delegate GetGetLabelFontSizeHandler ()
+		{
+			if (cb_getLabelFontSize == null)
+				cb_getLabelFontSize = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, float>) n_GetLabelFontSize);
+			return cb_getLabelFontSize;
+		}
+
+		static float n_GetLabelFontSize (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis __this = global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.LabelFontSize;
+		}
+#pragma warning restore 0169
+
+		static Delegate cb_setLabelFontSize_F;
+#pragma warning disable 0169
+		static Delegate GetSetLabelFontSize_FHandler ()
+		{
+			if (cb_setLabelFontSize_F == null)
+				cb_setLabelFontSize_F = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, float>) n_SetLabelFontSize_F);
+			return cb_setLabelFontSize_F;
+		}
+
+		static void n_SetLabelFontSize_F (IntPtr jnienv, IntPtr native__this, float p0)
+		{
+			global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis __this = global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.LabelFontSize = p0;
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_getLabelFontSize;
+		static IntPtr id_setLabelFontSize_F;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.flexchart']/class[@name='ChartAxis']/method[@name='getLabelFontSize' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.flexchart']/class[@name='ChartAxis']/method[@name='setLabelFontSize' and count(parameter)=1 and parameter[1][@type='float']]"
+		public virtual unsafe float LabelFontSize {
+			[Register ("getLabelFontSize", "()F", "GetGetLabelFontSizeHandler")]
+			get {
+				if (id_getLabelFontSize == IntPtr.Zero)
+					id_getLabelFontSize = JNIEnv.GetMethodID (class_ref, "getLabelFontSize", "()F");
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallFloatMethod (Handle, id_getLabelFontSize);
+				else
+					return JNIEnv.CallNonvirtualFloatMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLabelFontSize", "()F"));
+			}
+			[Register ("setLabelFontSize", "(F)V", "GetSetLabelFontSize_FHandler")]
+			set {
+				if (id_setLabelFontSize_F == IntPtr.Zero)
+					id_setLabelFontSize_F = JNIEnv.GetMethodID (class_ref, "setLabelFontSize", "(F)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (value);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLabelFontSize_F, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLabelFontSize", "(F)V"), __args);
+			}
+		}
+
+		static Delegate cb_getLabelFontTypeface;
+#pragma warning disable 0169
+		static Delegate GetGetLabelFontTypefaceHandler ()
+		{
+			if (cb_getLabelFontTypeface == null)
+				cb_getLabelFontTypeface = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetLabelFontTypeface);
+			return cb_getLabelFontTypeface;
+		}
+
+		static IntPtr n_GetLabelFontTypeface (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis __this = global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.LabelFontTypeface);
+		}
+#pragma warning restore 0169
+
+		static Delegate cb_setLabelFontTypeface_Landroid_graphics_Typeface_;
+#pragma warning disable 0169
+		static Delegate GetSetLabelFontTypeface_Landroid_graphics_Typeface_Handler ()
+		{
+			if (cb_setLabelFontTypeface_Landroid_graphics_Typeface_ == null)
+				cb_setLabelFontTypeface_Landroid_graphics_Typeface_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetLabelFontTypeface_Landroid_graphics_Typeface_);
+			return cb_setLabelFontTypeface_Landroid_graphics_Typeface_;
+		}
+
+		static void n_SetLabelFontTypeface_Landroid_graphics_Typeface_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis __this = global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Android.Graphics.Typeface p0 = global::Java.Lang.Object.GetObject<global::Android.Graphics.Typeface> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.LabelFontTypeface = p0;
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_getLabelFontTypeface;
+		static IntPtr id_setLabelFontTypeface_Landroid_graphics_Typeface_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.flexchart']/class[@name='ChartAxis']/method[@name='getLabelFontTypeface' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.flexchart']/class[@name='ChartAxis']/method[@name='setLabelFontTypeface' and count(parameter)=1 and parameter[1][@type='android.graphics.Typeface']]"
+		public virtual unsafe global::Android.Graphics.Typeface LabelFontTypeface {
+			[Register ("getLabelFontTypeface", "()Landroid/graphics/Typeface;", "GetGetLabelFontTypefaceHandler")]
+			get {
+				if (id_getLabelFontTypeface == IntPtr.Zero)
+					id_getLabelFontTypeface = JNIEnv.GetMethodID (class_ref, "getLabelFontTypeface", "()Landroid/graphics/Typeface;");
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Graphics.Typeface> (JNIEnv.CallObjectMethod (Handle, id_getLabelFontTypeface), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Graphics.Typeface> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLabelFontTypeface", "()Landroid/graphics/Typeface;")), JniHandleOwnership.TransferLocalRef);
+			}
+			[Register ("setLabelFontTypeface", "(Landroid/graphics/Typeface;)V", "GetSetLabelFontTypeface_Landroid_graphics_Typeface_Handler")]
+			set {
+				if (id_setLabelFontTypeface_Landroid_graphics_Typeface_ == IntPtr.Zero)
+					id_setLabelFontTypeface_Landroid_graphics_Typeface_ = JNIEnv.GetMethodID (class_ref, "setLabelFontTypeface", "(Landroid/graphics/Typeface;)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (value);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLabelFontTypeface_Landroid_graphics_Typeface_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLabelFontTypeface", "(Landroid/graphics/Typeface;)V"), __args);
+			}
+		}
+
+		static Delegate cb_isLabelsVisible;
+#pragma warning disable 0169
+		static Delegate GetIsLabelsVisibleHandler ()
+		{
+			if (cb_isLabelsVisible == null)
+				cb_isLabelsVisible = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, bool>) n_IsLabelsVisible);
+			return cb_isLabelsVisible;
+		}
+
+		static bool n_IsLabelsVisible (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis __this = global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.LabelsVisible;
+		}
+#pragma warning restore 0169
+
+		static Delegate cb_setLabelsVisible_Z;
+#pragma warning disable 0169
+		static Delegate GetSetLabelsVisible_ZHandler ()
+		{
+			if (cb_setLabelsVisible_Z == null)
+				cb_setLabelsVisible_Z = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, bool>) n_SetLabelsVisible_Z);
+			return cb_setLabelsVisible_Z;
+		}
+
+		static void n_SetLabelsVisible_Z (IntPtr jnienv, IntPtr native__this, bool p0)
+		{
+			global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis __this = global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.LabelsVisible = p0;
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_isLabelsVisible;
+		static IntPtr id_setLabelsVisible_Z;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.flexchart']/class[@name='ChartAxis']/method[@name='isLabelsVisible' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.flexchart']/class[@name='ChartAxis']/method[@name='setLabelsVisible' and count(parameter)=1 and parameter[1][@type='boolean']]"
+		public virtual unsafe bool LabelsVisible {
+			[Register ("isLabelsVisible", "()Z", "GetIsLabelsVisibleHandler")]
+			get {
+				if (id_isLabelsVisible == IntPtr.Zero)
+					id_isLabelsVisible = JNIEnv.GetMethodID (class_ref, "isLabelsVisible", "()Z");
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_isLabelsVisible);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isLabelsVisible", "()Z"));
+			}
+			[Register ("setLabelsVisible", "(Z)V", "GetSetLabelsVisible_ZHandler")]
+			set {
+				if (id_setLabelsVisible_Z == IntPtr.Zero)
+					id_setLabelsVisible_Z = JNIEnv.GetMethodID (class_ref, "setLabelsVisible", "(Z)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (value);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLabelsVisible_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLabelsVisible", "(Z)V"), __args);
+			}
+		}
+
+		static Delegate cb_getLineColor;
+#pragma warning disable 0169
+		static Delegate GetGetLineColorHandler ()
+		{
+			if (cb_getLineColor == null)
+				cb_getLineColor = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetLineColor);
+			return cb_getLineColor;
+		}
+
+		static int n_GetLineColor (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis __this = global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.LineColor;
+		}
+#pragma warning restore 0169
+
+		static Delegate cb_setLineColor_I;
+#pragma warning disable 0169
+		static Delegate GetSetLineColor_IHandler ()
+		{
+			if (cb_setLineColor_I == null)
+				cb_setLineColor_I = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int>) n_SetLineColor_I);
+			return cb_setLineColor_I;
+		}
+
+		static void n_SetLineColor_I (IntPtr jnienv, IntPtr native__this, int p0)
+		{
+			global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis __this = global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.LineColor = p0;
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_getLineColor;
+		static IntPtr id_setLineColor_I;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.flexchart']/class[@name='ChartAxis']/method[@name='getLineColor' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.flexchart']/class[@name='ChartAxis']/method[@name='setLineColor' and count(parameter)=1 and parameter[1][@type='int']]"
+		public virtual unsafe int LineColor {
+			[Register ("getLineColor", "()I", "GetGetLineColorHandler")]
+			get {
+				if (id_getLineColor == IntPtr.Zero)
+					id_getLineColor = JNIEnv.GetMethodID (class_ref, "getLineColor", "()I");
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (Handle, id_getLineColor);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLineColor", "()I"));
+			}
+			[Register ("setLineColor", "(I)V", "GetSetLineColor_IHandler")]
+			set {
+				if (id_setLineColor_I == IntPtr.Zero)
+					id_setLineColor_I = JNIEnv.GetMethodID (class_ref, "setLineColor", "(I)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (value);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLineColor_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLineColor", "(I)V"), __args);
+			}
+		}
+
+		static Delegate cb_getLineWidth;
+#pragma warning disable 0169
+		static Delegate GetGetLineWidthHandler ()
+		{
+			if (cb_getLineWidth == null)
+				cb_getLineWidth = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, float>) n_GetLineWidth);
+			return cb_getLineWidth;
+		}
+
+		static float n_GetLineWidth (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis __this = global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.LineWidth;
+		}
+#pragma warning restore 0169
+
+		static Delegate cb_setLineWidth_F;
+#pragma warning disable 0169
+		static Delegate GetSetLineWidth_FHandler ()
+		{
+			if (cb_setLineWidth_F == null)
+				cb_setLineWidth_F = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, float>) n_SetLineWidth_F);
+			return cb_setLineWidth_F;
+		}
+
+		static void n_SetLineWidth_F (IntPtr jnienv, IntPtr native__this, float p0)
+		{
+			global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis __this = global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.LineWidth = p0;
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_getLineWidth;
+		static IntPtr id_setLineWidth_F;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.flexchart']/class[@name='ChartAxis']/method[@name='getLineWidth' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.flexchart']/class[@name='ChartAxis']/method[@name='setLineWidth' and count(parameter)=1 and parameter[1][@type='float']]"
+		public virtual unsafe float LineWidth {
+			[Register ("getLineWidth", "()F", "GetGetLineWidthHandler")]
+			get {
+				if (id_getLineWidth == IntPtr.Zero)
+					id_getLineWidth = JNIEnv.GetMethodID (class_ref, "getLineWidth", "()F");
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallFloatMethod (Handle, id_getLineWidth);
+				else
+					return JNIEnv.CallNonvirtualFloatMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLineWidth", "()F"));
+			}
+			[Register ("setLineWidth", "(F)V", "GetSetLineWidth_FHandler")]
+			set {
+				if (id_setLineWidth_F == IntPtr.Zero)
+					id_setLineWidth_F = JNIEnv.GetMethodID (class_ref, "setLineWidth", "(F)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (value);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLineWidth_F, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLineWidth", "(F)V"), __args);
+			}
+		}
+
+		static Delegate cb_getLogBase;
+#pragma warning disable 0169
+		static Delegate GetGetLogBaseHandler ()
+		{
+			if (cb_getLogBase == null)
+				cb_getLogBase = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetLogBase);
+			return cb_getLogBase;
+		}
+
+		static IntPtr n_GetLogBase (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis __this = global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.LogBase);
+		}
+#pragma warning restore 0169
+
+		static Delegate cb_setLogBase_Ljava_lang_Float_;
+#pragma warning disable 0169
+		static Delegate GetSetLogBase_Ljava_lang_Float_Handler ()
+		{
+			if (cb_setLogBase_Ljava_lang_Float_ == null)
+				cb_setLogBase_Ljava_lang_Float_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetLogBase_Ljava_lang_Float_);
+			return cb_setLogBase_Ljava_lang_Float_;
+		}
+
+		static void n_SetLogBase_Ljava_lang_Float_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis __this = global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.Float p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Float> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.LogBase = p0;
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_getLogBase;
+		static IntPtr id_setLogBase_Ljava_lang_Float_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.flexchart']/class[@name='ChartAxis']/method[@name='getLogBase' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.flexchart']/class[@name='ChartAxis']/method[@name='setLogBase' and count(parameter)=1 and parameter[1][@type='java.lang.Float']]"
+		public virtual unsafe global::Java.Lang.Float LogBase {
+			[Register ("getLogBase", "()Ljava/lang/Float;", "GetGetLogBaseHandler")]
+			get {
+				if (id_getLogBase == IntPtr.Zero)
+					id_getLogBase = JNIEnv.GetMethodID (class_ref, "getLogBase", "()Ljava/lang/Float;");
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Float> (JNIEnv.CallObjectMethod (Handle, id_getLogBase), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Float> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLogBase", "()Ljava/lang/Float;")), JniHandleOwnership.TransferLocalRef);
+			}
+			[Register ("setLogBase", "(Ljava/lang/Float;)V", "GetSetLogBase_Ljava_lang_Float_Handler")]
+			set {
+				if (id_setLogBase_Ljava_lang_Float_ == IntPtr.Zero)
+					id_setLogBase_Ljava_lang_Float_ = JNIEnv.GetMethodID (class_ref, "setLogBase", "(Ljava/lang/Float;)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (value);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLogBase_Ljava_lang_Float_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLogBase", "(Ljava/lang/Float;)V"), __args);
+			}
+		}
+
+		static Delegate cb_getMajorGridColor;
+#pragma warning disable 0169
+		static Delegate GetGetMajorGridColorHandler ()
+		{
+			if (cb_getMajorGridColor == null)
+				cb_getMajorGridColor = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetMajorGridColor);
+			return cb_getMajorGridColor;
+		}
+
+		static int n_GetMajorGridColor (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis __this = global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.MajorGridColor;
+		}
+#pragma warning restore 0169
+
+		static Delegate cb_setMajorGridColor_I;
+#pragma warning disable 0169
+		static Delegate GetSetMajorGridColor_IHandler ()
+		{
+			if (cb_setMajorGridColor_I == null)
+				cb_setMajorGridColor_I = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int>) n_SetMajorGridColor_I);
+			return cb_setMajorGridColor_I;
+		}
+
+		static void n_SetMajorGridColor_I (IntPtr jnienv, IntPtr native__this, int p0)
+		{
+			global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis __this = global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.MajorGridColor = p0;
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_getMajorGridColor;
+		static IntPtr id_setMajorGridColor_I;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.flexchart']/class[@name='ChartAxis']/method[@name='getMajorGridColor' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.flexchart']/class[@name='ChartAxis']/method[@name='setMajorGridColor' and count(parameter)=1 and parameter[1][@type='int']]"
+		public virtual unsafe int MajorGridColor {
+			[Register ("getMajorGridColor", "()I", "GetGetMajorGridColorHandler")]
+			get {
+				if (id_getMajorGridColor == IntPtr.Zero)
+					id_getMajorGridColor = JNIEnv.GetMethodID (class_ref, "getMajorGridColor", "()I");
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (Handle, id_getMajorGridColor);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMajorGridColor", "()I"));
+			}
+			[Register ("setMajorGridColor", "(I)V", "GetSetMajorGridColor_IHandler")]
+			set {
+				if (id_setMajorGridColor_I == IntPtr.Zero)
+					id_setMajorGridColor_I = JNIEnv.GetMethodID (class_ref, "setMajorGridColor", "(I)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (value);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setMajorGridColor_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMajorGridColor", "(I)V"), __args);
+			}
+		}
+
+		static Delegate cb_getMajorGridDashes;
+#pragma warning disable 0169
+		static Delegate GetGetMajorGridDashesHandler ()
+		{
+			if (cb_getMajorGridDashes == null)
+				cb_getMajorGridDashes = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetMajorGridDashes);
+			return cb_getMajorGridDashes;
+		}
+
+		static IntPtr n_GetMajorGridDashes (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis __this = global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.MajorGridDashes);
+		}
+#pragma warning restore 0169
+
+		static Delegate cb_setMajorGridDashes_Landroid_graphics_PathEffect_;
+#pragma warning disable 0169
+		static Delegate GetSetMajorGridDashes_Landroid_graphics_PathEffect_Handler ()
+		{
+			if (cb_setMajorGridDashes_Landroid_graphics_PathEffect_ == null)
+				cb_setMajorGridDashes_Landroid_graphics_PathEffect_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetMajorGridDashes_Landroid_graphics_PathEffect_);
+			return cb_setMajorGridDashes_Landroid_graphics_PathEffect_;
+		}
+
+		static void n_SetMajorGridDashes_Landroid_graphics_PathEffect_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis __this = global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Android.Graphics.PathEffect p0 = global::Java.Lang.Object.GetObject<global::Android.Graphics.PathEffect> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.MajorGridDashes = p0;
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_getMajorGridDashes;
+		static IntPtr id_setMajorGridDashes_Landroid_graphics_PathEffect_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.flexchart']/class[@name='ChartAxis']/method[@name='getMajorGridDashes' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.flexchart']/class[@name='ChartAxis']/method[@name='setMajorGridDashes' and count(parameter)=1 and parameter[1][@type='android.graphics.PathEffect']]"
+		public virtual unsafe global::Android.Graphics.PathEffect MajorGridDashes {
+			[Register ("getMajorGridDashes", "()Landroid/graphics/PathEffect;", "GetGetMajorGridDashesHandler")]
+			get {
+				if (id_getMajorGridDashes == IntPtr.Zero)
+					id_getMajorGridDashes = JNIEnv.GetMethodID (class_ref, "getMajorGridDashes", "()Landroid/graphics/PathEffect;");
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Graphics.PathEffect> (JNIEnv.CallObjectMethod (Handle, id_getMajorGridDashes), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Graphics.PathEffect> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMajorGridDashes", "()Landroid/graphics/PathEffect;")), JniHandleOwnership.TransferLocalRef);
+			}
+			[Register ("setMajorGridDashes", "(Landroid/graphics/PathEffect;)V", "GetSetMajorGridDashes_Landroid_graphics_PathEffect_Handler")]
+			set {
+				if (id_setMajorGridDashes_Landroid_graphics_PathEffect_ == IntPtr.Zero)
+					id_setMajorGridDashes_Landroid_graphics_PathEffect_ = JNIEnv.GetMethodID (class_ref, "setMajorGridDashes", "(Landroid/graphics/PathEffect;)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (value);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setMajorGridDashes_Landroid_graphics_PathEffect_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMajorGridDashes", "(Landroid/graphics/PathEffect;)V"), __args);
+			}
+		}
+
+		static Delegate cb_getMajorGridFill;
+#pragma warning disable 0169
+		static Delegate GetGetMajorGridFillHandler ()
+		{
+			if (cb_getMajorGridFill == null)
+				cb_getMajorGridFill = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetMajorGridFill);
+			return cb_getMajorGridFill;
+		}
+
+		static IntPtr n_GetMajorGridFill (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis __this = global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.MajorGridFill);
+		}
+#pragma warning restore 0169
+
+		static Delegate cb_setMajorGridFill_Ljava_lang_Integer_;
+#pragma warning disable 0169
+		static Delegate GetSetMajorGridFill_Ljava_lang_Integer_Handler ()
+		{
+			if (cb_setMajorGridFill_Ljava_lang_Integer_ == null)
+				cb_setMajorGridFill_Ljava_lang_Integer_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetMajorGridFill_Ljava_lang_Integer_);
+			return cb_setMajorGridFill_Ljava_lang_Integer_;
+		}
+
+		static void n_SetMajorGridFill_Ljava_lang_Integer_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis __this = global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.Integer p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.MajorGridFill = p0;
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_getMajorGridFill;
+		static IntPtr id_setMajorGridFill_Ljava_lang_Integer_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.flexchart']/class[@name='ChartAxis']/method[@name='getMajorGridFill' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.flexchart']/class[@name='ChartAxis']/method[@name='setMajorGridFill' and count(parameter)=1 and parameter[1][@type='java.lang.Integer']]"
+		public virtual unsafe global::Java.Lang.Integer MajorGridFill {
+			[Register ("getMajorGridFill", "()Ljava/lang/Integer;", "GetGetMajorGridFillHandler")]
+			get {
+				if (id_getMajorGridFill == IntPtr.Zero)
+					id_getMajorGridFill = JNIEnv.GetMethodID (class_ref, "getMajorGridFill", "()Ljava/lang/Integer;");
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (JNIEnv.CallObjectMethod (Handle, id_getMajorGridFill), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMajorGridFill", "()Ljava/lang/Integer;")), JniHandleOwnership.TransferLocalRef);
+			}
+			[Register ("setMajorGridFill", "(Ljava/lang/Integer;)V", "GetSetMajorGridFill_Ljava_lang_Integer_Handler")]
+			set {
+				if (id_setMajorGridFill_Ljava_lang_Integer_ == IntPtr.Zero)
+					id_setMajorGridFill_Ljava_lang_Integer_ = JNIEnv.GetMethodID (class_ref, "setMajorGridFill", "(Ljava/lang/Integer;)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (value);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setMajorGridFill_Ljava_lang_Integer_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMajorGridFill", "(Ljava/lang/Integer;)V"), __args);
+			}
+		}
+
+		static Delegate cb_isMajorGridVisible;
+#pragma warning disable 0169
+		static Delegate GetIsMajorGridVisibleHandler ()
+		{
+			if (cb_isMajorGridVisible == null)
+				cb_isMajorGridVisible = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, bool>) n_IsMajorGridVisible);
+			return cb_isMajorGridVisible;
+		}
+
+		static bool n_IsMajorGridVisible (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis __this = global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.MajorGridVisible;
+		}
+#pragma warning restore 0169
+
+		static Delegate cb_setMajorGridVisible_Z;
+#pragma warning disable 0169
+		static Delegate GetSetMajorGridVisible_ZHandler ()
+		{
+			if (cb_setMajorGridVisible_Z == null)
+				cb_setMajorGridVisible_Z = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, bool>) n_SetMajorGridVisible_Z);
+			return cb_setMajorGridVisible_Z;
+		}
+
+		static void n_SetMajorGridVisible_Z (IntPtr jnienv, IntPtr native__this, bool p0)
+		{
+			global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis __this = global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.MajorGridVisible = p0;
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_isMajorGridVisible;
+		static IntPtr id_setMajorGridVisible_Z;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.flexchart']/class[@name='ChartAxis']/method[@name='isMajorGridVisible' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.flexchart']/class[@name='ChartAxis']/method[@name='setMajorGridVisible' and count(parameter)=1 and parameter[1][@type='boolean']]"
+		public virtual unsafe bool MajorGridVisible {
+			[Register ("isMajorGridVisible", "()Z", "GetIsMajorGridVisibleHandler")]
+			get {
+				if (id_isMajorGridVisible == IntPtr.Zero)
+					id_isMajorGridVisible = JNIEnv.GetMethodID (class_ref, "isMajorGridVisible", "()Z");
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_isMajorGridVisible);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isMajorGridVisible", "()Z"));
+			}
+			[Register ("setMajorGridVisible", "(Z)V", "GetSetMajorGridVisible_ZHandler")]
+			set {
+				if (id_setMajorGridVisible_Z == IntPtr.Zero)
+					id_setMajorGridVisible_Z = JNIEnv.GetMethodID (class_ref, "setMajorGridVisible", "(Z)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (value);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setMajorGridVisible_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMajorGridVisible", "(Z)V"), __args);
+			}
+		}
+
+		static Delegate cb_getMajorGridWidth;
+#pragma warning disable 0169
+		static Delegate GetGetMajorGridWidthHandler ()
+		{
+			if (cb_getMajorGridWidth == null)
+				cb_getMajorGridWidth = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, float>) n_GetMajorGridWidth);
+			return cb_getMajorGridWidth;
+		}
+
+		static float n_GetMajorGridWidth (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis __this = global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.MajorGridWidth;
+		}
+#pragma warning restore 0169
+
+		static Delegate cb_setMajorGridWidth_F;
+#pragma warning disable 0169
+		static Delegate GetSetMajorGridWidth_FHandler ()
+		{
+			if (cb_setMajorGridWidth_F == null)
+				cb_setMajorGridWidth_F = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, float>) n_SetMajorGridWidth_F);
+			return cb_setMajorGridWidth_F;
+		}
+
+		static void n_SetMajorGridWidth_F (IntPtr jnienv, IntPtr native__this, float p0)
+		{
+			global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis __this = global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.MajorGridWidth = p0;
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_getMajorGridWidth;
+		static IntPtr id_setMajorGridWidth_F;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.flexchart']/class[@name='ChartAxis']/method[@name='getMajorGridWidth' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.flexchart']/class[@name='ChartAxis']/method[@name='setMajorGridWidth' and count(parameter)=1 and parameter[1][@type='float']]"
+		public virtual unsafe float MajorGridWidth {
+			[Register ("getMajorGridWidth", "()F", "GetGetMajorGridWidthHandler")]
+			get {
+				if (id_getMajorGridWidth == IntPtr.Zero)
+					id_getMajorGridWidth = JNIEnv.GetMethodID (class_ref, "getMajorGridWidth", "()F");
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallFloatMethod (Handle, id_getMajorGridWidth);
+				else
+					return JNIEnv.CallNonvirtualFloatMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMajorGridWidth", "()F"));
+			}
+			[Register ("setMajorGridWidth", "(F)V", "GetSetMajorGridWidth_FHandler")]
+			set {
+				if (id_setMajorGridWidth_F == IntPtr.Zero)
+					id_setMajorGridWidth_F = JNIEnv.GetMethodID (class_ref, "setMajorGridWidth", "(F)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (value);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setMajorGridWidth_F, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMajorGridWidth", "(F)V"), __args);
+			}
+		}
+
+		static Delegate cb_getMajorTickColor;
+#pragma warning disable 0169
+		static Delegate GetGetMajorTickColorHandler ()
+		{
+			if (cb_getMajorTickColor == null)
+				cb_getMajorTickColor = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetMajorTickColor);
+			return cb_getMajorTickColor;
+		}
+
+		static int n_GetMajorTickColor (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis __this = global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.MajorTickColor;
+		}
+#pragma warning restore 0169
+
+		static Delegate cb_setMajorTickColor_I;
+#pragma warning disable 0169
+		static Delegate GetSetMajorTickColor_IHandler ()
+		{
+			if (cb_setMajorTickColor_I == null)
+				cb_setMajorTickColor_I = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int>) n_SetMajorTickColor_I);
+			return cb_setMajorTickColor_I;
+		}
+
+		static void n_SetMajorTickColor_I (IntPtr jnienv, IntPtr native__this, int p0)
+		{
+			global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis __this = global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.MajorTickColor = p0;
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_getMajorTickColor;
+		static IntPtr id_setMajorTickColor_I;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.flexchart']/class[@name='ChartAxis']/method[@name='getMajorTickColor' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.flexchart']/class[@name='ChartAxis']/method[@name='setMajorTickColor' and count(parameter)=1 and parameter[1][@type='int']]"
+		public virtual unsafe int MajorTickColor {
+			[Register ("getMajorTickColor", "()I", "GetGetMajorTickColorHandler")]
+			get {
+				if (id_getMajorTickColor == IntPtr.Zero)
+					id_getMajorTickColor = JNIEnv.GetMethodID (class_ref, "getMajorTickColor", "()I");
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (Handle, id_getMajorTickColor);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMajorTickColor", "()I"));
+			}
+			[Register ("setMajorTickColor", "(I)V", "GetSetMajorTickColor_IHandler")]
+			set {
+				if (id_setMajorTickColor_I == IntPtr.Zero)
+					id_setMajorTickColor_I = JNIEnv.GetMethodID (class_ref, "setMajorTickColor", "(I)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (value);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setMajorTickColor_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMajorTickColor", "(I)V"), __args);
+			}
+		}
+
+		static Delegate cb_getMajorTickOverlap;
+#pragma warning disable 0169
+		static Delegate GetGetMajorTickOverlapHandler ()
+		{
+			if (cb_getMajorTickOverlap == null)
+				cb_getMajorTickOverlap = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetMajorTickOverlap);
+			return cb_getMajorTickOverlap;
+		}
+
+		static IntPtr n_GetMajorTickOverlap (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis __this = global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.MajorTickOverlap);
+		}
+#pragma warning restore 0169
+
+		static Delegate cb_setMajorTickOverlap_Lcom_grapecity_obbemex_flexchart_TickMarkType_;
+#pragma warning disable 0169
+		static Delegate GetSetMajorTickOverlap_Lcom_grapecity_obbemex_flexchart_TickMarkType_Handler ()
+		{
+			if (cb_setMajorTickOverlap_Lcom_grapecity_obbemex_flexchart_TickMarkType_ == null)
+				cb_setMajorTickOverlap_Lcom_grapecity_obbemex_flexchart_TickMarkType_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetMajorTickOverlap_Lcom_grapecity_obbemex_flexchart_TickMarkType_);
+			return cb_setMajorTickOverlap_Lcom_grapecity_obbemex_flexchart_TickMarkType_;
+		}
+
+		static void n_SetMajorTickOverlap_Lcom_grapecity_obbemex_flexchart_TickMarkType_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis __this = global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.GrapeCity.Obbemex.FlexChart.TickMarkType p0 = global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.FlexChart.TickMarkType> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.MajorTickOverlap = p0;
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_getMajorTickOverlap;
+		static IntPtr id_setMajorTickOverlap_Lcom_grapecity_obbemex_flexchart_TickMarkType_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.flexchart']/class[@name='ChartAxis']/method[@name='getMajorTickOverlap' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.flexchart']/class[@name='ChartAxis']/method[@name='setMajorTickOverlap' and count(parameter)=1 and parameter[1][@type='com.grapecity.obbemex.flexchart.TickMarkType']]"
+		public virtual unsafe global::Com.GrapeCity.Obbemex.FlexChart.TickMarkType MajorTickOverlap {
+			[Register ("getMajorTickOverlap", "()Lcom/grapecity/obbemex/flexchart/TickMarkType;", "GetGetMajorTickOverlapHandler")]
+			get {
+				if (id_getMajorTickOverlap == IntPtr.Zero)
+					id_getMajorTickOverlap = JNIEnv.GetMethodID (class_ref, "getMajorTickOverlap", "()Lcom/grapecity/obbemex/flexchart/TickMarkType;");
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.FlexChart.TickMarkType> (JNIEnv.CallObjectMethod (Handle, id_getMajorTickOverlap), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.FlexChart.TickMarkType> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMajorTickOverlap", "()Lcom/grapecity/obbemex/flexchart/TickMarkType;")), JniHandleOwnership.TransferLocalRef);
+			}
+			[Register ("setMajorTickOverlap", "(Lcom/grapecity/obbemex/flexchart/TickMarkType;)V", "GetSetMajorTickOverlap_Lcom_grapecity_obbemex_flexchart_TickMarkType_Handler")]
+			set {
+				if (id_setMajorTickOverlap_Lcom_grapecity_obbemex_flexchart_TickMarkType_ == IntPtr.Zero)
+					id_setMajorTickOverlap_Lcom_grapecity_obbemex_flexchart_TickMarkType_ = JNIEnv.GetMethodID (class_ref, "setMajorTickOverlap", "(Lcom/grapecity/obbemex/flexchart/TickMarkType;)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (value);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setMajorTickOverlap_Lcom_grapecity_obbemex_flexchart_TickMarkType_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMajorTickOverlap", "(Lcom/grapecity/obbemex/flexchart/TickMarkType;)V"), __args);
+			}
+		}
 	}
 }

@@ -70,6 +70,8 @@ namespace Obbemex.Android.Tests
         {
             var chart = new FlexChart(global::Android.App.Application.Context);
             var hitTest = new FlexChartHitTestInfo(chart, null, new PointF(1, 2), null);
+            var marker = new ChartLineMarker(chart);
+            object markerMoved = null;
             FlexChartHitTestInfo selected = null;
             int hiddenSeries = -1, rendered = 0;
             Point tapped = null;
@@ -77,16 +79,19 @@ namespace Obbemex.Android.Tests
             chart.SeriesVisibilityChanged += (sender, index) => hiddenSeries = index;
             chart.Rendered += (sender, e) => rendered++;
             chart.Tapped += (sender, point) => tapped = point;
+            marker.PositionChanged += (sender, e) => markerMoved = sender;
 
             JavaCalls(chart, "onSelectionChanged", "(Lcom/grapecity/obbemex/flexchart/FlexChartHitTestInfo;)V", new JValue(hitTest));
             JavaCalls(chart, "onSeriesVisibilityChanged", "(I)V", new JValue(1));
             JavaCalls(chart, "onRendered", "()V");
             JavaCalls(chart, "onTapped", "(Landroid/graphics/Point;)V", new JValue(new Point(3, 4)));
+            JavaCalls(marker, "onPositionChanged", "(Lcom/grapecity/obbemex/flexchart/ChartMarkerPositionChangedEventArgs;)V", new JValue(IntPtr.Zero));
 
             Assert.Same(hitTest, selected);
             Assert.Equal(1, hiddenSeries);
             Assert.Equal(1, rendered);
             Assert.Equal(4, tapped.Y);
+            Assert.Same(marker, markerMoved);
         }
     }
 }
