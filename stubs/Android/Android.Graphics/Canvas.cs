@@ -1,4 +1,4 @@
-// Stands in for the Android host: android.graphics.Canvas and Paint (with its Style enum), as values in signatures.
+// Stands in for the Android host: android.graphics.Canvas, Paint (with its Style enum) and PathEffect, as values in signatures.
 using System;
 using Android.Runtime;
 
@@ -34,6 +34,14 @@ namespace Android.Graphics
 					return GetObject<Style> (JNIEnv.GetStaticObjectField (klass, fieldId), JniHandleOwnership.TransferLocalRef);
 				}
 			}
+		}
+	}
+
+	[Register ("android/graphics/PathEffect", DoNotGenerateAcw = true)]
+	public partial class PathEffect : Java.Lang.Object
+	{
+		protected PathEffect (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
 		}
 	}
 }

@@ -74,6 +74,7 @@ namespace Android.Runtime
 			get { return typeof (T); }
 		}
 
+		/// <summary>The list's own managed peer where it has one of that kind, else a new view of it.</summary>
 		public static new IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
 		{
 			return handle == IntPtr.Zero ? null : ObjectStore.Get (handle).Peer as IList<T> ?? new JavaList<T> (handle, transfer);

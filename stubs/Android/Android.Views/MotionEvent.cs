@@ -1,4 +1,4 @@
-// Stands in for the Android host: android.view.MotionEvent, as value in signatures.
+// Stands in for the Android host: android.view.MotionEvent, as a value in the library's touch listener signatures.
 using System;
 using Android.Runtime;
 
