@@ -22,7 +22,7 @@ namespace Obbemex.iOS.Calendar
 		/// Sets the formatter through the ValueFormatter setter, so a null formatter throws
 		/// ArgumentNullException.
 		/// </summary>
-		public ObbemexCalendar(DotNetObbemexValueFormatter formatter)
+		public ObbemexCalendar(IObbemexValueFormatter formatter)
 		{
 			ValueFormatter = formatter;
 		}

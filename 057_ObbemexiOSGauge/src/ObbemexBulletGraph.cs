@@ -1,8 +1,7 @@
 #pragma warning disable 169
-using MonoTouch;
-using MonoTouch.Foundation;
-using MonoTouch.ObjCRuntime;
-using MonoTouch.UIKit;
+using Foundation;
+using ObjCRuntime;
+using UIKit;
 using System;
 using System.ComponentModel;
 namespace Obbemex.iOS.Gauge {
@@ -156,13 +155,13 @@ namespace Obbemex.iOS.Gauge {
 		public virtual UIColor BadRangeColor {
 			[Export("badRangeColor")]
 			get {
-				global::MonoTouch.UIKit.UIColor ret;
+				global::UIKit.UIColor ret;
 				if (IsDirectBinding) {
 					// GetNSObject reuses an existing managed wrapper for the returned pointer when
 					// one is alive, and returns null when the native getter yields nil.
-					ret = global::MonoTouch.ObjCRuntime.Runtime.GetNSObject<global::MonoTouch.UIKit.UIColor> (global::ApiDefinition.Messaging.IntPtr_objc_msgSend(this.Handle, selBadRangeColorHandle));
+					ret = global::ObjCRuntime.Runtime.GetNSObject<global::UIKit.UIColor> (global::ApiDefinition.Messaging.IntPtr_objc_msgSend(this.Handle, selBadRangeColorHandle));
 				} else {
-					ret = global::MonoTouch.ObjCRuntime.Runtime.GetNSObject<global::MonoTouch.UIKit.UIColor> (global::ApiDefinition.Messaging.IntPtr_objc_msgSendSuper(this.SuperHandle, selBadRangeColorHandle));
+					ret = global::ObjCRuntime.Runtime.GetNSObject<global::UIKit.UIColor> (global::ApiDefinition.Messaging.IntPtr_objc_msgSendSuper(this.SuperHandle, selBadRangeColorHandle));
 				}
 				return ret;
 			}
@@ -204,11 +203,11 @@ namespace Obbemex.iOS.Gauge {
 		public virtual UIColor GoodRangeColor {
 			[Export("goodRangeColor")]
 			get {
-				global::MonoTouch.UIKit.UIColor ret;
+				global::UIKit.UIColor ret;
 				if (IsDirectBinding) {
-					ret = global::MonoTouch.ObjCRuntime.Runtime.GetNSObject<global::MonoTouch.UIKit.UIColor> (global::ApiDefinition.Messaging.IntPtr_objc_msgSend(this.Handle, selGoodRangeColorHandle));
+					ret = global::ObjCRuntime.Runtime.GetNSObject<global::UIKit.UIColor> (global::ApiDefinition.Messaging.IntPtr_objc_msgSend(this.Handle, selGoodRangeColorHandle));
 				} else {
-					ret = global::MonoTouch.ObjCRuntime.Runtime.GetNSObject<global::MonoTouch.UIKit.UIColor> (global::ApiDefinition.Messaging.IntPtr_objc_msgSendSuper(this.SuperHandle, selGoodRangeColorHandle));
+					ret = global::ObjCRuntime.Runtime.GetNSObject<global::UIKit.UIColor> (global::ApiDefinition.Messaging.IntPtr_objc_msgSendSuper(this.SuperHandle, selGoodRangeColorHandle));
 				}
 				return ret;
 			}
@@ -248,11 +247,11 @@ namespace Obbemex.iOS.Gauge {
 		public virtual UIColor TargetColor {
 			[Export("targetColor")]
 			get {
-				global::MonoTouch.UIKit.UIColor ret;
+				global::UIKit.UIColor ret;
 				if (IsDirectBinding) {
-					ret = global::MonoTouch.ObjCRuntime.Runtime.GetNSObject<global::MonoTouch.UIKit.UIColor> (global::ApiDefinition.Messaging.IntPtr_objc_msgSend(this.Handle, selTargetColorHandle));
+					ret = global::ObjCRuntime.Runtime.GetNSObject<global::UIKit.UIColor> (global::ApiDefinition.Messaging.IntPtr_objc_msgSend(this.Handle, selTargetColorHandle));
 				} else {
-					ret = global::MonoTouch.ObjCRuntime.Runtime.GetNSObject<global::MonoTouch.UIKit.UIColor> (global::ApiDefinition.Messaging.IntPtr_objc_msgSendSuper(this.SuperHandle, selTargetColorHandle));
+					ret = global::ObjCRuntime.Runtime.GetNSObject<global::UIKit.UIColor> (global::ApiDefinition.Messaging.IntPtr_objc_msgSendSuper(this.SuperHandle, selTargetColorHandle));
 				}
 				return ret;
 			}

@@ -1,9 +1,9 @@
 using System;
 using System.ComponentModel;
 
-using MonoTouch.Foundation;
-using MonoTouch.ObjCRuntime;
-using MonoTouch.UIKit;
+using Foundation;
+using ObjCRuntime;
+using UIKit;
 
 using Obbemex.iOS.Core;
 
@@ -140,8 +140,8 @@ namespace Obbemex.iOS.Gauge {
 				if (arr == null)
 					return null;
 				var ret = new double [arr.Count];
-				for (int i = 0; i < arr.Count; i++){
-					ret [i] = arr.GetItem<NSNumber> (i).DoubleValue;
+				for (int i = 0; i < (int)arr.Count; i++){
+					ret [i] = arr.GetItem<NSNumber> ((nuint)i).DoubleValue;
 				}
 				return ret;
 			}

@@ -1,7 +1,6 @@
-using MonoTouch;
-using MonoTouch.Foundation;
-using MonoTouch.ObjCRuntime;
-using MonoTouch.UIKit;
+using Foundation;
+using ObjCRuntime;
+using UIKit;
 using Obbemex.iOS.Core;
 using System;
 using System.Drawing;
@@ -12,7 +11,7 @@ namespace Obbemex.iOS.Gauge {
     /// ObbemexGaugeRange, not a new class generated from managed code.
     /// </summary>
     [Register ("ObbemexGaugeRange", true)]
-    public class ObbemexGaugeRange : NSObject {
+    public partial class ObbemexGaugeRange : NSObject {
 
         const string selBorderColor = "borderColor";
         const string selBorderDashes = "borderDashes";
@@ -312,37 +311,6 @@ namespace Obbemex.iOS.Gauge {
                 } else {
                     ApiDefinition.Messaging.void_objc_msgSendSuper_IntPtr (this.SuperHandle, selSetBorderDashes_Handle, value == null ? IntPtr.Zero : value.Handle);
                 }
-            }
-        }
-
-        /// <summary>
-        /// Each get builds a new array. Editing the returned array does not change the band; assign
-        /// a new array to apply changes.
-        /// </summary>
-        public double[] BorderDashes {
-            get {
-                NSArray ret = this._BorderDashes;
-                // A nil native pattern comes back as null, which differs from an empty array. An
-                // empty native array yields a zero-length double[].
-                if (ret == null)
-                    return null;
-                double[] _ret = new double [ret.Count];
-                for (int i = 0; i < ret.Count; i++)
-                    _ret [i] = ret.GetItem<NSNumber> (i).DoubleValue;
-                return _ret;
-            }
-            set {
-                if (value == null) {
-                    this._BorderDashes = null;
-                    return;
-                }
-                // Each double is boxed in its own NSNumber, keeping order. For example, {4, 2}
-                // becomes a two-element array holding 4 and 2. An empty input sends an empty
-                // array, not nil.
-                var ns_value = new NSMutableArray ();
-                foreach (var p in value)
-                    ns_value.Add (new NSNumber (p));
-                this._BorderDashes = ns_value;
             }
         }
     }

@@ -1,15 +1,15 @@
 using System;
 using System.ComponentModel;
 using ApiDefinition;
-using MonoTouch.ObjCRuntime;
-using MonoTouch.Foundation;
-using MonoTouch.UIKit;
-using MonoTouch.CoreGraphics;
-using MonoTouch.CoreAnimation;
+using ObjCRuntime;
+using Foundation;
+using UIKit;
+using CoreGraphics;
+using CoreAnimation;
 
 namespace Obbemex.iOS.Gauge {
 	// @interface ObbemexLinearGauge : ObbemexGauge
-	[MonoTouch.Foundation.Register ("ObbemexLinearGauge", true)]
+	[Register ("ObbemexLinearGauge", true)]
 	public class ObbemexLinearGauge : Obbemex.iOS.Gauge.ObbemexGauge {
 		/// <summary>
 		/// Selector handles are looked up once per type load and reused by every Direction get and

@@ -1,7 +1,7 @@
 #pragma warning disable 169
 using System;
 using Obbemex.iOS.Core;
-using MonoTouch.Foundation;
+using Foundation;
 
 namespace Obbemex.iOS.Gauge
 {

@@ -5,7 +5,6 @@ using Foundation;
 using Obbemex.iOS.Core;
 using System.Reflection;
 using CoreGraphics;
-using CoreImage;
 
 namespace Obbemex.iOS.Input
 {

@@ -12,7 +12,7 @@ namespace ApiDefinition
 	/// arguments and the return value are marshalled, so the managed types must match the native
 	/// method exactly.
 	/// </summary>
-	public class Messaging 
+	public partial class Messaging 
 	{
 		const string LIBOBJC_DYLIB = "/usr/lib/libobjc.dylib";
 

@@ -3,7 +3,7 @@ using System;
 
 namespace Foundation
 {
-	public class NSDate : NSObject
+	public partial class NSDate : NSObject
 	{
 		static readonly DateTime referenceDate = new DateTime (2001, 1, 1, 0, 0, 0, DateTimeKind.Utc);
 		readonly double seconds;

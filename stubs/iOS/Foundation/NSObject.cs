@@ -16,7 +16,7 @@ namespace Foundation
 		}
 	}
 
-	public class NSObject : INativeObject, IDisposable
+	public partial class NSObject : INativeObject, IDisposable
 	{
 		IntPtr handle;
 		GCHandle self;

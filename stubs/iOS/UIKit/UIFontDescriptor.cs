@@ -1,0 +1,9 @@
+// Stands in for the iOS host: UIKit's UIFontDescriptor, returned by the gauge's font lookup.
+using Foundation;
+
+namespace UIKit
+{
+	public class UIFontDescriptor : NSObject
+	{
+	}
+}
