@@ -2,11 +2,11 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
+using CoreGraphics;
 using Obbemex.iOS.Core;
-using MonoTouch.Foundation;
-using MonoTouch.ObjCRuntime;
-using MonoTouch.UIKit;
+using Foundation;
+using ObjCRuntime;
+using UIKit;
 using Messaging = ApiDefinition.Messaging;
 
 namespace Obbemex.iOS.FlexGrid
@@ -253,7 +253,7 @@ namespace Obbemex.iOS.FlexGrid
 			}
 
 			[Preserve (Conditional = true)]
-			public override bool FormatItem (FlexGrid sender, GridPanel panel, GridCellRange range, MonoTouch.CoreGraphics.CGContext context)
+			public override bool FormatItem (FlexGrid sender, GridPanel panel, GridCellRange range, CoreGraphics.CGContext context)
 			{
 				var __handler__ = formatItem;
 				if (__handler__ != null)
@@ -413,7 +413,7 @@ namespace Obbemex.iOS.FlexGrid
 			static readonly IntPtr selRespondsToSelector = Selector.GetHandle ("respondsToSelector:");
 
 			[Preserve (Conditional = true)]
-			public override bool RespondsToSelector (MonoTouch.ObjCRuntime.Selector sel)
+			public override bool RespondsToSelector (ObjCRuntime.Selector sel)
 			{
 				if (sel == null)
 					return false;
@@ -660,7 +660,7 @@ namespace Obbemex.iOS.FlexGrid
 			}
 		}
 
-		public virtual MonoTouch.Foundation.NSMutableArray _ItemsSource {
+		public virtual Foundation.NSMutableArray _ItemsSource {
 			[Export ("itemsSource")]
 			get {
 				return Runtime.GetNSObject<NSMutableArray>(IsDirectBinding ? Messaging.IntPtr_objc_msgSend (this.Handle, selItemsSourceHandle) : Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, selItemsSourceHandle));
@@ -690,7 +690,7 @@ namespace Obbemex.iOS.FlexGrid
 
 
 		[Export ("addGroup:withItems:")]
-		internal virtual void _AddGroup (string name, MonoTouch.Foundation.NSMutableArray items)
+		internal virtual void _AddGroup (string name, Foundation.NSMutableArray items)
 		{
 			if (name == null)
 				throw new ArgumentNullException ("name");
@@ -708,7 +708,7 @@ namespace Obbemex.iOS.FlexGrid
 		}
 
 		[Export ("addItem:")]
-		internal virtual void _AddItem (MonoTouch.Foundation.NSObject item)
+		internal virtual void _AddItem (Foundation.NSObject item)
 		{
 			if (item == null)
 				throw new ArgumentNullException ("item");
@@ -719,7 +719,7 @@ namespace Obbemex.iOS.FlexGrid
 			}
 		}
 		[Export ("getCellDataForRow:inColumn:formatted:")]
-		internal virtual MonoTouch.Foundation.NSObject _GetCellData (int row, int column, bool formatted)
+		internal virtual Foundation.NSObject _GetCellData (int row, int column, bool formatted)
 		{
 			return Runtime.GetNSObject (IsDirectBinding ? Messaging.IntPtr_objc_msgSend_int_int_bool (this.Handle, FlexGrid.selGetCellDataForRow_InColumn_Formatted_Handle, row, column, formatted) : Messaging.IntPtr_objc_msgSendSuper_int_int_bool (this.SuperHandle, FlexGrid.selGetCellDataForRow_InColumn_Formatted_Handle, row, column, formatted));
 		}
@@ -864,13 +864,13 @@ namespace Obbemex.iOS.FlexGrid
 			return IsDirectBinding ? Messaging.bool_objc_msgSend_bool (this.Handle, FlexGrid.selFinishEditing_Handle, cancel) : Messaging.bool_objc_msgSendSuper_bool (this.SuperHandle, FlexGrid.selFinishEditing_Handle, cancel);
 		}
 		[Export ("getCellRectForRow:inColumn:")]
-		public virtual RectangleF GetCellRect (int row, int column)
+		public virtual CGRect GetCellRect (int row, int column)
 		{
-			RectangleF retval;
+			CGRect retval;
 			if (IsDirectBinding) {
-				Messaging.RectangleF_objc_msgSend_stret_int_int (out retval, this.Handle, FlexGrid.selGetCellRectForRow_InColumn_Handle, row, column);
+				Messaging.CGRect_objc_msgSend_stret_int_int (out retval, this.Handle, FlexGrid.selGetCellRectForRow_InColumn_Handle, row, column);
 			} else {
-				Messaging.RectangleF_objc_msgSendSuper_stret_int_int (out retval, this.SuperHandle, FlexGrid.selGetCellRectForRow_InColumn_Handle, row, column);
+				Messaging.CGRect_objc_msgSendSuper_stret_int_int (out retval, this.SuperHandle, FlexGrid.selGetCellRectForRow_InColumn_Handle, row, column);
 			}
 			return retval;
 		}
@@ -880,9 +880,9 @@ namespace Obbemex.iOS.FlexGrid
 			return IsDirectBinding ? (GridSelectedState)Messaging.UInt32_objc_msgSend_int_int (this.Handle, FlexGrid.selGetSelectedStateForRow_InColumn_Handle, row, column) : (GridSelectedState)Messaging.UInt32_objc_msgSendSuper_int_int (this.SuperHandle, FlexGrid.selGetSelectedStateForRow_InColumn_Handle, row, column);
 		}
 		[Export ("hitTest:")]
-		public virtual GridHitTestInfo HitTest (PointF Point)
+		public virtual GridHitTestInfo HitTest (CGPoint Point)
 		{
-			return Runtime.GetNSObject<GridHitTestInfo>(IsDirectBinding ? Messaging.IntPtr_objc_msgSend_PointF (this.Handle, FlexGrid.selHitTest_Handle, Point) : Messaging.IntPtr_objc_msgSendSuper_PointF (this.SuperHandle, FlexGrid.selHitTest_Handle, Point));
+			return Runtime.GetNSObject<GridHitTestInfo>(IsDirectBinding ? Messaging.IntPtr_objc_msgSend_CGPoint (this.Handle, FlexGrid.selHitTest_Handle, Point) : Messaging.IntPtr_objc_msgSendSuper_CGPoint (this.SuperHandle, FlexGrid.selHitTest_Handle, Point));
 		}
 		[Export ("isScrolledToBottom")]
 		public virtual bool IsScrolledToBottom ()
@@ -932,7 +932,7 @@ namespace Obbemex.iOS.FlexGrid
 			}
 		}
 		[Export ("setCellData:forRow:inColumn:")]
-		internal virtual void SetCellData (MonoTouch.Foundation.NSObject data, int row, int column)
+		internal virtual void SetCellData (Foundation.NSObject data, int row, int column)
 		{
 			if (data == null)
 				throw new ArgumentNullException ("data");
@@ -947,16 +947,16 @@ namespace Obbemex.iOS.FlexGrid
 		{
 			return IsDirectBinding ? Messaging.bool_objc_msgSend_bool_int_int (this.Handle, FlexGrid.selStartEditing_Row_Column_Handle, fullEdit, row, column) : Messaging.bool_objc_msgSendSuper_bool_int_int (this.SuperHandle, FlexGrid.selStartEditing_Row_Column_Handle, fullEdit, row, column);
 		}
-		internal virtual MonoTouch.Foundation.NSObject _ActiveEditorValue {
+		internal virtual Foundation.NSObject _ActiveEditorValue {
 			[Export ("activeEditorValue")]
 			get {
 				return Runtime.GetNSObject (IsDirectBinding ? Messaging.IntPtr_objc_msgSend (this.Handle, FlexGrid.selActiveEditorValueHandle) : Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, FlexGrid.selActiveEditorValueHandle));
 			}
 		}
-		public virtual MonoTouch.UIKit.UIView ActiveEditor {
+		public virtual UIKit.UIView ActiveEditor {
 			[Export ("activeEditor")]
 			get {
-				return Runtime.GetNSObject<MonoTouch.UIKit.UIView>(IsDirectBinding ? Messaging.IntPtr_objc_msgSend (this.Handle, FlexGrid.selActiveEditorHandle) : Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, FlexGrid.selActiveEditorHandle));
+				return Runtime.GetNSObject<UIKit.UIView>(IsDirectBinding ? Messaging.IntPtr_objc_msgSend (this.Handle, FlexGrid.selActiveEditorHandle) : Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, FlexGrid.selActiveEditorHandle));
 			}
 			[Export ("setActiveEditor:")]
 			set {
@@ -1011,10 +1011,10 @@ namespace Obbemex.iOS.FlexGrid
 				}
 			}
 		}
-		public virtual MonoTouch.UIKit.UIColor AlternatingRowBackgroundColor {
+		public virtual UIKit.UIColor AlternatingRowBackgroundColor {
 			[Export ("alternatingRowBackgroundColor")]
 			get {
-				return Runtime.GetNSObject<MonoTouch.UIKit.UIColor>(IsDirectBinding ? Messaging.IntPtr_objc_msgSend (this.Handle, FlexGrid.selAlternatingRowBackgroundColorHandle) : Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, FlexGrid.selAlternatingRowBackgroundColorHandle));
+				return Runtime.GetNSObject<UIKit.UIColor>(IsDirectBinding ? Messaging.IntPtr_objc_msgSend (this.Handle, FlexGrid.selAlternatingRowBackgroundColorHandle) : Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, FlexGrid.selAlternatingRowBackgroundColorHandle));
 			}
 			[Export ("setAlternatingRowBackgroundColor:")]
 			set {
@@ -1055,10 +1055,10 @@ namespace Obbemex.iOS.FlexGrid
 				}
 			}
 		}
-		public virtual MonoTouch.UIKit.UIColor BorderColor {
+		public virtual UIKit.UIColor BorderColor {
 			[Export ("borderColor")]
 			get {
-				return Runtime.GetNSObject<MonoTouch.UIKit.UIColor>(IsDirectBinding ? Messaging.IntPtr_objc_msgSend (this.Handle, FlexGrid.selBorderColorHandle) : Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, FlexGrid.selBorderColorHandle));
+				return Runtime.GetNSObject<UIKit.UIColor>(IsDirectBinding ? Messaging.IntPtr_objc_msgSend (this.Handle, FlexGrid.selBorderColorHandle) : Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, FlexGrid.selBorderColorHandle));
 			}
 			[Export ("setBorderColor:")]
 			set {
@@ -1093,14 +1093,14 @@ namespace Obbemex.iOS.FlexGrid
 				return Runtime.GetNSObject<GridPanel>(IsDirectBinding ? Messaging.IntPtr_objc_msgSend (this.Handle, FlexGrid.selCellsHandle) : Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, FlexGrid.selCellsHandle));
 			}
 		}
-		public virtual RectangleF ClientRect {
+		public virtual CGRect ClientRect {
 			[Export ("clientRect")]
 			get {
-				RectangleF retval;
+				CGRect retval;
 				if (IsDirectBinding) {
-					Messaging.RectangleF_objc_msgSend_stret (out retval, this.Handle, FlexGrid.selClientRectHandle);
+					Messaging.CGRect_objc_msgSend_stret (out retval, this.Handle, FlexGrid.selClientRectHandle);
 				} else {
-					Messaging.RectangleF_objc_msgSendSuper_stret (out retval, this.SuperHandle, FlexGrid.selClientRectHandle);
+					Messaging.CGRect_objc_msgSendSuper_stret (out retval, this.SuperHandle, FlexGrid.selClientRectHandle);
 				}
 				return retval;
 			}
@@ -1121,10 +1121,10 @@ namespace Obbemex.iOS.FlexGrid
 				}
 			}
 		}
-		public virtual MonoTouch.UIKit.UIColor ColumnHeaderBackgroundColor {
+		public virtual UIKit.UIColor ColumnHeaderBackgroundColor {
 			[Export ("columnHeaderBackgroundColor")]
 			get {
-				return Runtime.GetNSObject<MonoTouch.UIKit.UIColor>(IsDirectBinding ? Messaging.IntPtr_objc_msgSend (this.Handle, FlexGrid.selColumnHeaderBackgroundColorHandle) : Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, FlexGrid.selColumnHeaderBackgroundColorHandle));
+				return Runtime.GetNSObject<UIKit.UIColor>(IsDirectBinding ? Messaging.IntPtr_objc_msgSend (this.Handle, FlexGrid.selColumnHeaderBackgroundColorHandle) : Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, FlexGrid.selColumnHeaderBackgroundColorHandle));
 			}
 			[Export ("setColumnHeaderBackgroundColor:")]
 			set {
@@ -1137,10 +1137,10 @@ namespace Obbemex.iOS.FlexGrid
 				}
 			}
 		}
-		public virtual MonoTouch.UIKit.UIFont ColumnHeaderFont {
+		public virtual UIKit.UIFont ColumnHeaderFont {
 			[Export ("columnHeaderFont")]
 			get {
-				return Runtime.GetNSObject<MonoTouch.UIKit.UIFont>(IsDirectBinding ? Messaging.IntPtr_objc_msgSend (this.Handle, FlexGrid.selColumnHeaderFontHandle) : Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, FlexGrid.selColumnHeaderFontHandle));
+				return Runtime.GetNSObject<UIKit.UIFont>(IsDirectBinding ? Messaging.IntPtr_objc_msgSend (this.Handle, FlexGrid.selColumnHeaderFontHandle) : Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, FlexGrid.selColumnHeaderFontHandle));
 			}
 			[Export ("setColumnHeaderFont:")]
 			set {
@@ -1175,10 +1175,10 @@ namespace Obbemex.iOS.FlexGrid
 				return Runtime.GetNSObject<GridPanel>(IsDirectBinding ? Messaging.IntPtr_objc_msgSend (this.Handle, FlexGrid.selColumnHeadersHandle) : Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, FlexGrid.selColumnHeadersHandle));
 			}
 		}
-		public virtual MonoTouch.UIKit.UIColor ColumnHeaderTextColor {
+		public virtual UIKit.UIColor ColumnHeaderTextColor {
 			[Export ("columnHeaderTextColor")]
 			get {
-				return Runtime.GetNSObject<MonoTouch.UIKit.UIColor>(IsDirectBinding ? Messaging.IntPtr_objc_msgSend (this.Handle, FlexGrid.selColumnHeaderTextColorHandle) : Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, FlexGrid.selColumnHeaderTextColorHandle));
+				return Runtime.GetNSObject<UIKit.UIColor>(IsDirectBinding ? Messaging.IntPtr_objc_msgSend (this.Handle, FlexGrid.selColumnHeaderTextColorHandle) : Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, FlexGrid.selColumnHeaderTextColorHandle));
 			}
 			[Export ("setColumnHeaderTextColor:")]
 			set {
@@ -1227,10 +1227,10 @@ namespace Obbemex.iOS.FlexGrid
 				return Runtime.GetNSObject<GridCellRange>(IsDirectBinding ? Messaging.IntPtr_objc_msgSend (this.Handle, FlexGrid.selEditRangeHandle) : Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, FlexGrid.selEditRangeHandle));
 			}
 		}
-		public virtual MonoTouch.UIKit.UIFont Font {
+		public virtual UIKit.UIFont Font {
 			[Export ("font")]
 			get {
-				return Runtime.GetNSObject<MonoTouch.UIKit.UIFont>(IsDirectBinding ? Messaging.IntPtr_objc_msgSend (this.Handle, FlexGrid.selFontHandle) : Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, FlexGrid.selFontHandle));
+				return Runtime.GetNSObject<UIKit.UIFont>(IsDirectBinding ? Messaging.IntPtr_objc_msgSend (this.Handle, FlexGrid.selFontHandle) : Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, FlexGrid.selFontHandle));
 			}
 			[Export ("setFont:")]
 			set {
@@ -1271,10 +1271,10 @@ namespace Obbemex.iOS.FlexGrid
 				}
 			}
 		}
-		public virtual MonoTouch.UIKit.UIColor GridLinesColor {
+		public virtual UIKit.UIColor GridLinesColor {
 			[Export ("gridLinesColor")]
 			get {
-				return Runtime.GetNSObject<MonoTouch.UIKit.UIColor>(IsDirectBinding ? Messaging.IntPtr_objc_msgSend (this.Handle, FlexGrid.selGridLinesColorHandle) : Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, FlexGrid.selGridLinesColorHandle));
+				return Runtime.GetNSObject<UIKit.UIColor>(IsDirectBinding ? Messaging.IntPtr_objc_msgSend (this.Handle, FlexGrid.selGridLinesColorHandle) : Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, FlexGrid.selGridLinesColorHandle));
 			}
 			[Export ("setGridLinesColor:")]
 			set {
@@ -1335,10 +1335,10 @@ namespace Obbemex.iOS.FlexGrid
 				NSString.ReleaseNative (nsstring1);
 			}
 		}
-		public virtual MonoTouch.UIKit.UIColor GroupRowBackgroundColor {
+		public virtual UIKit.UIColor GroupRowBackgroundColor {
 			[Export ("groupRowBackgroundColor")]
 			get {
-				return Runtime.GetNSObject<MonoTouch.UIKit.UIColor>(IsDirectBinding ? Messaging.IntPtr_objc_msgSend (this.Handle, FlexGrid.selGroupRowBackgroundColorHandle) : Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, FlexGrid.selGroupRowBackgroundColorHandle));
+				return Runtime.GetNSObject<UIKit.UIColor>(IsDirectBinding ? Messaging.IntPtr_objc_msgSend (this.Handle, FlexGrid.selGroupRowBackgroundColorHandle) : Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, FlexGrid.selGroupRowBackgroundColorHandle));
 			}
 			[Export ("setGroupRowBackgroundColor:")]
 			set {
@@ -1351,10 +1351,10 @@ namespace Obbemex.iOS.FlexGrid
 				}
 			}
 		}
-		public virtual MonoTouch.UIKit.UIColor GroupRowTextColor {
+		public virtual UIKit.UIColor GroupRowTextColor {
 			[Export ("groupRowTextColor")]
 			get {
-				return Runtime.GetNSObject<MonoTouch.UIKit.UIColor>(IsDirectBinding ? Messaging.IntPtr_objc_msgSend (this.Handle, FlexGrid.selGroupRowTextColorHandle) : Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, FlexGrid.selGroupRowTextColorHandle));
+				return Runtime.GetNSObject<UIKit.UIColor>(IsDirectBinding ? Messaging.IntPtr_objc_msgSend (this.Handle, FlexGrid.selGroupRowTextColorHandle) : Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, FlexGrid.selGroupRowTextColorHandle));
 			}
 			[Export ("setGroupRowTextColor:")]
 			set {
@@ -1367,10 +1367,10 @@ namespace Obbemex.iOS.FlexGrid
 				}
 			}
 		}
-		public virtual MonoTouch.UIKit.UIColor HeaderGridLinesColor {
+		public virtual UIKit.UIColor HeaderGridLinesColor {
 			[Export ("headerGridLinesColor")]
 			get {
-				return Runtime.GetNSObject<MonoTouch.UIKit.UIColor>(IsDirectBinding ? Messaging.IntPtr_objc_msgSend (this.Handle, FlexGrid.selHeaderGridLinesColorHandle) : Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, FlexGrid.selHeaderGridLinesColorHandle));
+				return Runtime.GetNSObject<UIKit.UIColor>(IsDirectBinding ? Messaging.IntPtr_objc_msgSend (this.Handle, FlexGrid.selHeaderGridLinesColorHandle) : Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, FlexGrid.selHeaderGridLinesColorHandle));
 			}
 			[Export ("setHeaderGridLinesColor:")]
 			set {
@@ -1383,10 +1383,10 @@ namespace Obbemex.iOS.FlexGrid
 				}
 			}
 		}
-		public virtual MonoTouch.UIKit.UIColor HeaderSelectedBackgroundColor {
+		public virtual UIKit.UIColor HeaderSelectedBackgroundColor {
 			[Export ("headerSelectedBackgroundColor")]
 			get {
-				return Runtime.GetNSObject<MonoTouch.UIKit.UIColor>(IsDirectBinding ? Messaging.IntPtr_objc_msgSend (this.Handle, FlexGrid.selHeaderSelectedBackgroundColorHandle) : Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, FlexGrid.selHeaderSelectedBackgroundColorHandle));
+				return Runtime.GetNSObject<UIKit.UIColor>(IsDirectBinding ? Messaging.IntPtr_objc_msgSend (this.Handle, FlexGrid.selHeaderSelectedBackgroundColorHandle) : Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, FlexGrid.selHeaderSelectedBackgroundColorHandle));
 			}
 			[Export ("setHeaderSelectedBackgroundColor:")]
 			set {
@@ -1399,10 +1399,10 @@ namespace Obbemex.iOS.FlexGrid
 				}
 			}
 		}
-		public virtual MonoTouch.UIKit.UIColor HeaderSelectedTextColor {
+		public virtual UIKit.UIColor HeaderSelectedTextColor {
 			[Export ("headerSelectedTextColor")]
 			get {
-				return Runtime.GetNSObject<MonoTouch.UIKit.UIColor>(IsDirectBinding ? Messaging.IntPtr_objc_msgSend (this.Handle, FlexGrid.selHeaderSelectedTextColorHandle) : Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, FlexGrid.selHeaderSelectedTextColorHandle));
+				return Runtime.GetNSObject<UIKit.UIColor>(IsDirectBinding ? Messaging.IntPtr_objc_msgSend (this.Handle, FlexGrid.selHeaderSelectedTextColorHandle) : Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, FlexGrid.selHeaderSelectedTextColorHandle));
 			}
 			[Export ("setHeaderSelectedTextColor:")]
 			set {
@@ -1469,10 +1469,10 @@ namespace Obbemex.iOS.FlexGrid
 				return IsDirectBinding ? Messaging.bool_objc_msgSend (this.Handle, FlexGrid.selIsUpdatingHandle) : Messaging.bool_objc_msgSendSuper (this.SuperHandle, FlexGrid.selIsUpdatingHandle);
 			}
 		}
-		public virtual MonoTouch.UIKit.UILongPressGestureRecognizer LongPressRecognizer {
+		public virtual UIKit.UILongPressGestureRecognizer LongPressRecognizer {
 			[Export ("longPressRecognizer")]
 			get {
-				return Runtime.GetNSObject<MonoTouch.UIKit.UILongPressGestureRecognizer>(IsDirectBinding ? Messaging.IntPtr_objc_msgSend (this.Handle, FlexGrid.selLongPressRecognizerHandle) : Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, FlexGrid.selLongPressRecognizerHandle));
+				return Runtime.GetNSObject<UIKit.UILongPressGestureRecognizer>(IsDirectBinding ? Messaging.IntPtr_objc_msgSend (this.Handle, FlexGrid.selLongPressRecognizerHandle) : Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, FlexGrid.selLongPressRecognizerHandle));
 			}
 		}
 		public virtual GridMergeManager MergeManager {
@@ -1491,10 +1491,10 @@ namespace Obbemex.iOS.FlexGrid
 				}
 			}
 		}
-		public virtual MonoTouch.UIKit.UIColor RowHeaderBackgroundColor {
+		public virtual UIKit.UIColor RowHeaderBackgroundColor {
 			[Export ("rowHeaderBackgroundColor")]
 			get {
-				return Runtime.GetNSObject<MonoTouch.UIKit.UIColor>(IsDirectBinding ? Messaging.IntPtr_objc_msgSend (this.Handle, FlexGrid.selRowHeaderBackgroundColorHandle) : Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, FlexGrid.selRowHeaderBackgroundColorHandle));
+				return Runtime.GetNSObject<UIKit.UIColor>(IsDirectBinding ? Messaging.IntPtr_objc_msgSend (this.Handle, FlexGrid.selRowHeaderBackgroundColorHandle) : Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, FlexGrid.selRowHeaderBackgroundColorHandle));
 			}
 			[Export ("setRowHeaderBackgroundColor:")]
 			set {
@@ -1507,10 +1507,10 @@ namespace Obbemex.iOS.FlexGrid
 				}
 			}
 		}
-		public virtual MonoTouch.UIKit.UIFont RowHeaderFont {
+		public virtual UIKit.UIFont RowHeaderFont {
 			[Export ("rowHeaderFont")]
 			get {
-				return Runtime.GetNSObject<MonoTouch.UIKit.UIFont>(IsDirectBinding ? Messaging.IntPtr_objc_msgSend (this.Handle, FlexGrid.selRowHeaderFontHandle) : Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, FlexGrid.selRowHeaderFontHandle));
+				return Runtime.GetNSObject<UIKit.UIFont>(IsDirectBinding ? Messaging.IntPtr_objc_msgSend (this.Handle, FlexGrid.selRowHeaderFontHandle) : Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, FlexGrid.selRowHeaderFontHandle));
 			}
 			[Export ("setRowHeaderFont:")]
 			set {
@@ -1529,10 +1529,10 @@ namespace Obbemex.iOS.FlexGrid
 				return Runtime.GetNSObject<GridPanel>(IsDirectBinding ? Messaging.IntPtr_objc_msgSend (this.Handle, FlexGrid.selRowHeadersHandle) : Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, FlexGrid.selRowHeadersHandle));
 			}
 		}
-		public virtual MonoTouch.UIKit.UIColor RowHeaderTextColor {
+		public virtual UIKit.UIColor RowHeaderTextColor {
 			[Export ("rowHeaderTextColor")]
 			get {
-				return Runtime.GetNSObject<MonoTouch.UIKit.UIColor>(IsDirectBinding ? Messaging.IntPtr_objc_msgSend (this.Handle, FlexGrid.selRowHeaderTextColorHandle) : Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, FlexGrid.selRowHeaderTextColorHandle));
+				return Runtime.GetNSObject<UIKit.UIColor>(IsDirectBinding ? Messaging.IntPtr_objc_msgSend (this.Handle, FlexGrid.selRowHeaderTextColorHandle) : Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, FlexGrid.selRowHeaderTextColorHandle));
 			}
 			[Export ("setRowHeaderTextColor:")]
 			set {
@@ -1545,32 +1545,32 @@ namespace Obbemex.iOS.FlexGrid
 				}
 			}
 		}
-		public virtual PointF ScrollPosition {
+		public virtual CGPoint ScrollPosition {
 			[Export ("scrollPosition")]
 			get {
-				PointF retval;
+				CGPoint retval;
 				if (IsDirectBinding) {
 					// On device the point comes back through a hidden out-pointer (the _stret
 					// form). On the simulator it is returned in registers, so each architecture
 					// needs its own call form.
 					if (Runtime.Arch == Arch.DEVICE) {
-						Messaging.PointF_objc_msgSend_stret (out retval, this.Handle, FlexGrid.selScrollPositionHandle);
+						Messaging.CGPoint_objc_msgSend_stret (out retval, this.Handle, FlexGrid.selScrollPositionHandle);
 					} else {
-						retval = Messaging.PointF_objc_msgSend (this.Handle, FlexGrid.selScrollPositionHandle);
+						retval = Messaging.CGPoint_objc_msgSend (this.Handle, FlexGrid.selScrollPositionHandle);
 					}
 				} else if (Runtime.Arch == Arch.DEVICE) {
-					Messaging.PointF_objc_msgSendSuper_stret (out retval, this.SuperHandle, FlexGrid.selScrollPositionHandle);
+					Messaging.CGPoint_objc_msgSendSuper_stret (out retval, this.SuperHandle, FlexGrid.selScrollPositionHandle);
 				} else {
-					retval = Messaging.PointF_objc_msgSendSuper (this.SuperHandle, FlexGrid.selScrollPositionHandle);
+					retval = Messaging.CGPoint_objc_msgSendSuper (this.SuperHandle, FlexGrid.selScrollPositionHandle);
 				}
 				return retval;
 			}
 			[Export ("setScrollPosition:")]
 			set {
 				if (IsDirectBinding) {
-					Messaging.void_objc_msgSend_PointF (this.Handle, FlexGrid.selSetScrollPosition_Handle, value);
+					Messaging.void_objc_msgSend_CGPoint (this.Handle, FlexGrid.selSetScrollPosition_Handle, value);
 				} else {
-					Messaging.void_objc_msgSendSuper_PointF (this.SuperHandle, FlexGrid.selSetScrollPosition_Handle, value);
+					Messaging.void_objc_msgSendSuper_CGPoint (this.SuperHandle, FlexGrid.selSetScrollPosition_Handle, value);
 				}
 			}
 		}
@@ -1590,10 +1590,10 @@ namespace Obbemex.iOS.FlexGrid
 				}
 			}
 		}
-		public virtual MonoTouch.UIKit.UIColor SelectionAdornerBorderColor {
+		public virtual UIKit.UIColor SelectionAdornerBorderColor {
 			[Export ("selectionAdornerBorderColor")]
 			get {
-				return Runtime.GetNSObject<MonoTouch.UIKit.UIColor>(IsDirectBinding ? Messaging.IntPtr_objc_msgSend (this.Handle, FlexGrid.selSelectionAdornerBorderColorHandle) : Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, FlexGrid.selSelectionAdornerBorderColorHandle));
+				return Runtime.GetNSObject<UIKit.UIColor>(IsDirectBinding ? Messaging.IntPtr_objc_msgSend (this.Handle, FlexGrid.selSelectionAdornerBorderColorHandle) : Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, FlexGrid.selSelectionAdornerBorderColorHandle));
 			}
 			[Export ("setSelectionAdornerBorderColor:")]
 			set {
@@ -1606,10 +1606,10 @@ namespace Obbemex.iOS.FlexGrid
 				}
 			}
 		}
-		public virtual MonoTouch.UIKit.UIColor SelectionAdornerColor {
+		public virtual UIKit.UIColor SelectionAdornerColor {
 			[Export ("selectionAdornerColor")]
 			get {
-				return Runtime.GetNSObject<MonoTouch.UIKit.UIColor>(IsDirectBinding ? Messaging.IntPtr_objc_msgSend (this.Handle, FlexGrid.selSelectionAdornerColorHandle) : Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, FlexGrid.selSelectionAdornerColorHandle));
+				return Runtime.GetNSObject<UIKit.UIColor>(IsDirectBinding ? Messaging.IntPtr_objc_msgSend (this.Handle, FlexGrid.selSelectionAdornerColorHandle) : Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, FlexGrid.selSelectionAdornerColorHandle));
 			}
 			[Export ("setSelectionAdornerColor:")]
 			set {
@@ -1622,10 +1622,10 @@ namespace Obbemex.iOS.FlexGrid
 				}
 			}
 		}
-		public virtual MonoTouch.UIKit.UIColor SelectionBackgroundColor {
+		public virtual UIKit.UIColor SelectionBackgroundColor {
 			[Export ("selectionBackgroundColor")]
 			get {
-				return Runtime.GetNSObject<MonoTouch.UIKit.UIColor>(IsDirectBinding ? Messaging.IntPtr_objc_msgSend (this.Handle, FlexGrid.selSelectionBackgroundColorHandle) : Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, FlexGrid.selSelectionBackgroundColorHandle));
+				return Runtime.GetNSObject<UIKit.UIColor>(IsDirectBinding ? Messaging.IntPtr_objc_msgSend (this.Handle, FlexGrid.selSelectionBackgroundColorHandle) : Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, FlexGrid.selSelectionBackgroundColorHandle));
 			}
 			[Export ("setSelectionBackgroundColor:")]
 			set {
@@ -1652,10 +1652,10 @@ namespace Obbemex.iOS.FlexGrid
 				}
 			}
 		}
-		public virtual MonoTouch.UIKit.UIColor SelectionTextColor {
+		public virtual UIKit.UIColor SelectionTextColor {
 			[Export ("selectionTextColor")]
 			get {
-				return Runtime.GetNSObject<MonoTouch.UIKit.UIColor>(IsDirectBinding ? Messaging.IntPtr_objc_msgSend (this.Handle, FlexGrid.selSelectionTextColorHandle) : Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, FlexGrid.selSelectionTextColorHandle));
+				return Runtime.GetNSObject<UIKit.UIColor>(IsDirectBinding ? Messaging.IntPtr_objc_msgSend (this.Handle, FlexGrid.selSelectionTextColorHandle) : Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, FlexGrid.selSelectionTextColorHandle));
 			}
 			[Export ("setSelectionTextColor:")]
 			set {
@@ -1714,10 +1714,10 @@ namespace Obbemex.iOS.FlexGrid
 				}
 			}
 		}
-		public virtual MonoTouch.UIKit.UIColor TextColor {
+		public virtual UIKit.UIColor TextColor {
 			[Export ("textColor")]
 			get {
-				return Runtime.GetNSObject<MonoTouch.UIKit.UIColor>(IsDirectBinding ? Messaging.IntPtr_objc_msgSend (this.Handle, FlexGrid.selTextColorHandle) : Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, FlexGrid.selTextColorHandle));
+				return Runtime.GetNSObject<UIKit.UIColor>(IsDirectBinding ? Messaging.IntPtr_objc_msgSend (this.Handle, FlexGrid.selTextColorHandle) : Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, FlexGrid.selTextColorHandle));
 			}
 			[Export ("setTextColor:")]
 			set {

@@ -1,10 +1,10 @@
 using System;
-using System.Drawing;
+using CoreGraphics;
 using System.ComponentModel;
 
-using MonoTouch.ObjCRuntime;
-using MonoTouch.Foundation;
-using MonoTouch.UIKit;
+using ObjCRuntime;
+using Foundation;
+using UIKit;
 namespace Obbemex.iOS.FlexGrid
 {
 	/// <summary>
@@ -203,24 +203,24 @@ namespace Obbemex.iOS.FlexGrid
 		}
 
 		/// <summary>
-		/// PointF is returned by struct-return convention on device builds but in registers on the
+		/// CGPoint is returned by struct-return convention on device builds but in registers on the
 		/// simulator, so the messaging call must match the runtime architecture or the result is
 		/// read from the wrong place.
 		/// </summary>
 		[Export ("point")]
-		public virtual PointF Point {
+		public virtual CGPoint Point {
 			get {
-				PointF ret;
+				CGPoint ret;
 				if (IsDirectBinding) {
 					if (Runtime.Arch == Arch.DEVICE)
-						ApiDefinition.Messaging.PointF_objc_msgSend_stret (out ret, this.Handle, selPointHandle);
+						ApiDefinition.Messaging.CGPoint_objc_msgSend_stret (out ret, this.Handle, selPointHandle);
 					else
-						ret = ApiDefinition.Messaging.PointF_objc_msgSend (this.Handle, selPointHandle);
+						ret = ApiDefinition.Messaging.CGPoint_objc_msgSend (this.Handle, selPointHandle);
 				} else {
 					if (Runtime.Arch == Arch.DEVICE)
-						ApiDefinition.Messaging.PointF_objc_msgSendSuper_stret (out ret, this.SuperHandle, selPointHandle);
+						ApiDefinition.Messaging.CGPoint_objc_msgSendSuper_stret (out ret, this.SuperHandle, selPointHandle);
 					else
-						ret = ApiDefinition.Messaging.PointF_objc_msgSendSuper (this.SuperHandle, selPointHandle);					
+						ret = ApiDefinition.Messaging.CGPoint_objc_msgSendSuper (this.SuperHandle, selPointHandle);					
 				}
 				return ret;
 			}

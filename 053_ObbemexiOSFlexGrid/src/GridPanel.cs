@@ -1,10 +1,9 @@
 using System;
 using System.ComponentModel;
-using System.Drawing;
-using MonoTouch;
-using MonoTouch.ObjCRuntime;
-using MonoTouch.Foundation;
-using MonoTouch.UIKit;
+using CoreGraphics;
+using ObjCRuntime;
+using Foundation;
+using UIKit;
 
 using Obbemex.iOS.Core;
 using ApiDefinition;
@@ -163,16 +162,16 @@ namespace Obbemex.iOS.FlexGrid {
 		}
 
 		[Export ("drawCellBackgroundForRow:inColumn:withRect:andRange:")]
-		public virtual void DrawCellBackground (int row, int column, RectangleF rect, GridCellRange range)
+		public virtual void DrawCellBackground (int row, int column, CGRect rect, GridCellRange range)
 		{
 			// A range is required because its native handle is sent on; the rect is passed by
 			// value.
 			if (range == null)
 				throw new ArgumentNullException ("range");
 			if (IsDirectBinding) {
-				Messaging.void_objc_msgSend_int_int_RectangleF_IntPtr (this.Handle, selDrawCellBackgroundForRow_InColumn_WithRect_AndRange_Handle, row, column, rect, range.Handle);
+				Messaging.void_objc_msgSend_int_int_CGRect_IntPtr (this.Handle, selDrawCellBackgroundForRow_InColumn_WithRect_AndRange_Handle, row, column, rect, range.Handle);
 			} else {
-				Messaging.void_objc_msgSendSuper_int_int_RectangleF_IntPtr (this.SuperHandle, selDrawCellBackgroundForRow_InColumn_WithRect_AndRange_Handle, row, column, rect, range.Handle);
+				Messaging.void_objc_msgSendSuper_int_int_CGRect_IntPtr (this.SuperHandle, selDrawCellBackgroundForRow_InColumn_WithRect_AndRange_Handle, row, column, rect, range.Handle);
 			}
 		}
 
@@ -181,27 +180,27 @@ namespace Obbemex.iOS.FlexGrid {
 		/// side.
 		/// </summary>
 		[Export ("drawCellBackgroundForRow:inColumn:withRect:andRange:assumingCustomBGColor:")]
-		public virtual void DrawCellBackground (int row, int column, RectangleF rect, GridCellRange range, UIColor color)
+		public virtual void DrawCellBackground (int row, int column, CGRect rect, GridCellRange range, UIColor color)
 		{
 			if (range == null)
 				throw new ArgumentNullException ("range");
 			if (IsDirectBinding) {
-				Messaging.void_objc_msgSend_int_int_RectangleF_IntPtr_IntPtr (this.Handle, selDrawCellBackgroundForRow_InColumn_WithRect_AndRange_AssumingCustomBGColor_Handle, row, column, rect, range.Handle, color == null ? IntPtr.Zero : color.Handle);
+				Messaging.void_objc_msgSend_int_int_CGRect_IntPtr_IntPtr (this.Handle, selDrawCellBackgroundForRow_InColumn_WithRect_AndRange_AssumingCustomBGColor_Handle, row, column, rect, range.Handle, color == null ? IntPtr.Zero : color.Handle);
 			} else {
-				Messaging.void_objc_msgSendSuper_int_int_RectangleF_IntPtr_IntPtr (this.SuperHandle, selDrawCellBackgroundForRow_InColumn_WithRect_AndRange_AssumingCustomBGColor_Handle, row, column, rect, range.Handle, color == null ? IntPtr.Zero : color.Handle);
+				Messaging.void_objc_msgSendSuper_int_int_CGRect_IntPtr_IntPtr (this.SuperHandle, selDrawCellBackgroundForRow_InColumn_WithRect_AndRange_AssumingCustomBGColor_Handle, row, column, rect, range.Handle, color == null ? IntPtr.Zero : color.Handle);
 			}
 		}
 
 		[Export ("getCellRectForRow:inColumn:")]
-		public virtual RectangleF GetCellRect (int row, int column)
+		public virtual CGRect GetCellRect (int row, int column)
 		{
 			// The rectangle is returned through a struct-return buffer, which is why the
 			// out-parameter form of the send is used.
-			RectangleF retval;
+			CGRect retval;
 			if (IsDirectBinding) {
-				Messaging.RectangleF_objc_msgSend_stret_int_int (out retval, this.Handle, selGetCellRectForRow_InColumn_Handle, row, column);
+				Messaging.CGRect_objc_msgSend_stret_int_int (out retval, this.Handle, selGetCellRectForRow_InColumn_Handle, row, column);
 			} else {
-				Messaging.RectangleF_objc_msgSendSuper_stret_int_int (out retval, this.SuperHandle, selGetCellRectForRow_InColumn_Handle, row, column);
+				Messaging.CGRect_objc_msgSendSuper_stret_int_int (out retval, this.SuperHandle, selGetCellRectForRow_InColumn_Handle, row, column);
 			}
 			return retval;
 		}
@@ -302,20 +301,20 @@ namespace Obbemex.iOS.FlexGrid {
 		/// On a device the point comes back through a struct-return call, while on the simulator it
 		/// is returned in registers; calling the wrong form reads garbage.
 		/// </summary>
-		public virtual PointF FrozenPoint {
+		public virtual CGPoint FrozenPoint {
 			[Export ("frozenPoint")]
 			get {
-				PointF retval;
+				CGPoint retval;
 				if (IsDirectBinding) {
 					if (Runtime.Arch == Arch.DEVICE) {
-						Messaging.PointF_objc_msgSend_stret (out retval, this.Handle, selFrozenPointHandle);
+						Messaging.CGPoint_objc_msgSend_stret (out retval, this.Handle, selFrozenPointHandle);
 					} else {
-						retval = Messaging.PointF_objc_msgSend (this.Handle, selFrozenPointHandle);
+						retval = Messaging.CGPoint_objc_msgSend (this.Handle, selFrozenPointHandle);
 					}
 				} else if (Runtime.Arch == Arch.DEVICE) {
-					Messaging.PointF_objc_msgSendSuper_stret (out retval, this.SuperHandle, selFrozenPointHandle);
+					Messaging.CGPoint_objc_msgSendSuper_stret (out retval, this.SuperHandle, selFrozenPointHandle);
 				} else {
-					retval = Messaging.PointF_objc_msgSendSuper (this.SuperHandle, selFrozenPointHandle);
+					retval = Messaging.CGPoint_objc_msgSendSuper (this.SuperHandle, selFrozenPointHandle);
 				}
 				return retval;
 			}

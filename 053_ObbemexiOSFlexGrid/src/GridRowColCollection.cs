@@ -1,5 +1,5 @@
 using Obbemex.iOS.Core;
-using MonoTouch.Foundation;
+using Foundation;
 
 namespace Obbemex.iOS.FlexGrid
 {

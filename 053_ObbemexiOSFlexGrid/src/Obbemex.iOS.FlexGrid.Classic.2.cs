@@ -1,14 +1,14 @@
 using System;
 
-using MonoTouch.ObjCRuntime;
-using MonoTouch.Foundation;
-using MonoTouch.CoreGraphics;
-using MonoTouch.UIKit;
-using MonoTouch.QuartzCore;
+using ObjCRuntime;
+using Foundation;
+using CoreGraphics;
+using UIKit;
+using CoreAnimation;
 
 namespace Obbemex.iOS.FlexGrid
 {
-	[MonoTouch.Foundation.Register("GridCellFactory", true)]
+	[Register("GridCellFactory", true)]
 	public class GridCellFactory : NSObject
 	{
 		private const string selCreateCellEditor_Range_ = "createCellEditor:range:";
@@ -17,15 +17,15 @@ namespace Obbemex.iOS.FlexGrid
 		/// Selector handles are looked up once per type load and reused, so the selector strings
 		/// here must match the native method names exactly.
 		/// </summary>
-		static readonly IntPtr selCreateCellEditor_Range_Handle = MonoTouch.ObjCRuntime.Selector.GetHandle ("createCellEditor:range:");
-		static readonly IntPtr selUpdateCell_Row_Column_Context_Range_Handle = MonoTouch.ObjCRuntime.Selector.GetHandle ("updateCell:row:column:context:range:");
+		static readonly IntPtr selCreateCellEditor_Range_Handle = ObjCRuntime.Selector.GetHandle ("createCellEditor:range:");
+		static readonly IntPtr selUpdateCell_Row_Column_Context_Range_Handle = ObjCRuntime.Selector.GetHandle ("updateCell:row:column:context:range:");
 		/// <summary>
 		/// The handle is only valid if a native class with this exact name is linked into the app.
 		/// </summary>
-		static readonly IntPtr class_ptr = MonoTouch.ObjCRuntime.Class.GetHandle ("GridCellFactory");
+		static readonly IntPtr class_ptr = ObjCRuntime.Class.GetHandle ("GridCellFactory");
 		public override IntPtr ClassHandle { get { return class_ptr; } }
 		[System.ComponentModel.EditorBrowsableAttribute (System.ComponentModel.EditorBrowsableState.Advanced)]
-		[MonoTouch.Foundation.Export ("init")]
+		[Foundation.Export ("init")]
 		public GridCellFactory () : base (NSObjectFlag.Empty)
 		{
 			// A subclass defined in another assembly gets IsDirectBinding false, so calls go
@@ -35,15 +35,15 @@ namespace Obbemex.iOS.FlexGrid
 			if (IsDirectBinding) {
 				// The native init may return a different object than the one allocated, so the
 				// returned pointer, not the allocation, becomes this instance's handle.
-				InitializeHandle (ApiDefinition.Messaging.IntPtr_objc_msgSend (this.Handle, MonoTouch.ObjCRuntime.Selector.GetHandle ("init")), "init");
+				InitializeHandle (ApiDefinition.Messaging.IntPtr_objc_msgSend (this.Handle, ObjCRuntime.Selector.GetHandle ("init")), "init");
 			} else {
-				InitializeHandle (ApiDefinition.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, MonoTouch.ObjCRuntime.Selector.GetHandle ("init")), "init");
+				InitializeHandle (ApiDefinition.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, ObjCRuntime.Selector.GetHandle ("init")), "init");
 			}
 		}
-		[MonoTouch.ObjCRuntime.DesignatedInitializer]
+		[DesignatedInitializer]
 		[System.ComponentModel.EditorBrowsableAttribute (System.ComponentModel.EditorBrowsableState.Advanced)]
-		[MonoTouch.Foundation.Export ("initWithCoder:")]
-		public GridCellFactory (MonoTouch.Foundation.NSCoder coder) : base (NSObjectFlag.Empty)
+		[Foundation.Export ("initWithCoder:")]
+		public GridCellFactory (Foundation.NSCoder coder) : base (NSObjectFlag.Empty)
 		{
 			// Decoding from an archive is always refused; the native class is not treated as
 			// NSCoding, so this constructor only exists to satisfy the designated-initializer
@@ -81,9 +81,9 @@ namespace Obbemex.iOS.FlexGrid
 			if (IsDirectBinding) {
 				// GetNSObject returns null when native code returns nil, so callers must handle a
 				// missing editor view.
-				return MonoTouch.ObjCRuntime.Runtime.GetNSObject<MonoTouch.UIKit.UIView> (ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr (this.Handle, selCreateCellEditor_Range_Handle, panel.Handle, range == null ? IntPtr.Zero : range.Handle));
+				return ObjCRuntime.Runtime.GetNSObject<UIKit.UIView> (ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr (this.Handle, selCreateCellEditor_Range_Handle, panel.Handle, range == null ? IntPtr.Zero : range.Handle));
 			} else {
-				return MonoTouch.ObjCRuntime.Runtime.GetNSObject<MonoTouch.UIKit.UIView> (ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr (this.SuperHandle, selCreateCellEditor_Range_Handle, panel.Handle, range == null ? IntPtr.Zero : range.Handle));
+				return ObjCRuntime.Runtime.GetNSObject<UIKit.UIView> (ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr (this.SuperHandle, selCreateCellEditor_Range_Handle, panel.Handle, range == null ? IntPtr.Zero : range.Handle));
 			}
 		}
 		
@@ -156,20 +156,20 @@ namespace Obbemex.iOS.FlexGrid
 		const string selSetRow2_ = "setRow2:";
 		const string selSetRowSpan_ = "setRowSpan:";
 		[System.ComponentModel.EditorBrowsableAttribute (System.ComponentModel.EditorBrowsableState.Advanced)]
-		[MonoTouch.Foundation.Export ("init")]
+		[Foundation.Export ("init")]
 		public GridCellRange () : base (NSObjectFlag.Empty)
 		{
 			IsDirectBinding = GetType ().Assembly == ApiDefinition.Messaging.this_assembly;
 			if (IsDirectBinding) {
-				InitializeHandle (ApiDefinition.Messaging.IntPtr_objc_msgSend (this.Handle, MonoTouch.ObjCRuntime.Selector.GetHandle ("init")), "init");
+				InitializeHandle (ApiDefinition.Messaging.IntPtr_objc_msgSend (this.Handle, ObjCRuntime.Selector.GetHandle ("init")), "init");
 			} else {
-				InitializeHandle (ApiDefinition.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, MonoTouch.ObjCRuntime.Selector.GetHandle ("init")), "init");
+				InitializeHandle (ApiDefinition.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, ObjCRuntime.Selector.GetHandle ("init")), "init");
 			}
 		}
-		[MonoTouch.ObjCRuntime.DesignatedInitializer]
+		[DesignatedInitializer]
 		[System.ComponentModel.EditorBrowsableAttribute (System.ComponentModel.EditorBrowsableState.Advanced)]
-		[MonoTouch.Foundation.Export ("initWithCoder:")]
-		public GridCellRange (MonoTouch.Foundation.NSCoder coder) : base (NSObjectFlag.Empty)
+		[Foundation.Export ("initWithCoder:")]
+		public GridCellRange (Foundation.NSCoder coder) : base (NSObjectFlag.Empty)
 		{
 			throw new InvalidOperationException ("Type does not conform to NSCoding");
 		}
@@ -389,20 +389,20 @@ namespace Obbemex.iOS.FlexGrid
 		static readonly IntPtr class_ptr = Class.GetHandle ("GridDetailRow");
 		public override IntPtr ClassHandle { get { return class_ptr; } }
 		[System.ComponentModel.EditorBrowsableAttribute (System.ComponentModel.EditorBrowsableState.Advanced)]
-		[MonoTouch.Foundation.Export ("init")]
+		[Foundation.Export ("init")]
 		public GridDetailRow () : base (NSObjectFlag.Empty)
 		{
 			IsDirectBinding = GetType ().Assembly == ApiDefinition.Messaging.this_assembly;
 			if (IsDirectBinding) {
-				InitializeHandle (ApiDefinition.Messaging.IntPtr_objc_msgSend (this.Handle, MonoTouch.ObjCRuntime.Selector.GetHandle ("init")), "init");
+				InitializeHandle (ApiDefinition.Messaging.IntPtr_objc_msgSend (this.Handle, ObjCRuntime.Selector.GetHandle ("init")), "init");
 			} else {
-				InitializeHandle (ApiDefinition.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, MonoTouch.ObjCRuntime.Selector.GetHandle ("init")), "init");
+				InitializeHandle (ApiDefinition.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, ObjCRuntime.Selector.GetHandle ("init")), "init");
 			}
 		}
-		[MonoTouch.ObjCRuntime.DesignatedInitializer]
+		[DesignatedInitializer]
 		[System.ComponentModel.EditorBrowsableAttribute (System.ComponentModel.EditorBrowsableState.Advanced)]
-		[MonoTouch.Foundation.Export ("initWithCoder:")]
-		public GridDetailRow (MonoTouch.Foundation.NSCoder coder) : base (NSObjectFlag.Empty)
+		[Foundation.Export ("initWithCoder:")]
+		public GridDetailRow (Foundation.NSCoder coder) : base (NSObjectFlag.Empty)
 		{
 			// As with the other types, archive decoding is always refused.
 			throw new InvalidOperationException ("Type does not conform to NSCoding");

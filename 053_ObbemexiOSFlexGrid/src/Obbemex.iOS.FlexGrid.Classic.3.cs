@@ -1,8 +1,8 @@
 using System;
 using ObbemexGlobal = Obbemex.iOS.Core;
-using MonoTouch.Foundation;
-using MonoTouch.ObjCRuntime;
-using MonoTouch.UIKit;
+using Foundation;
+using ObjCRuntime;
+using UIKit;
 namespace Obbemex.iOS.FlexGrid
 {
  /// <summary>
@@ -478,87 +478,6 @@ namespace Obbemex.iOS.FlexGrid
   
   public override IntPtr ClassHandle { get { return class_ptr; } }
 
- }
-
- /// <summary>
- /// Values are backed by uint and must match the native constants one for one, so the numbers
- /// cannot be reordered.
- /// </summary>
- public enum FlexCellType : uint
- {
-  FlexCellTypeNone = 0,
-  FlexCellTypeCell = 1,
-  FlexCellTypeColumnHeader = 2,
-  FlexCellTypeRowHeader = 3,
-  FlexCellTypeTopLeft = 4,
- }
-
- public enum FlexColumnWidth : uint
- {
-  FlexColumnWidthAuto = 0,
-  FlexColumnWidthPixel = 1,
-  FlexColumnWidthStar = 2,
- }
-
- /// <summary>
- /// Flags start at 2, not 1. AllHeaders is ColumnHeaders plus RowHeaders (4 + 8 = 12), and All adds
- /// Cells (2 + 12 = 14).
- /// </summary>
- [Flags]
- public enum FlexGridAllowMerging : uint
- {
-  FlexGridAllowMergingNone = 0,
-  FlexGridAllowMergingCells = 2,
-  FlexGridAllowMergingColumnHeaders = 4,
-  FlexGridAllowMergingRowHeaders = 8,
-  FlexGridAllowMergingAllHeaders = 12,
-  FlexGridAllowMergingAll = 14,
- }
-
- public enum FlexGridDetailVisibilityMode : uint
- {
-  FlexGridDetailVisibilityModeNone = 0,
-  FlexGridDetailVisibilityModeExpandSingle = 1,
-  FlexGridDetailVisibilityModeExpandMultiple = 2,
-  FlexGridDetailVisibilityModeSelection = 3,
- }
-
- /// <summary>
- /// All is Horizontal combined with Vertical (1 | 2 = 3), so the values can be tested as bits.
- /// </summary>
- public enum FlexGridLinesVisibility : uint
- {
-  FlexGridLinesVisibilityNone = 0,
-  FlexGridLinesVisibilityHorizontal = 1,
-  FlexGridLinesVisibilityVertical = 2,
-  FlexGridLinesVisibilityAll = 3,
- }
-
- /// <summary>
- /// All is Column combined with Row (1 | 2 = 3), so the values can be tested as bits.
- /// </summary>
- public enum FlexHeadersVisibility : uint
- {
-  FlexHeadersVisibilityNone = 0,
-  FlexHeadersVisibilityColumn = 1,
-  FlexHeadersVisibilityRow = 2,
-  FlexHeadersVisibilityAll = 3,
- }
-
- public enum FlexSelectedState : uint
- {
-  FlexSelectedStateNone = 0,
-  FlexSelectedStateSelected = 1,
-  FlexSelectedStateCursor = 2,
- }
-
- public enum FlexSelectionMode : uint
- {
-  FlexSelectionModeNone = 0,
-  FlexSelectionModeCell = 1,
-  FlexSelectionModeCellRange = 2,
-  FlexSelectionModeRow = 3,
-  FlexSelectionModeRowRange = 4,
  }
 
  /// <summary>

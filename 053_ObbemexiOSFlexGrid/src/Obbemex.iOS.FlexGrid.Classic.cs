@@ -1,8 +1,8 @@
 using System;
 using System.ComponentModel;
-using MonoTouch.ObjCRuntime;
-using MonoTouch.Foundation;
-using MonoTouch.UIKit;
+using ObjCRuntime;
+using Foundation;
+using UIKit;
 namespace Obbemex.iOS.FlexGrid {
 	// @interface FlexGridDetailProvider : UIView
 	[Register ("FlexGridDetailProvider", true)]
@@ -393,7 +393,7 @@ namespace Obbemex.iOS.FlexGrid {
 			}
 		}
 
-		public class FlexGridDetailProviderAppearance : global::MonoTouch.UIKit.UIView.UIViewAppearance {
+		public class FlexGridDetailProviderAppearance : global::UIKit.UIView.UIViewAppearance {
 			protected internal FlexGridDetailProviderAppearance (IntPtr handle) : base (handle)
 			{
 			}
@@ -560,7 +560,7 @@ namespace Obbemex.iOS.FlexGrid {
 		}
 	}
 	
-	internal sealed class FlexGridDetailProviderDelegateWrapper : global::MonoTouch.ObjCRuntime.BaseWrapper, IFlexGridDetailProviderDelegate {
+	internal sealed class FlexGridDetailProviderDelegateWrapper : global::ObjCRuntime.BaseWrapper, IFlexGridDetailProviderDelegate {
 		/// <summary>
 		/// Defaults to not owning the handle, so the wrapper takes no extra ownership of the native
 		/// object.

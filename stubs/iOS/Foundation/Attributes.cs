@@ -12,6 +12,7 @@ namespace Foundation
 		Retain = 2,
 		Strong = Retain,
 		Weak = 3,
+		UnsafeUnretained = 4,
 	}
 
 	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface)]

@@ -5,7 +5,7 @@ using System;
 namespace Foundation
 {
 	[AttributeUsage (AttributeTargets.Interface)]
-	public sealed class BaseTypeAttribute : Attribute
+	public sealed partial class BaseTypeAttribute : Attribute
 	{
 		public BaseTypeAttribute (Type t)
 		{
@@ -31,7 +31,7 @@ namespace Foundation
 	{
 	}
 
-	[AttributeUsage (AttributeTargets.Parameter | AttributeTargets.Property | AttributeTargets.Method)]
+	[AttributeUsage (AttributeTargets.Parameter | AttributeTargets.Property | AttributeTargets.Method | AttributeTargets.ReturnValue)]
 	public sealed class NullAllowedAttribute : Attribute
 	{
 	}
