@@ -5,7 +5,7 @@ using System;
 namespace Foundation
 {
 	[AttributeUsage (AttributeTargets.Interface)]
-	public sealed class BaseTypeAttribute : Attribute
+	public sealed partial class BaseTypeAttribute : Attribute
 	{
 		public BaseTypeAttribute (Type t)
 		{

@@ -1,4 +1,4 @@
-// Stands in for the iOS host: UIKit's UIFontDescriptor, returned by the charts' getDescriptor: bindings.
+// Stands in for the iOS host: UIKit's UIFontDescriptor, returned by the charts' getDescriptor: bindings and the gauge's font lookup.
 using Foundation;
 
 namespace UIKit

@@ -1,4 +1,4 @@
-// Stands in for the iOS host: a Selector instance, holding the handle its name maps to.
+// Stands in for the iOS host: a Selector object, the name of a message and its handle.
 using System;
 
 namespace ObjCRuntime
@@ -7,8 +7,11 @@ namespace ObjCRuntime
 	{
 		public Selector (string name)
 		{
+			Name = name;
 			Handle = GetHandle (name);
 		}
+
+		public string Name { get; private set; }
 
 		public IntPtr Handle { get; private set; }
 	}
