@@ -21,7 +21,7 @@ namespace Obbemex.Forms.FlexChart.Platform.WinPhone.Extension
 		}
 
 		public  void Binding(DependencyProperty property, string pathName, 
-			IValueConverter converter = null, object parameter = null, 
+			System.Windows.Data.IValueConverter converter = null, object parameter = null, 
 		    System.Windows.Data.BindingMode bindingMode = System.Windows.Data.BindingMode.OneWay, object fallBackValue = null)
 		{
 			var bind = new System.Windows.Data.Binding(pathName)

@@ -17,6 +17,7 @@ using Obbemex.WinPhone.FlexChart;
 using XPoint = Obbemex.Forms.Core.Platform.WinPhone.XPoint;
 using Obbemex.Forms.FlexChart.Platform.WinPhone.Extension;
 
+[assembly: ExportRenderer(typeof(Obbemex.Forms.FlexChart.FlexChart), typeof(Obbemex.Forms.FlexChart.Platform.WinPhone.FlexChartRenderer))]
 
 namespace Obbemex.Forms.FlexChart.Platform.WinPhone
 {
