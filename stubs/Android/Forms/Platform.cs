@@ -1,0 +1,163 @@
+// Stands in for Xamarin.Forms' Android platform: the renderer attached to each element, and the activity's screen, which shows the app's page as the device would.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using Android.Content;
+using Xamarin.Forms.Internals;
+
+namespace Xamarin.Forms.Platform.Android
+{
+	public class Platform
+	{
+		internal static readonly BindableProperty RendererProperty = BindableProperty.CreateAttached ("Renderer", typeof (IVisualElementRenderer), typeof (Platform), default (IVisualElementRenderer),
+			propertyChanged: (bindable, oldValue, newValue) => {
+				if (bindable is VisualElement view)
+					view.IsPlatformEnabled = newValue != null;
+			});
+
+		public static IVisualElementRenderer GetRenderer (VisualElement bindable)
+		{
+			return (IVisualElementRenderer) bindable?.GetValue (RendererProperty);
+		}
+
+		public static void SetRenderer (VisualElement bindable, IVisualElementRenderer value)
+		{
+			bindable.SetValue (RendererProperty, value);
+		}
+
+		/// <summary>The element's registered renderer, or the default renderer, following the element.</summary>
+		public static IVisualElementRenderer CreateRendererWithContext (VisualElement element, Context context)
+		{
+			var renderer = Registrar.Registered.GetHandlerForObject<IVisualElementRenderer> (element, context) ?? new DefaultRenderer (context);
+			renderer.SetElement (element);
+			return renderer;
+		}
+
+		readonly Context context;
+		readonly Dictionary<VisualElement, IVisualElementRenderer> renderers = new Dictionary<VisualElement, IVisualElementRenderer> ();
+		readonly HashSet<Page> watched = new HashSet<Page> ();
+		List<Page> shown = new List<Page> ();
+		bool refreshPosted;
+
+		internal Platform (Context context)
+		{
+			this.context = context;
+		}
+
+		/// <summary>The page on the screen.</summary>
+		internal Page Page { get; private set; }
+
+		/// <summary>The renderers the screen made for the elements of the page that have a registered renderer.</summary>
+		internal IReadOnlyDictionary<VisualElement, IVisualElementRenderer> Renderers => renderers;
+
+		internal void SetPage (Page page)
+		{
+			if (Page != null) {
+				Page.DescendantAdded -= OnTreeChanged;
+				Page.DescendantRemoved -= OnTreeChanged;
+			}
+			Page = page;
+			if (page != null) {
+				page.DescendantAdded += OnTreeChanged;
+				page.DescendantRemoved += OnTreeChanged;
+			}
+			Refresh ();
+		}
+
+		void OnTreeChanged (object sender, EventArgs e)
+		{
+			if (refreshPosted)
+				return;
+			refreshPosted = true;
+			MainLooper.Post (() => {
+				refreshPosted = false;
+				Refresh ();
+			});
+		}
+
+		void OnPagePropertyChanged (object sender, PropertyChangedEventArgs e)
+		{
+			if (e.PropertyName == "CurrentPage" || e.PropertyName == FlyoutPage.IsPresentedProperty.PropertyName)
+				OnTreeChanged (sender, e);
+		}
+
+		/// <summary>
+		/// Walks what is shown of the page: creates the renderer of each element that has a
+		/// registered one and enables the elements, lays the page out on the screen, disposes the
+		/// renderers of elements gone from the page and tells pages they appear or disappear.
+		/// </summary>
+		void Refresh ()
+		{
+			var nowShown = new List<Page> ();
+			var visited = new HashSet<VisualElement> ();
+			if (Page != null)
+				Walk (Page, nowShown, visited);
+			foreach (var gone in renderers.Keys.Where (e => !visited.Contains (e) && !IsOnPage (e)).ToList ()) {
+				renderers [gone].Dispose ();
+				renderers.Remove (gone);
+			}
+			if (Page != null) {
+				var screen = new Rectangle (Point.Zero, AndroidDeviceInfo.Screen);
+				if (Page.Bounds != screen)
+					Page.Layout (screen);
+				else if (nowShown.Any (p => p.Width <= 0))
+					Page.ForceLayout ();
+			}
+			foreach (var page in shown.Except (nowShown).Reverse ())
+				page.SendDisappearing ();
+			shown = nowShown;
+			foreach (var page in nowShown)
+				page.SendAppearing ();
+		}
+
+		bool IsOnPage (Element element)
+		{
+			while (element != null && element != Page)
+				element = element.Parent;
+			return element != null;
+		}
+
+		void Walk (Element element, List<Page> nowShown, HashSet<VisualElement> visited)
+		{
+			if (element is VisualElement view) {
+				visited.Add (view);
+				view.IsPlatformEnabled = true;
+				if (!renderers.ContainsKey (view) && GetRenderer (view) == null && Registrar.Registered.GetHandlerTypeForObject (view) != null)
+					renderers [view] = CreateRendererWithContext (view, context);
+			}
+			if (element is Page page) {
+				nowShown.Add (page);
+				if (watched.Add (page))
+					page.PropertyChanged += OnPagePropertyChanged;
+			}
+			foreach (var child in ShownChildren (element))
+				if (child != null)
+					Walk (child, nowShown, visited);
+		}
+
+		/// <summary>The children the screen shows: a container page's current page, a list's cells' views, else the logical children.</summary>
+		internal static IEnumerable<Element> ShownChildren (Element element)
+		{
+			switch (element) {
+			case IPageContainer<Page> container:
+				return new [] { container.CurrentPage };
+			case FlyoutPage flyout:
+				return flyout.IsPresented ? new [] { flyout.Flyout, flyout.Detail } : new [] { flyout.Detail };
+			case ListView list:
+				return Cells (list).OfType<ViewCell> ().Select (c => c.View);
+			default:
+				return ((IElementController) element).LogicalChildren;
+			}
+		}
+
+		/// <summary>A list's cells as the list shows them: each group's header cell, then its item cells.</summary>
+		internal static IEnumerable<Cell> Cells (ListView list)
+		{
+			var items = ((ITemplatedItemsView<Cell>) list).TemplatedItems;
+			if (!list.IsGroupingEnabled)
+				return items;
+			return Enumerable.Range (0, items.Count).SelectMany (g => new [] { items.GetGroup (g).HeaderContent }.Concat (items.GetGroup (g)));
+		}
+	}
+}
