@@ -1,0 +1,26 @@
+// Stands in for the Android host: android.net.Uri, here for file URIs.
+using System;
+using Android.Runtime;
+
+namespace Android.Net
+{
+	[Register ("android/net/Uri", DoNotGenerateAcw = true)]
+	public abstract partial class Uri : Java.Lang.Object
+	{
+		protected Uri (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		public static Uri FromFile (Java.IO.File file)
+		{
+			return new FileUri (new System.Uri (file.AbsolutePath).AbsoluteUri);
+		}
+
+		sealed class FileUri : Uri
+		{
+			public FileUri (string text) : base (ObjectStore.New ("android/net/Uri", text).Handle, JniHandleOwnership.TransferLocalRef)
+			{
+			}
+		}
+	}
+}
