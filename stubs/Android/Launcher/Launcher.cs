@@ -72,10 +72,10 @@ namespace ObbemexExplorer.Launcher
 						break;
 					try {
 						Execute (line.Trim ());
+						Pump ();
 					} catch (Exception e) {
 						output.WriteLine ("error: " + e.GetType ().Name + ": " + e.Message);
 					}
-					Pump ();
 					if (activity.IsFinishing)
 						output.WriteLine ("(the activity finished)");
 					else
