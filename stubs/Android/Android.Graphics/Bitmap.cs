@@ -1,4 +1,4 @@
-// Stands in for the Android host: android.graphics.Bitmap, as value in signatures.
+// Stands in for the Android host: android.graphics.Bitmap, a decoded image (here it keeps where it came from and its bytes).
 using System;
 using Android.Runtime;
 
