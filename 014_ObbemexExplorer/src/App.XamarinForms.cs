@@ -1,3 +1,5 @@
+[assembly: Xamarin.Forms.Xaml.XamlCompilation(Xamarin.Forms.Xaml.XamlCompilationOptions.Compile)]
+
 namespace ObbemexExplorer
 {
 	using Resources;
