@@ -5,6 +5,9 @@ using Android.Widget;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Obbemex.Forms.Core;
+using CheckBox = Android.Widget.CheckBox;
+
+[assembly: ExportRenderer(typeof(ObbemexCheckBox), typeof(Obbemex.Forms.Core.Platform.Android.ObbemexCheckBoxRenderer))]
 
 namespace Obbemex.Forms.Core.Platform.Android
 {

@@ -7,6 +7,8 @@ using Android.Graphics;
 using Android.Views;
 using Android.Widget;
 
+[assembly: ExportRenderer(typeof(Obbemex.Forms.Core.ObbemexToggleButton), typeof(Obbemex.Forms.Core.Platform.Android.ObbemexToggleButtonRenderer))]
+
 namespace Obbemex.Forms.Core.Platform.Android
 {
     /// <summary>

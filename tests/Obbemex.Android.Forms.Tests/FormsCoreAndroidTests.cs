@@ -1,0 +1,127 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Threading;
+using Android.OS;
+using Android.Text;
+using Obbemex.Forms.Core;
+using Obbemex.Forms.Core.Platform.Android;
+using Obbemex.Forms.Core.Platform.Android.Extensions;
+using Obbemex.Forms.Core.Platform.Android.Interfaces;
+using Xamarin.Forms;
+using Xamarin.Forms.Internals;
+using Xamarin.Forms.Platform.Android;
+using Xunit;
+using FormsToggleButton = Obbemex.Forms.Core.ObbemexToggleButton;
+using LicenseManager = Obbemex.Forms.Core.LicenseManager;
+
+namespace Obbemex.Android.Forms.Tests
+{
+    public class FormsCoreAndroidTests
+    {
+        [Fact]
+        public void ThePlatformRendersTheCheckBoxAndToggleButtonWhichFollowTheirElementsBothWays()
+        {
+            var app = CoreActivity.Show();
+
+            var box = Assert.IsType<ObbemexCheckBoxRenderer>(Platform.GetRenderer(app.CheckBox)).Control;
+            Assert.True(box.Checked);
+            app.Model.Checked = false;
+            Assert.False(box.Checked);
+            box.PerformClick();
+            Assert.True(app.Model.Checked);
+            Assert.True(box.Checked);
+
+            var toggle = Assert.IsType<ObbemexToggleButtonRenderer>(Platform.GetRenderer(app.Toggle)).Control;
+            Assert.Equal("On", toggle.Text);
+            toggle.PerformClick();
+            Assert.False(app.Toggle.IsChecked);
+            Assert.Equal("Off", toggle.Text);
+        }
+
+        [Fact]
+        public void TheLicenseCheckWithTheSampleKeyShowsTheInvalidKeyMessageThenFails()
+        {
+            CoreActivity.Show();
+            var alerts = new List<string>();
+            var previous = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(new LooperSynchronizationContext());
+            MessagingCenter.Subscribe<Page, AlertArguments>(this, "Xamarin.SendAlert", (page, alert) => { alerts.Add(alert.Message); alert.SetResult(true); });
+            try
+            {
+                // What a renderer of the suite does when it starts.
+                LicenseChecker.GetInstance();
+                LicenseManager.Validate();
+                Assert.Throws<UnauthorizedAccessException>(() => MainLooper.RunUntilIdle(TimeSpan.FromMilliseconds(50), TimeSpan.FromSeconds(2)));
+            }
+            finally
+            {
+                MessagingCenter.Unsubscribe<Page, AlertArguments>(this, "Xamarin.SendAlert");
+                SynchronizationContext.SetSynchronizationContext(previous);
+            }
+            Assert.Equal(new[] { LicenseManager.msgs[0] }, alerts);
+        }
+
+        [Fact]
+        public void TheConversionsAndTheValueFormatterFollowTheirRules()
+        {
+            Assert.Equal(Color.FromRgba(0, 0, 255, 255), unchecked((int)0xFF0000FF).FromAndroidColor());
+            Assert.Equal(Color.Default, ((Java.Lang.Integer)null).FromAndroidColor());
+            Assert.Equal(0L, new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).ToAndroid().Time);
+            Assert.Equal(new DateTime(2016, 3, 1), new DateTime(2016, 3, 1, 15, 30, 0).ToAndroid().FromAndroid());
+            Assert.Equal((int)InputTypes.TextVariationEmailAddress, Keyboard.Email.ToAndroid());
+
+            Assert.Equal("005", DotNetObbemexValueFormatter.Format(new Java.Lang.Integer(5), "000"));
+            Assert.Equal("2016-03-01", DotNetObbemexValueFormatter.Format(new DateTime(2016, 3, 1).ToAndroid(), "yyyy-MM-dd", "Date"));
+            Assert.Equal("x", DotNetObbemexValueFormatter.Format(new Java.Lang.String("x"), "000"));
+        }
+    }
+
+    /// <summary>An activity started as 015's is: Forms.Init, then LoadApplication.</summary>
+    public class CoreActivity : FormsApplicationActivity
+    {
+        CoreApp app;
+
+        protected override void OnCreate(Bundle bundle)
+        {
+            base.OnCreate(bundle);
+            Xamarin.Forms.Forms.Init(this, bundle);
+            LoadApplication(app = new CoreApp());
+        }
+
+        public static CoreApp Show()
+        {
+            var activity = new CoreActivity();
+            activity.OnCreate(null);
+            return activity.app;
+        }
+    }
+
+    /// <summary>The sample key, and a page with a check box bound to a model and a toggle button.</summary>
+    public class CoreApp : Xamarin.Forms.Application
+    {
+        public readonly CheckModel Model = new CheckModel();
+        public readonly ObbemexCheckBox CheckBox = new ObbemexCheckBox();
+        public readonly FormsToggleButton Toggle = new FormsToggleButton { CheckedText = "On", UncheckedText = "Off" };
+
+        public CoreApp()
+        {
+            LicenseManager.Key = "YOUR_LICENSE_KEY";
+            CheckBox.BindingContext = Model;
+            CheckBox.SetBinding(ObbemexCheckBox.IsCheckedProperty, nameof(CheckModel.Checked));
+            MainPage = new NavigationPage(new ContentPage { Title = "Core", Content = new StackLayout { Children = { CheckBox, Toggle } } });
+        }
+    }
+
+    public class CheckModel : INotifyPropertyChanged
+    {
+        bool value = true;
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        public bool Checked
+        {
+            get => value;
+            set { this.value = value; PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(Checked))); }
+        }
+    }
+}
