@@ -1,5 +1,6 @@
 using System;
 using Android.Content;
+using Android.Graphics;
 using Android.Runtime;
 using Android.Util;
 using Obbemex.Android.Core;
@@ -24,6 +25,11 @@ namespace Com.GrapeCity.Obbemex.FlexGrid
 		}
 
 		public FlexGrid (Context context, IAttributeSet attrs) : base (context, attrs)
+		{
+			LicenseManager.SetLicense ();
+		}
+
+		public FlexGrid (Context context, IAttributeSet attrs, int defStyle) : base (context, attrs, defStyle)
 		{
 			LicenseManager.SetLicense ();
 		}
@@ -127,6 +133,106 @@ namespace Com.GrapeCity.Obbemex.FlexGrid
 		public override void OnSelectionChanging (GridCellRangeEventArgs p0)
 		{
 			SelectionChanging?.Invoke (this, p0);
+		}
+
+		public event EventHandler Rendered;
+
+		public override void OnRendered ()
+		{
+			Rendered?.Invoke (this, System.EventArgs.Empty);
+		}
+
+		/// <summary>The point of a tap on the grid that no cell took, as the Java grid reports it.</summary>
+		public event EventHandler<Point> Tapped;
+
+		public override void OnTapped (Point p0)
+		{
+			Tapped?.Invoke (this, p0);
+		}
+
+		// The colours as Android colours over the Java grid's packed ARGB values. Where the Java
+		// grid takes an Integer, null means "not set" (the grid's own colour), and reads as null.
+
+		static Color? FromJava (Java.Lang.Integer color)
+		{
+			return color == null ? (Color?) null : new Color (color.IntValue ());
+		}
+
+		static Java.Lang.Integer ToJava (Color? color)
+		{
+			return color == null ? null : new Java.Lang.Integer (color.Value.ToArgb ());
+		}
+
+		public Color? AlternatingRowBackgroundColor
+		{
+			get { return FromJava (getJavaAlternatingRowBackgroundColor ()); }
+			set { setJavaAlternatingRowBackgroundColor (ToJava (value)); }
+		}
+
+		public Color? ColumnHeaderBackgroundColor
+		{
+			get { return FromJava (getJavaColumnHeaderBackgroundColor ()); }
+			set { setJavaColumnHeaderBackgroundColor (ToJava (value)); }
+		}
+
+		public Color? ColumnHeaderFontColor
+		{
+			get { return FromJava (getJavaColumnHeaderFontColor ()); }
+			set { setJavaColumnHeaderFontColor (ToJava (value)); }
+		}
+
+		public Color FontColor
+		{
+			get { return new Color (getJavaFontColor ()); }
+			set { setJavaFontColor (value.ToArgb ()); }
+		}
+
+		public Color GroupRowBackgroundColor
+		{
+			get { return new Color (getJavaGroupRowBackgroundColor ()); }
+			set { setJavaGroupRowBackgroundColor (value.ToArgb ()); }
+		}
+
+		public Color? GroupRowFontColor
+		{
+			get { return FromJava (getJavaGroupRowFontColor ()); }
+			set { setJavaGroupRowFontColor (ToJava (value)); }
+		}
+
+		public Color HeaderGridLinesColor
+		{
+			get { return new Color (getJavaHeaderGridLinesColor ()); }
+			set { setJavaHeaderGridLinesColor (value.ToArgb ()); }
+		}
+
+		public Color? RowHeaderBackgroundColor
+		{
+			get { return FromJava (getJavaRowHeaderBackgroundColor ()); }
+			set { setJavaRowHeaderBackgroundColor (ToJava (value)); }
+		}
+
+		public Color? RowHeaderFontColor
+		{
+			get { return FromJava (getJavaRowHeaderFontColor ()); }
+			set { setJavaRowHeaderFontColor (ToJava (value)); }
+		}
+
+		public Color? SelectionAdornerBorderColor
+		{
+			get { return FromJava (getJavaSelectionAdornerBorderColor ()); }
+			set { setJavaSelectionAdornerBorderColor (ToJava (value)); }
+		}
+
+		public Color? SelectionAdornerColor
+		{
+			get { return FromJava (getJavaSelectionAdornerColor ()); }
+			set { setJavaSelectionAdornerColor (ToJava (value)); }
+		}
+
+		public Color? SelectionBackgroundColor
+		{
+			get { return FromJava (getJavaSelectionBackgroundColor ()); }
+			set { setJavaSelectionBackgroundColor (ToJava (value)); }
 		}
 	}
 }

@@ -22,6 +22,11 @@ using Android.Content;
 using Obbemex.Forms.FlexGrid.Platform.Android.Interfaces.CollectionView;
 using Xamarin.Forms.Platform.Android;
 using Xamarin.Forms;
+using NotifyCollectionChangedEventArgs = System.Collections.Specialized.NotifyCollectionChangedEventArgs;
+using NotifyCollectionChangedAction = System.Collections.Specialized.NotifyCollectionChangedAction;
+using ISupportIncrementalLoading = Obbemex.CollectionView.ISupportIncrementalLoading;
+
+[assembly: ExportRenderer(typeof(Obbemex.Forms.FlexGrid.FlexGrid), typeof(Obbemex.Forms.FlexGrid.Platform.Android.FlexGridRenderer))]
 
 namespace Obbemex.Forms.FlexGrid.Platform.Android
 {
@@ -392,7 +397,7 @@ namespace Obbemex.Forms.FlexGrid.Platform.Android
 
 		private void flexGrid_Rendered(object sender, System.EventArgs e)
 		{
-			Obbemex.Forms.Core.LicenseChecker licenseChecker = Obbemex.Forms.Core.LicenseChecker.GetInstance();
+			var licenseChecker = Obbemex.Forms.Core.LicenseChecker.GetInstance();
 			Obbemex.Forms.Core.LicenseManager.Validate();
 
 			this.Element.InvokeRenderedEvent();
@@ -812,7 +817,7 @@ namespace Obbemex.Forms.FlexGrid.Platform.Android
 				this.flexGrid.GroupHeaderFormat = model.GroupHeaderFormat;
 			}
 
-			if (propertyName == null || propertyName == "ActualDefaultRowSize")
+			if (propertyName == null || propertyName == "ActualDefaultRowHeight")
 			{
 				if (!double.IsNaN(model.ActualDefaultRowHeight))
 				{

@@ -11,22 +11,22 @@ namespace Obbemex.Forms.FlexGrid.Platform.Android.Extensions
 			Aggregate returnValue = Aggregate.None;
 			switch (aggregate)
 			{
-				case GridAggregate.Avg:
+				case GridAggregate.Average:
 					returnValue = Aggregate.Avg;
 					break;
 				case GridAggregate.Sum:
 					returnValue = Aggregate.Sum;
 					break;
-				case GridAggregate.Cnt:
+				case GridAggregate.Count:
 					returnValue = Aggregate.Cnt;
 					break;
-				case GridAggregate.Max:
+				case GridAggregate.Maximum:
 					returnValue = Aggregate.Max;
 					break;
-				case GridAggregate.Min:
+				case GridAggregate.Minimum:
 					returnValue = Aggregate.Min;
 					break;
-				case GridAggregate.Rng:
+				case GridAggregate.Range:
 					returnValue = Aggregate.Rng;
 					break;
 				case GridAggregate.Std:

@@ -5,7 +5,6 @@ using Com.GrapeCity.Obbemex.FlexGrid;
 using Obbemex.Forms.Core.Platform.Android.Extensions;
 using Java.Lang;
 using Obbemex.Forms.FlexGrid.Platform.Android.Interfaces;
-using Obbemex.Forms.FlexGrid.Platform.Android.Renderers;
 
 namespace Obbemex.Forms.FlexGrid.Platform.Android.Extensions
 {
@@ -39,8 +38,9 @@ namespace Obbemex.Forms.FlexGrid.Platform.Android.Extensions
                         }
                     }
                 }
-                // If no data row exists or the bound value is null, the type stays Object.
-                if (renderedDataItem != null)
+                // If no data row exists, the column has no binding (a row header column) or the
+                // bound value is null, the type stays Object.
+                if (renderedDataItem != null && column.Binding != null)
                 {
                     renderedDataItem = renderedDataItem.GetPropertyValue(column.Binding);
                     if (renderedDataItem != null)
@@ -140,7 +140,7 @@ namespace Obbemex.Forms.FlexGrid.Platform.Android.Extensions
                     javaColumn.Width = string.Format("{0}*",
                         (int)global::System.Math.Round(column.Width.Value));
                 }
-                else
+                else if (!column.Width.IsAuto)
                 {
                     // A fixed width is written only when the rounded value differs, which avoids a
                     // redundant native update.

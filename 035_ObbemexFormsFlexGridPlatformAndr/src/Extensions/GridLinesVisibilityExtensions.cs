@@ -14,10 +14,10 @@ namespace Obbemex.Forms.FlexGrid.Platform.Android.Extensions
 				case XForms.GridLinesVisibility.All:
 					returnValue = Com.GrapeCity.Obbemex.FlexGrid.GridLinesVisibility.All;
 					break;
-				case XForms.GridLinesVisibility.Row:
+				case XForms.GridLinesVisibility.Horizontal:
 					returnValue = Com.GrapeCity.Obbemex.FlexGrid.GridLinesVisibility.Row;
 					break;
-				case XForms.GridLinesVisibility.Column:
+				case XForms.GridLinesVisibility.Vertical:
 					returnValue = Com.GrapeCity.Obbemex.FlexGrid.GridLinesVisibility.Column;
 					break;
 				// None is listed explicitly even though it matches the starting value.

@@ -27,7 +27,7 @@ using Android.Views.InputMethods;
 
 namespace Obbemex.Forms.FlexGrid.Platform.Android.Interfaces
 {
-	public class WrappedCellFactory : GridCellFactory
+	public class WrappedCellFactory : Com.GrapeCity.Obbemex.FlexGrid.GridCellFactory
 	{
 		private Obbemex.Forms.FlexGrid.FlexGrid _flexGrid;
 		private Com.GrapeCity.Obbemex.FlexGrid.FlexGrid _javaFlexGrid;
@@ -562,7 +562,7 @@ namespace Obbemex.Forms.FlexGrid.Platform.Android.Interfaces
 							if (labelCache == null) {
 								labelCache = new LabelPropertyCache ();
 							}
-							labelCache.Typeface = (xamarinView as Label).FontFamily.GetTypeface ((xamarinView as Label).FontAttributes);
+							labelCache.Typeface = FontExtensions.GetTypeface ((xamarinView as Label).FontFamily, (xamarinView as Label).FontAttributes);
 							renderEngine.Typeface = labelCache.Typeface;
 						} else {
 							// This branch always creates a cache, so labelCache is never null past
@@ -571,7 +571,7 @@ namespace Obbemex.Forms.FlexGrid.Platform.Android.Interfaces
 							if (labelCache == null) {
 								labelCache = new LabelPropertyCache ();
 							}
-							labelCache.Typeface = renderEngine.Typeface.GetTypeface ((xamarinView as Label).FontAttributes);
+							labelCache.Typeface = FontExtensions.GetTypeface (renderEngine.Typeface, (xamarinView as Label).FontAttributes);
 							renderEngine.Typeface = labelCache.Typeface;
 						}
 

@@ -43,7 +43,7 @@ namespace Obbemex.Forms.FlexGrid.Platform.Android.Interfaces.CollectionView
 			}
 		}
 
-		private void WrappedCollectionView_SortChanged(object sender, EventArgs e)
+		private void WrappedCollectionView_SortChanged(object sender, System.EventArgs e)
 		{
 			var sortDescriptions = (_flexGrid.CollectionView as Obbemex.CollectionView.ISupportSorting).SortDescriptions;
 			// An empty description list leaves every column's sort indicator as it was, rather
@@ -360,7 +360,7 @@ namespace Obbemex.Forms.FlexGrid.Platform.Android.Interfaces.CollectionView
 			throw new NotSupportedException();
 		}
 
-		public bool OnCurrentChanging(CancelEventArgs p0)
+		public bool OnCurrentChanging(Com.GrapeCity.Obbemex.Core.CancelEventArgs p0)
 		{
 			throw new NotSupportedException();
 		}

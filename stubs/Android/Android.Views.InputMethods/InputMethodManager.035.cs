@@ -1,0 +1,47 @@
+// Stands in for the Android host: the soft keyboard shown and hidden through the input method manager (kept on it as "softInputShown").
+using System;
+using Android.OS;
+
+namespace Android.Views.InputMethods
+{
+	public sealed partial class InputMethodManager
+	{
+		void Shown (bool shown)
+		{
+			lock (Instance.Values)
+				Instance.Values ["softInputShown"] = shown;
+		}
+
+		public void ToggleSoftInput (ShowFlags showFlags, HideSoftInputFlags hideFlags)
+		{
+			bool shown;
+			lock (Instance.Values)
+				shown = Instance.Values.TryGetValue ("softInputShown", out var value) && (bool) value;
+			Shown (!shown);
+		}
+
+		/// <summary>Hides the keyboard of the window the token names; false where there is no window.</summary>
+		public bool HideSoftInputFromWindow (IBinder windowToken, HideSoftInputFlags flags)
+		{
+			if (windowToken == null)
+				return false;
+			Shown (false);
+			return true;
+		}
+	}
+
+	[Flags]
+	public enum ShowFlags
+	{
+		Implicit = 1,
+		Forced = 2,
+	}
+
+	[Flags]
+	public enum HideSoftInputFlags
+	{
+		None = 0,
+		ImplicitOnly = 1,
+		NotAlways = 2,
+	}
+}

@@ -1,0 +1,37 @@
+// Stands in for the Android host: android.view.KeyEvent, its actions and key codes, as a key listener receives them.
+using System;
+using Android.Runtime;
+
+namespace Android.Views
+{
+	[Register ("android/view/KeyEvent", DoNotGenerateAcw = true)]
+	public partial class KeyEvent : Java.Lang.Object
+	{
+		public KeyEvent (KeyEventActions action, Keycode code) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			SetHandle (JNIEnv.StartCreateInstance (GetType (), "(II)V"), JniHandleOwnership.TransferLocalRef);
+			Action = action;
+			KeyCode = code;
+		}
+
+		protected KeyEvent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		public KeyEventActions Action { get; private set; }
+
+		public Keycode KeyCode { get; private set; }
+	}
+
+	public enum KeyEventActions
+	{
+		Down = 0,
+		Up = 1,
+	}
+
+	public enum Keycode
+	{
+		Enter = 66,
+		Escape = 111,
+	}
+}

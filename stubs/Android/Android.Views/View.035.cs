@@ -1,0 +1,121 @@
+// Stands in for the Android host: what the FlexGrid renderer calls of android.view.View (key listener, touch event, enabled, background, layout, measure, focus, invalidation) and of margin layout params.
+using System;
+using Android.Runtime;
+
+namespace Android.Views
+{
+	public partial class View
+	{
+		[Register ("android/view/View$OnKeyListener", "", "")]
+		public partial interface IOnKeyListener : IJavaObject
+		{
+			[Register ("onKey", "(Landroid/view/View;ILandroid/view/KeyEvent;)Z", "")]
+			bool OnKey (View v, Keycode keyCode, KeyEvent e);
+		}
+
+		public void SetOnKeyListener (IOnKeyListener l)
+		{
+			Store ("onKeyListener", l);
+		}
+
+		public partial class TouchEventArgs : EventArgs
+		{
+			public TouchEventArgs (bool handled, MotionEvent e)
+			{
+				Handled = handled;
+				Event = e;
+			}
+
+			public bool Handled { get; set; }
+
+			public MotionEvent Event { get; private set; }
+		}
+
+		public event EventHandler<TouchEventArgs> Touch;
+
+		public bool Enabled {
+			get { lock (Instance.Values) return !Instance.Values.TryGetValue ("enabled", out var value) || (bool) value; }
+			set { Store ("enabled", value); }
+		}
+
+		public virtual void SetBackgroundColor (Android.Graphics.Color color)
+		{
+			Store ("backgroundColor", color.ToArgb ());
+		}
+
+		/// <summary>Places the view in its parent: its size becomes right - left by bottom - top.</summary>
+		public void Layout (int l, int t, int r, int b)
+		{
+			Store ("left", l);
+			Store ("top", t);
+			Store ("width", r - l);
+			Store ("height", b - t);
+		}
+
+		/// <summary>
+		/// The stand-in measures nothing natively: a view takes the exact size its layout params
+		/// give, else none.
+		/// </summary>
+		public void Measure (int widthMeasureSpec, int heightMeasureSpec)
+		{
+			var layoutParams = LayoutParameters;
+			Store ("measuredWidth", layoutParams != null && layoutParams.Width > 0 ? layoutParams.Width : 0);
+			Store ("measuredHeight", layoutParams != null && layoutParams.Height > 0 ? layoutParams.Height : 0);
+		}
+
+		public int MeasuredWidth {
+			get { return StoredInt ("measuredWidth"); }
+		}
+
+		public int MeasuredHeight {
+			get { return StoredInt ("measuredHeight"); }
+		}
+
+		public bool RequestFocus ()
+		{
+			Store ("focused", true);
+			return true;
+		}
+
+		/// <summary>The stand-in has no window: views are attached to none, so they have no token.</summary>
+		public Android.OS.IBinder WindowToken {
+			get { return null; }
+		}
+
+		/// <summary>Asks for a redraw; the stand-in draws nothing by itself, so the request is only kept.</summary>
+		public void Invalidate ()
+		{
+			lock (Instance.Calls)
+				Instance.Calls.Add ("invalidate");
+		}
+
+		public void PostInvalidate ()
+		{
+			Invalidate ();
+		}
+	}
+
+	public abstract partial class ViewGroup
+	{
+		public partial class MarginLayoutParams
+		{
+			public int RightMargin {
+				get { return Field ("rightMargin"); }
+				set { Field ("rightMargin", value); }
+			}
+
+			public int BottomMargin {
+				get { return Field ("bottomMargin"); }
+				set { Field ("bottomMargin", value); }
+			}
+
+			public void SetMargins (int left, int top, int right, int bottom)
+			{
+				LeftMargin = left;
+				TopMargin = top;
+				RightMargin = right;
+				BottomMargin = bottom;
+			}
+		}
+	}
+}
