@@ -41,7 +41,7 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
             {
                 switch (dataType)
                 {
-                    case Obbemex.iOS.Core.ObbemexDataType.DateTime:
+                    case Obbemex.iOS.Core.ObbemexDataType.Date:
                         DateTime start = TimeZone.CurrentTimeZone.ToLocalTime(new DateTime(2001, 1, 1, 0, 0, 0));
                         DateTime date = start.AddSeconds(((NSDate)value).SecondsSinceReferenceDate);
                         return FormatDate(date, format);

@@ -19,9 +19,10 @@ using Obbemex.iOS.FlexChart;
 
 using AxisNative = Obbemex.iOS.FlexChart.Axis;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(Obbemex.Forms.FlexChart.FlexChart), typeof(Obbemex.Forms.FlexChart.Platform.iOS.FlexChartRenderer))]
 namespace Obbemex.Forms.FlexChart.Platform.iOS
 {
-    public class FlexChartRenderer : ViewRenderer<Forms.FlexChart.FlexChart, Obbemex.iOS.FlexChart.FlexChart>, IDisposable
+    public class FlexChartRenderer : ViewRenderer<global::Obbemex.Forms.FlexChart.FlexChart, Obbemex.iOS.FlexChart.FlexChart>, IDisposable
     {
         #region field
         /// <summary>
@@ -32,7 +33,7 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
         /// <summary>
         /// The object for FlexChart control. 
         /// </summary>
-        Forms.FlexChart.FlexChart xfChart = null;
+        global::Obbemex.Forms.FlexChart.FlexChart xfChart = null;
 
         /// <summary>
         /// The constant of name of Numeric format.
@@ -121,9 +122,9 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
         /// <param name="e">
         /// ElementChangedEventArgs.
         /// </param>
-        protected override void OnElementChanged(ElementChangedEventArgs<Forms.FlexChart.FlexChart> e)
+        protected override void OnElementChanged(ElementChangedEventArgs<global::Obbemex.Forms.FlexChart.FlexChart> e)
         {
-            Forms.FlexChart.FlexChart model = e.NewElement;
+            global::Obbemex.Forms.FlexChart.FlexChart model = e.NewElement;
             this.xfChart = model;
             // xfChart is set even when the new element is null, so later handlers see the current
             // element.
@@ -352,7 +353,7 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
         /// </param>
         void OnDataLabelPropertyChanged(object sender, PropertyChangedEventArgs e)
         {
-            Forms.FlexChart.ChartDataLabel dataLabel = (Forms.FlexChart.ChartDataLabel)sender;
+            global::Obbemex.Forms.FlexChart.ChartDataLabel dataLabel = (global::Obbemex.Forms.FlexChart.ChartDataLabel)sender;
             if (ChartDataLabel.PositionProperty.PropertyName == e.PropertyName)
             {
                 // clear Children.
@@ -414,10 +415,10 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
             switch (e.Action)
             {
                 case NotifyCollectionChangedAction.Add:
-                    Forms.FlexChart.ChartSeries newSeries;
+                    global::Obbemex.Forms.FlexChart.ChartSeries newSeries;
                     for (int i = 0; i < e.NewItems.Count; i++)
                     {
-                        newSeries = (Forms.FlexChart.ChartSeries)e.NewItems[i];
+                        newSeries = (global::Obbemex.Forms.FlexChart.ChartSeries)e.NewItems[i];
                         newSeries.PropertyChanged += OnSeriesPropertyChanged;
                         // Inserts at NewStartingIndex plus the offset within the batch, so native
                         // series keep the same order as model.Series. OnSeriesPropertyChanged,
@@ -446,7 +447,7 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
                 case NotifyCollectionChangedAction.Replace:
                     if (e.NewItems.Count > 0)
                     {
-                        newSeries = (Forms.FlexChart.ChartSeries)e.NewItems[0];
+                        newSeries = (global::Obbemex.Forms.FlexChart.ChartSeries)e.NewItems[0];
                         newSeries.PropertyChanged += OnSeriesPropertyChanged;
                         this.chart.Series[e.OldStartingIndex] = newSeries.ToNative(this.chart);
                     }
@@ -557,54 +558,54 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
         /// </param>
         void OnLineMarkerPropertyChanged(object sender, PropertyChangedEventArgs e)
         {
-            Forms.FlexChart.ChartLineMarker marker = (Forms.FlexChart.ChartLineMarker)sender;
-            if (Forms.FlexChart.ChartLineMarker.LinesProperty.PropertyName == e.PropertyName)
+            global::Obbemex.Forms.FlexChart.ChartLineMarker marker = (global::Obbemex.Forms.FlexChart.ChartLineMarker)sender;
+            if (global::Obbemex.Forms.FlexChart.ChartLineMarker.LinesProperty.PropertyName == e.PropertyName)
             {
                 chart.LineMarker.Lines = marker.Lines.ToNative();
             }
-        else if (Forms.FlexChart.ChartLineMarker.InteractionProperty.PropertyName == e.PropertyName)
+        else if (global::Obbemex.Forms.FlexChart.ChartLineMarker.InteractionProperty.PropertyName == e.PropertyName)
             {
                 chart.LineMarker.Interaction = marker.Interaction.ToNative();
             }
-            else if (Forms.FlexChart.ChartLineMarker.DragContentProperty.PropertyName == e.PropertyName)
+            else if (global::Obbemex.Forms.FlexChart.ChartLineMarker.DragContentProperty.PropertyName == e.PropertyName)
             {
             }
-            else if (Forms.FlexChart.ChartLineMarker.AlignmentProperty.PropertyName == e.PropertyName)
+            else if (global::Obbemex.Forms.FlexChart.ChartLineMarker.AlignmentProperty.PropertyName == e.PropertyName)
             {
                 chart.LineMarker.Alignment = marker.Alignment.ToNative();
             }
-            else if (Forms.FlexChart.ChartLineMarker.IsVisibleProperty.PropertyName == e.PropertyName)
+            else if (global::Obbemex.Forms.FlexChart.ChartLineMarker.IsVisibleProperty.PropertyName == e.PropertyName)
             {
                 chart.LineMarker.IsVisible = marker.IsVisible;
             }
-            else if (Forms.FlexChart.ChartLineMarker.HorizontalPositionProperty.PropertyName == e.PropertyName)
+            else if (global::Obbemex.Forms.FlexChart.ChartLineMarker.HorizontalPositionProperty.PropertyName == e.PropertyName)
             {
                 chart.LineMarker.HorizontalPosition = (double)marker.HorizontalPosition;
             }
-            else if (Forms.FlexChart.ChartLineMarker.VerticalPositionProperty.PropertyName == e.PropertyName)
+            else if (global::Obbemex.Forms.FlexChart.ChartLineMarker.VerticalPositionProperty.PropertyName == e.PropertyName)
             {
                 chart.LineMarker.VerticalPosition = (double)marker.VerticalPosition;
             }
-            else if (Forms.FlexChart.ChartLineMarker.SeriesIndexProperty.PropertyName == e.PropertyName)
+            else if (global::Obbemex.Forms.FlexChart.ChartLineMarker.SeriesIndexProperty.PropertyName == e.PropertyName)
             {
                 chart.LineMarker.SeriesIndex = (int)marker.SeriesIndex;
             }
-            else if (Forms.FlexChart.ChartLineMarker.HorizontalLineWidthProperty.PropertyName == e.PropertyName)
+            else if (global::Obbemex.Forms.FlexChart.ChartLineMarker.HorizontalLineWidthProperty.PropertyName == e.PropertyName)
             {
                 chart.LineMarker.HorizontalLineWidth = (double)marker.HorizontalLineWidth;
             }
-            else if (Forms.FlexChart.ChartLineMarker.HorizontalLineColorProperty.PropertyName == e.PropertyName)
+            else if (global::Obbemex.Forms.FlexChart.ChartLineMarker.HorizontalLineColorProperty.PropertyName == e.PropertyName)
             {
                 if (Xamarin.Forms.Color.Default != marker.HorizontalLineColor)
                 {
                     chart.LineMarker.HorizontalLineColor = marker.HorizontalLineColor.ToUIColor();
                 }
             }
-            else if (Forms.FlexChart.ChartLineMarker.VerticalLineWidthProperty.PropertyName == e.PropertyName)
+            else if (global::Obbemex.Forms.FlexChart.ChartLineMarker.VerticalLineWidthProperty.PropertyName == e.PropertyName)
             {
                 chart.LineMarker.VerticalLineWidth = (double)marker.VerticalLineWidth;
             }
-            else if (Forms.FlexChart.ChartLineMarker.VerticalLineColorProperty.PropertyName == e.PropertyName)
+            else if (global::Obbemex.Forms.FlexChart.ChartLineMarker.VerticalLineColorProperty.PropertyName == e.PropertyName)
             {
                 if (Xamarin.Forms.Color.Default != marker.VerticalLineColor)
                 {
@@ -835,7 +836,7 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
         /// </param>
         void OnSeriesPropertyChanged(object sender, PropertyChangedEventArgs e)
         {
-            Forms.FlexChart.ChartSeries xfSeries = (Forms.FlexChart.ChartSeries)sender;
+            global::Obbemex.Forms.FlexChart.ChartSeries xfSeries = (global::Obbemex.Forms.FlexChart.ChartSeries)sender;
 
             // Finds the native series by its position in the owning chart's Series. If the item is
             // not in that list, IndexOf returns -1 and the indexer below is given -1.
@@ -863,7 +864,7 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
             {
                 series.Color = xfSeries.Color != Xamarin.Forms.Color.Default ? xfSeries.Color.ToUIColor() : null;
             }
-            else if (Forms.FlexChart.ChartSeries.OpacityProperty.PropertyName == e.PropertyName)
+            else if (global::Obbemex.Forms.FlexChart.ChartSeries.OpacityProperty.PropertyName == e.PropertyName)
             {
                 series.Opacity = xfSeries.Opacity;
             }
@@ -907,11 +908,11 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
             {
                 this.setSeriesItemsSource(series, xfSeries);
             }
-            else if (Forms.FlexChart.ChartSeries.AxisXProperty.PropertyName == e.PropertyName)
+            else if (global::Obbemex.Forms.FlexChart.ChartSeries.AxisXProperty.PropertyName == e.PropertyName)
             {
                 series.AxisXname = xfSeries.AxisX;
             }
-            else if (Forms.FlexChart.ChartSeries.AxisYProperty.PropertyName == e.PropertyName)
+            else if (global::Obbemex.Forms.FlexChart.ChartSeries.AxisYProperty.PropertyName == e.PropertyName)
             {
                 series.AxisYname = xfSeries.AxisY;
             }
@@ -1150,10 +1151,10 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
 
             // The base handler runs first, then the property is forwarded to the native chart.
             base.OnElementPropertyChanged(sender, e);
-            Forms.FlexChart.FlexChart model = (Forms.FlexChart.FlexChart)sender;
+            global::Obbemex.Forms.FlexChart.FlexChart model = (global::Obbemex.Forms.FlexChart.FlexChart)sender;
             // A null PropertyName means all properties may have changed. In that case the
             // annotations are rebuilt along with an explicit Annotations change.
-            if (e.PropertyName == null || e.PropertyName == Forms.FlexChart.FlexChart.AnnotationsProperty.PropertyName)
+            if (e.PropertyName == null || e.PropertyName == global::Obbemex.Forms.FlexChart.FlexChart.AnnotationsProperty.PropertyName)
             {
                 // Unsubscribing before subscribing keeps exactly one handler attached, however
                 // many times this branch runs.
@@ -1299,7 +1300,7 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
             }
         }
 
-        void initSeries(Forms.FlexChart.ChartSeries s)
+        void initSeries(global::Obbemex.Forms.FlexChart.ChartSeries s)
         {
             s.PropertyChanged += OnSeriesPropertyChanged;
             // Each series subscribes to OnSeriesPropertyChanged before being added, so later edits
@@ -1366,13 +1367,13 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
             this.chart.Series.Add(series);
         }
 
-        void setSeries(Forms.FlexChart.FlexChart model)
+        void setSeries(global::Obbemex.Forms.FlexChart.FlexChart model)
         {
             // Clears the native series first so rebuilding does not duplicate entries. Series
             // handlers attached earlier are not removed here.
             this.chart.Series.Clear();
 
-            foreach (Forms.FlexChart.ChartSeries s in model.Series)
+            foreach (global::Obbemex.Forms.FlexChart.ChartSeries s in model.Series)
             {
                 this.initSeries(s);
             }
@@ -1495,7 +1496,7 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
             }
         }
 
-        void setItemsSource(Forms.FlexChart.FlexChart model)
+        void setItemsSource(global::Obbemex.Forms.FlexChart.FlexChart model)
         {
             // Creates the native collection view on first use only.
             if (chart.CollectionView == null)
@@ -1553,7 +1554,7 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
             }
         }
         
-        void setSeriesItemsSource(Obbemex.iOS.FlexChart.Series series, Forms.FlexChart.ChartSeries model)
+        void setSeriesItemsSource(Obbemex.iOS.FlexChart.Series series, global::Obbemex.Forms.FlexChart.ChartSeries model)
         {
             if (model.ItemsSource != null)
             {
@@ -1569,7 +1570,7 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
             series.ItemsSource = model.ItemsSource;
         }
         
-        void setPalette(Forms.FlexChart.FlexChart model)
+        void setPalette(global::Obbemex.Forms.FlexChart.FlexChart model)
         {
             if (model.Palette != null)
             {
@@ -1590,7 +1591,7 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
 
         }
 
-        void setColorsAndBorders(Forms.FlexChart.FlexChart model)
+        void setColorsAndBorders(global::Obbemex.Forms.FlexChart.FlexChart model)
         {
             if (model.BackgroundColor != Xamarin.Forms.Color.Default)
             {
@@ -1618,7 +1619,7 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
             this.chart.SelectedBorderWidth = (double)(float)model.SelectedBorderWidth;
         }
 
-        void setHeader(Forms.FlexChart.FlexChart model)
+        void setHeader(global::Obbemex.Forms.FlexChart.FlexChart model)
         {
             this.chart.Header = model.HeaderText;
             // A custom font is built only when family, size or attributes differ from the Forms
@@ -1638,7 +1639,7 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
 
         }
 
-        void setFooter(Forms.FlexChart.FlexChart model)
+        void setFooter(global::Obbemex.Forms.FlexChart.FlexChart model)
         {
             this.chart.Footer = model.FooterText;
             if (model.FooterFontFamily != Xamarin.Forms.Font.Default.FontFamily
@@ -1654,7 +1655,7 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
             }
         }
 
-        void setLegend(Forms.FlexChart.FlexChart model)
+        void setLegend(global::Obbemex.Forms.FlexChart.FlexChart model)
         {
             this.chart.Legend.Orientation = model.Legend.Orientation.ToNative();
             if (model.Legend.BackgroundColor != Xamarin.Forms.Color.Default)
@@ -1683,14 +1684,14 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
             this.chart.Legend.Position = model.Legend.Position.ToNative();
         }
 
-        void setAnimation(Forms.FlexChart.FlexChart model)
+        void setAnimation(global::Obbemex.Forms.FlexChart.FlexChart model)
         {
             this.chart.IsAnimated = model.IsAnimated;
             this.chart.LoadAnimation = model.LoadAnimation.ToNative();
             this.chart.UpdateAnimation = model.UpdateAnimation.ToNative();
         }
 
-        void setTooltip(Forms.FlexChart.FlexChart model)
+        void setTooltip(global::Obbemex.Forms.FlexChart.FlexChart model)
         {
             this.chart.Tooltip.IsVisible = model.ShowTooltips;
             // With no Tooltip object, tooltips are forced hidden regardless of ShowTooltips.
@@ -1716,7 +1717,7 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
             chart.Tooltip.Content.IsCustomized = model.Tooltip.Content != null;
         }
         
-        private void setLineMarker(Forms.FlexChart.FlexChart model)
+        private void setLineMarker(global::Obbemex.Forms.FlexChart.FlexChart model)
         {
             if (model.LineMarker != null && model.LineMarker.Content != null)
             {

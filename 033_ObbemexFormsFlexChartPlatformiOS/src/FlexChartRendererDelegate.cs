@@ -2,14 +2,12 @@ using Xamarin.Forms.Platform.iOS;
 using Obbemex.iOS.FlexChart;
 using Obbemex.iOS.Core;
 using Obbemex.Forms.FlexChart.Platform.iOS.Extensions;
-using Obbemex.Forms.Core.Extensions;
 using Xamarin.Forms;
 using Obbemex.Forms.Core;
+using ObbemexView = Obbemex.iOS.Core.ObbemexView;
 using System.Linq;
-using Obbemex.Forms.ChartCore.Extensions;
 using System;
 using Foundation;
-using EventKit;
 using UIKit;
 using System.Collections.Generic;
 
@@ -93,7 +91,7 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
         
         public override void Rendered(ObbemexView sender)
         {
-            LicenseChecker licenseChecker = LicenseChecker.GetInstance();
+            var licenseChecker = LicenseChecker.GetInstance();
             Core.LicenseManager.Validate();
             _model.InvokeRenderedEvent();
 

@@ -8,7 +8,7 @@ namespace Obbemex.iOS.Core
 {
 	// @interface ObbemexBaseTooltipView : UIView
 	[Register ("ObbemexBaseTooltipView", true)]
-	public class ObbemexBaseTooltipView : UIView
+	public partial class ObbemexBaseTooltipView : UIView
 	{
 		static readonly IntPtr class_ptr = Class.GetHandle ("ObbemexBaseTooltipView");
 

@@ -54,19 +54,19 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS.Extensions
 		{
 			if (propertyName == null || propertyName == ChartAnnotation.PositionProperty.PropertyName) {
 				switch (modelAnnotation.Position) {
-				case Forms.ChartCore.ChartAnnotationPosition.Top:
+				case global::Obbemex.Forms.ChartCore.ChartAnnotationPosition.Top:
 					nativeAnnotation.Position = Obbemex.iOS.FlexChart.ObbemexChartAnnotationPosition.Top;
 					break;
-				case Forms.ChartCore.ChartAnnotationPosition.Bottom:
+				case global::Obbemex.Forms.ChartCore.ChartAnnotationPosition.Bottom:
 					nativeAnnotation.Position = Obbemex.iOS.FlexChart.ObbemexChartAnnotationPosition.Bottom;
 					break;
-				case Forms.ChartCore.ChartAnnotationPosition.Left:
+				case global::Obbemex.Forms.ChartCore.ChartAnnotationPosition.Left:
 					nativeAnnotation.Position = Obbemex.iOS.FlexChart.ObbemexChartAnnotationPosition.Left;
 					break;
-				case Forms.ChartCore.ChartAnnotationPosition.Right:
+				case global::Obbemex.Forms.ChartCore.ChartAnnotationPosition.Right:
 					nativeAnnotation.Position = Obbemex.iOS.FlexChart.ObbemexChartAnnotationPosition.Right;
 					break;
-				case Forms.ChartCore.ChartAnnotationPosition.Center:
+				case global::Obbemex.Forms.ChartCore.ChartAnnotationPosition.Center:
 					nativeAnnotation.Position = Obbemex.iOS.FlexChart.ObbemexChartAnnotationPosition.Center;
 					break;
 				}
@@ -74,16 +74,16 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS.Extensions
 
 			if (propertyName == null || propertyName == ChartAnnotation.AttachmentProperty.PropertyName) {
 				switch (modelAnnotation.Attachment) {
-				case Forms.ChartCore.ChartAnnotationAttachment.Relative:
+				case global::Obbemex.Forms.ChartCore.ChartAnnotationAttachment.Relative:
 					nativeAnnotation.Attachment = ObbemexChartAnnotationAttachment.Relative;
 					break;
-				case Forms.ChartCore.ChartAnnotationAttachment.DataIndex:
+				case global::Obbemex.Forms.ChartCore.ChartAnnotationAttachment.DataIndex:
 					nativeAnnotation.Attachment = ObbemexChartAnnotationAttachment.DataIndex;
 					break;
-				case Forms.ChartCore.ChartAnnotationAttachment.DataCoordinate:
+				case global::Obbemex.Forms.ChartCore.ChartAnnotationAttachment.DataCoordinate:
 					nativeAnnotation.Attachment = ObbemexChartAnnotationAttachment.DataCoordinate;
 					break;
-				case Forms.ChartCore.ChartAnnotationAttachment.Absolute:
+				case global::Obbemex.Forms.ChartCore.ChartAnnotationAttachment.Absolute:
 					nativeAnnotation.Attachment = ObbemexChartAnnotationAttachment.Absolute;
 					break;
 				}

@@ -5,8 +5,8 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS.Extensions
     public static class ChartElementExtensions
     {
         /// <summary>
-        /// Maps Forms chart elements to native ones. AxisX and AxisY both map to the single native
-        /// Axis, and axis titles map to Chart.
+        /// Maps Forms chart elements to native ones. Axis labels map to their axis, axis titles to
+        /// ChartArea; SeriesSymbol and DataLabel, which the native side lacks, give None.
         /// </summary>
         public static iOSChartCore.ChartElement ToNative(this ChartElementType element)
         {
@@ -15,36 +15,30 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS.Extensions
             switch (element)
             {
                 case ChartElementType.Chart:
-                    nativeElement = iOSChartCore.ChartElement.Chart;
-                    break;
-                case ChartElementType.SeriesSymbol:
-                    nativeElement = iOSChartCore.ChartElement.SeriesSymbol;
+                    nativeElement = iOSChartCore.ChartElement.ChartArea;
                     break;
                 case ChartElementType.LegendItem:
-                    nativeElement = iOSChartCore.ChartElement.LegendItem;
+                    nativeElement = iOSChartCore.ChartElement.Legend;
                     break;
                 case ChartElementType.PlotArea:
                     nativeElement = iOSChartCore.ChartElement.PlotArea;
                     break;
                 case ChartElementType.AxisX:
                 case ChartElementType.AxisY:
-                    nativeElement = iOSChartCore.ChartElement.Axis;
+                    nativeElement = element == ChartElementType.AxisX ? iOSChartCore.ChartElement.AxisX : iOSChartCore.ChartElement.AxisY;
                     break;
                 case ChartElementType.AxisXLabels:
-                    nativeElement = iOSChartCore.ChartElement.AxisXLabels;
+                    nativeElement = iOSChartCore.ChartElement.AxisX;
                     break;
                 case ChartElementType.AxisYLabels:
-                    nativeElement = iOSChartCore.ChartElement.AxisYLabels;
+                    nativeElement = iOSChartCore.ChartElement.AxisY;
                     break;
                 case ChartElementType.None:
                     nativeElement = iOSChartCore.ChartElement.None;
                     break;
                 case ChartElementType.AxisXTitle:
                 case ChartElementType.AxisYTitle:
-                    nativeElement = iOSChartCore.ChartElement.Chart;
-                    break;
-                case ChartElementType.DataLabel:
-                    nativeElement = iOSChartCore.ChartElement.DataLabel;
+                    nativeElement = iOSChartCore.ChartElement.ChartArea;
                     break;
             }
 
@@ -52,8 +46,7 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS.Extensions
         }
 
         /// <summary>
-        /// Native Axis always comes back as AxisX, because the native side does not tell the X and
-        /// Y axes apart.
+        /// Native elements with no case here (Header, Footer, Annotation) come back as None.
         /// </summary>
         public static ChartElementType FromNative(this iOSChartCore.ChartElement nativeElement)
         {
@@ -61,32 +54,23 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS.Extensions
 
             switch (nativeElement)
             {
-                case iOSChartCore.ChartElement.Axis:
+                case iOSChartCore.ChartElement.AxisX:
                     element = ChartElementType.AxisX;
                     break;
-                case iOSChartCore.ChartElement.AxisXLabels:
-                    element = ChartElementType.AxisXLabels;
+                case iOSChartCore.ChartElement.AxisY:
+                    element = ChartElementType.AxisY;
                     break;
-                case iOSChartCore.ChartElement.AxisYLabels:
-                    element = ChartElementType.AxisYLabels;
-                    break;
-                case iOSChartCore.ChartElement.Chart:
+                case iOSChartCore.ChartElement.ChartArea:
                     element = ChartElementType.Chart;
                     break;
-                case iOSChartCore.ChartElement.LegendItem:
+                case iOSChartCore.ChartElement.Legend:
                     element = ChartElementType.LegendItem;
                     break;
                 case iOSChartCore.ChartElement.PlotArea:
                     element = ChartElementType.PlotArea;
                     break;
-                case iOSChartCore.ChartElement.SeriesSymbol:
-                    element = ChartElementType.SeriesSymbol;
-                    break;
                 case iOSChartCore.ChartElement.None:
                     element = ChartElementType.None;
-                    break;
-                case iOSChartCore.ChartElement.DataLabel:
-                    element = ChartElementType.DataLabel;
                     break;
             }
             return element;

@@ -1,14 +1,11 @@
 using Obbemex.Forms.Core;
 using Obbemex.Forms.Core.Platform.iOS;
 using Obbemex.Forms.FlexChart.Platform.iOS.Extensions;
-using Obbemex.Forms.ChartCore.Extensions;
-using Obbemex.Forms.Core.Extensions;
 using Obbemex.iOS.FlexChart;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.iOS;
 using CoreGraphics;
 using Obbemex.iOS.Core;
-using Obbemex.Forms.ChartCore.Interfaces;
 using Foundation;
 using Obbemex.iOS.ChartCore;
 using Foundation;
@@ -50,27 +47,27 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS.Extensions
         }
 
         /// <summary>
-        /// Unmatched alignment values fall back to Bottom.
+        /// Unmatched alignment values fall back to BottomRight.
         /// </summary>
         public static ObbemexChartMarkerAlignment ToNative(this ChartMarkerAlignment alignment)
         {
-            var native = ObbemexChartMarkerAlignment.Bottom;
+            var native = ObbemexChartMarkerAlignment.BottomRight;
             switch(alignment)
             {
-                case ChartMarkerAlignment.Left:
-                    native = ObbemexChartMarkerAlignment.Left;
+                case ChartMarkerAlignment.BottomLeft:
+                    native = ObbemexChartMarkerAlignment.BottomLeft;
                     break;
-                case ChartMarkerAlignment.Right:
-                    native = ObbemexChartMarkerAlignment.Right;
+                case ChartMarkerAlignment.BottomRight:
+                    native = ObbemexChartMarkerAlignment.BottomRight;
                     break;
-                case ChartMarkerAlignment.Top:
-                    native = ObbemexChartMarkerAlignment.Top;
+                case ChartMarkerAlignment.TopLeft:
+                    native = ObbemexChartMarkerAlignment.TopLeft;
                     break;
-                case ChartMarkerAlignment.Bottom:
-                    native = ObbemexChartMarkerAlignment.Bottom;
+                case ChartMarkerAlignment.TopRight:
+                    native = ObbemexChartMarkerAlignment.TopRight;
                     break;
-                case ChartMarkerAlignment.Center:
-                    native = ObbemexChartMarkerAlignment.Center;
+                case ChartMarkerAlignment.Auto:
+                    native = ObbemexChartMarkerAlignment.Auto;
                     break;
             }
 

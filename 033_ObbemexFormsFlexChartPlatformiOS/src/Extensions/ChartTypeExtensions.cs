@@ -7,7 +7,7 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS.Extensions
         #region iOS to Forms
         /// <summary>
         /// Maps a native chart type to its Forms equivalent. Any native value not tested below,
-        /// such as HighLow, Funnel or Spline, comes back as Column.
+        /// such as Spline or SplineArea, comes back as Column.
         /// </summary>
         public static ChartType FromNative(this Obbemex.iOS.FlexChart.ChartType chartType)
         {
@@ -54,7 +54,7 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS.Extensions
 
         /// <summary>
         /// Maps each Forms chart type to the native type of the same name, except LineSymbol, which
-        /// becomes LineSymbols.
+        /// becomes LineSymbols. HighLow and Funnel have no native type and get the default.
         /// </summary>
         public static Obbemex.iOS.FlexChart.ChartType ToNative(this ChartType chartType)
         {
@@ -89,12 +89,6 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS.Extensions
                     break;
                 case ChartType.HighLowOpenClose:
                     iOSType = Obbemex.iOS.FlexChart.ChartType.HighLowOpenClose;
-                    break;
-                case ChartType.HighLow:
-                    iOSType = Obbemex.iOS.FlexChart.ChartType.HighLow;
-                    break;
-                case ChartType.Funnel:
-                    iOSType = Obbemex.iOS.FlexChart.ChartType.Funnel;
                     break;
                 case ChartType.Spline:
                     iOSType = Obbemex.iOS.FlexChart.ChartType.Spline;

@@ -8,8 +8,8 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS.Extensions
     {
         #region Forms to iOS
         /// <summary>
-        /// Maps a Forms position to the native position. Chart and None are passed through as well
-        /// as the four sides.
+        /// Maps a Forms position to the native position. None is passed through as well as the four
+        /// sides; the native side has no Chart position.
         /// </summary>
         public static Obbemex.iOS.ChartCore.Position ToNative(this ChartPositionType position)
         {
@@ -30,9 +30,6 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS.Extensions
                 case ChartPositionType.Right:
                     n_position = Obbemex.iOS.ChartCore.Position.Right;
                     break;
-                case ChartPositionType.Chart:
-                    n_position = Obbemex.iOS.ChartCore.Position.Chart;
-                    break;
                 case ChartPositionType.None:
                     n_position = Obbemex.iOS.ChartCore.Position.None;
                     break;
@@ -41,22 +38,22 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS.Extensions
         }
 
         /// <summary>
-        /// Maps the axis scroll position. Any unlisted value falls back to END.
+        /// Maps the axis scroll position. Any unlisted value falls back to Max.
         /// </summary>
         public static Obbemex.iOS.FlexChart.ObbemexAxisScrollPosition ToNative(this ChartScrollPosition position)
         {
-            ObbemexAxisScrollPosition n_position = ObbemexAxisScrollPosition.END;
+            ObbemexAxisScrollPosition n_position = ObbemexAxisScrollPosition.Max;
 
             switch (position)
             {
                 case ChartScrollPosition.Beginning:
-                    n_position = ObbemexAxisScrollPosition.BEGINNING;
+                    n_position = ObbemexAxisScrollPosition.Min;
                     break;
                 case ChartScrollPosition.Middle:
-                    n_position = ObbemexAxisScrollPosition.MIDDLE;
+                    n_position = ObbemexAxisScrollPosition.Center;
                     break;
                 case ChartScrollPosition.End:
-                    n_position = ObbemexAxisScrollPosition.END;
+                    n_position = ObbemexAxisScrollPosition.Max;
                     break;
             }
             return n_position;

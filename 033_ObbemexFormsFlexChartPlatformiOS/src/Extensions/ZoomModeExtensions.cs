@@ -6,7 +6,8 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS.Extensions
     {
         #region Forms to iOS
         /// <summary>
-        /// Maps the zoom mode one to one. XY, zooming on both axes, is the fallback.
+        /// Maps the zoom mode one to one. XY, zooming on both axes, is the fallback, and takes
+        /// XYCorners, which the native side lacks.
         /// </summary>
         public static Obbemex.iOS.FlexChart.ZoomMode ToNative(this ChartZoomMode zoom)
         {
@@ -22,9 +23,6 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS.Extensions
                     break;
                 case ChartZoomMode.XY:
                     n_zoom = Obbemex.iOS.FlexChart.ZoomMode.XY;
-                    break;
-                case ChartZoomMode.XYCorners:
-                    n_zoom = Obbemex.iOS.FlexChart.ZoomMode.XYCorners;
                     break;
             }
             return n_zoom;

@@ -1,0 +1,43 @@
+// Stands in for the iOS host: NSDictionary and NSMutableDictionary holding their entries in managed
+// memory. Keys compare with IsEqual, as the native dictionaries send isEqual:.
+using System.Collections.Generic;
+
+namespace Foundation
+{
+	public partial class NSDictionary
+	{
+		internal readonly Dictionary<NSObject, NSObject> entries = new Dictionary<NSObject, NSObject> ();
+
+		public nuint Count {
+			get { return (nuint)entries.Count; }
+		}
+
+		/// <summary>
+		/// A key with no entry gives null.
+		/// </summary>
+		public NSObject this [NSObject key] {
+			get {
+				NSObject value;
+				return entries.TryGetValue (key, out value) ? value : null;
+			}
+		}
+	}
+
+	public partial class NSMutableDictionary
+	{
+		public new NSObject this [NSObject key] {
+			get { return base [key]; }
+			set { entries [key] = value; }
+		}
+
+		public void SetValueForKey (NSObject value, NSString key)
+		{
+			entries [key] = value;
+		}
+
+		public void Clear ()
+		{
+			entries.Clear ();
+		}
+	}
+}
