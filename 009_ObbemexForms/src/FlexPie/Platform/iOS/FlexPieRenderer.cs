@@ -11,9 +11,9 @@ using Xamarin.Forms.Platform.iOS;
 using Obbemex.iOS.FlexPie;
 using Obbemex.iOS.Core;
 using Obbemex.iOS.ChartCore;
-using MonoTouch.Foundation;
-using MonoTouch.UIKit;
-using MonoTouch.CoreText;
+using Foundation;
+using UIKit;
+using CoreText;
 using Obbemex.Forms.Core.Platform.iOS;
 using Obbemex.Forms.FlexPie.Platform.iOS.Extensions;
 using Obbemex.Forms.Core;
@@ -452,13 +452,17 @@ namespace Obbemex.Forms.FlexPie.Platform.iOS
 				break;
 			case "HeaderText":
 			case "HeaderTextColor":
-			case "HeaderFont":
+			case "HeaderFontFamily":
+			case "HeaderFontSize":
+			case "HeaderFontAttributes":
 			case "HeaderHorizontalAlignment":
 				SetHeader (model);
 				break;
 			case "FooterText":
 			case "FooterTextColor":
-			case "FooterFont":
+			case "FooterFontFamily":
+			case "FooterFontSize":
+			case "FooterFontAttributes":
 			case "FooterHorizontalAlignment":
 				SetFooter (model);
 				break;

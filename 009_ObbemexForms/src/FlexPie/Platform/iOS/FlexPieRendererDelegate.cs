@@ -3,7 +3,7 @@ using System;
 using Obbemex.iOS.Core;
 using Obbemex.iOS.FlexPie;
 
-using MonoTouch.Foundation;
+using Foundation;
 
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.iOS;
@@ -12,6 +12,7 @@ using Obbemex.Forms.FlexPie.Platform.iOS.Extensions;
 using Obbemex.Forms.ChartCore;
 using Obbemex.Forms.FlexPie.Platform.iOS;
 using Obbemex.Forms.Core;
+using ObbemexView = Obbemex.iOS.Core.ObbemexView;
 
 namespace Obbemex.Forms.FlexPie.Platform.iOS
 {
@@ -47,7 +48,7 @@ namespace Obbemex.Forms.FlexPie.Platform.iOS
             ((ObbemexRelativeView)_model).InvokeRenderedEvent(); 
         }
 
-        public override void HandleTooltip (Obbemex.iOS.FlexPie.FlexPie sender, ObbemexPoint point, bool isVisible, MonoTouch.Foundation.NSArray data)
+        public override void HandleTooltip (Obbemex.iOS.FlexPie.FlexPie sender, ObbemexPoint point, bool isVisible, Foundation.NSArray data)
         {
             // Throws if the tooltip is not a FlexPieTooltip. With no tooltip or no content, native
             // tooltips are ignored.
@@ -59,7 +60,7 @@ namespace Obbemex.Forms.FlexPie.Platform.iOS
             {
                 // Items 2 to 5 of data are the slice name, index, value and percentage, parsed
                 // from their string forms.
-                NSTimer.CreateScheduledTimer(TimeSpan.FromMilliseconds(((ChartTooltip)tooltip).ShowDelay), () =>
+                NSTimer.CreateScheduledTimer(TimeSpan.FromMilliseconds(((ChartTooltip)tooltip).ShowDelay), t =>
                 {
 					var pieDataPoint = new PieDataPoint();
 					pieDataPoint.Name = data.GetItem<NSObject>(2).ToString();
@@ -78,7 +79,7 @@ namespace Obbemex.Forms.FlexPie.Platform.iOS
             }
             else if (tooltip.IsVisible)
             {
-                NSTimer.CreateScheduledTimer(TimeSpan.FromMilliseconds(((ChartTooltip)tooltip).HideDelay), () =>
+                NSTimer.CreateScheduledTimer(TimeSpan.FromMilliseconds(((ChartTooltip)tooltip).HideDelay), t =>
                 {
                     ((ChartTooltip)tooltip).Hide();
                 });

@@ -1,5 +1,5 @@
-using MonoTouch.Foundation;
-using MonoTouch.UIKit;
+using Foundation;
+using UIKit;
 using XForms = Xamarin.Forms;
 using Xamarin.Forms.Platform.iOS;
 using Obbemex.Forms.Core;

@@ -7,7 +7,7 @@ using Obbemex.Forms.FlexPie.Platform.iOS;
 using Obbemex.Forms.FlexPie;
 using Obbemex.Forms.ChartCore;
 
-using MonoTouch.Foundation;
+using Foundation;
 
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.iOS;
@@ -49,9 +49,9 @@ namespace Obbemex.Forms.FlexPie.Platform.iOS
         public override ObbemexSize GetLabelSize(string seriesName, int index, double value, NSArray values)
         {
             var sum = 0D;
-            for (int i = 0; i < values.Count; i++)
+            for (int i = 0; i < (int)values.Count; i++)
             {
-                sum += Double.Parse(values.GetItem<NSObject>(i).ToString());
+                sum += Double.Parse(values.GetItem<NSObject>((nuint)i).ToString());
             }
            
             ObbemexSize labelSize = new ObbemexSize();
@@ -76,9 +76,9 @@ namespace Obbemex.Forms.FlexPie.Platform.iOS
         public override void Render(string seriesName, ObbemexRect rect, int index, double value, NSArray values)
         {
             var sum = 0D;
-            for (int i = 0; i < values.Count; i++)
+            for (int i = 0; i < (int)values.Count; i++)
             {
-                sum += Double.Parse(values.GetItem<NSObject>(i).ToString());
+                sum += Double.Parse(values.GetItem<NSObject>((nuint)i).ToString());
             }
 
             // With no template or position None, every child except tooltips is removed and the

@@ -32,7 +32,7 @@ namespace Obbemex.Forms.FlexPie.Platform.iOS.Extensions
     public static class PositionExtensions
     {
         /// <summary>
-        /// Unlisted values fall back to Top.
+        /// Unlisted values fall back to Top, Center too, which the native side lacks.
         /// </summary>
         public static Obbemex.iOS.ChartCore.Position ToNative(this Obbemex.Forms.ChartCore.ChartPositionType positionType)
         {
@@ -50,9 +50,6 @@ namespace Obbemex.Forms.FlexPie.Platform.iOS.Extensions
                     break;
                 case Obbemex.Forms.ChartCore.ChartPositionType.Bottom:
                     position = Obbemex.iOS.ChartCore.Position.Bottom;
-                    break;
-                case Obbemex.Forms.ChartCore.ChartPositionType.Center:
-                    position = Obbemex.iOS.ChartCore.Position.Center;
                     break;
                 case Obbemex.Forms.ChartCore.ChartPositionType.Auto:
                     position = Obbemex.iOS.ChartCore.Position.Auto;
@@ -83,7 +80,8 @@ namespace Obbemex.Forms.FlexPie.Platform.iOS.Extensions
         }
 
         /// <summary>
-        /// Unlisted values fall back to None, which hides labels natively.
+        /// Unlisted values fall back to None, which hides labels natively; so does Auto, which the
+        /// native side lacks.
         /// </summary>
         public static Obbemex.iOS.FlexPie.PieDataLabelPosition ToNative(this PieLabelPosition orientation)
         {
@@ -91,13 +89,13 @@ namespace Obbemex.Forms.FlexPie.Platform.iOS.Extensions
             switch (orientation)
             {
                 case PieLabelPosition.End:
-                    pieDataLabelPosition = Obbemex.iOS.FlexPie.PieDataLabelPosition.End;
+                    pieDataLabelPosition = Obbemex.iOS.FlexPie.PieDataLabelPosition.Outside;
                     break;
                 case PieLabelPosition.None:
                     pieDataLabelPosition = Obbemex.iOS.FlexPie.PieDataLabelPosition.None;
                     break;
-                case PieLabelPosition.Auto:
-                    pieDataLabelPosition = Obbemex.iOS.FlexPie.PieDataLabelPosition.Auto;
+                case PieLabelPosition.Inside:
+                    pieDataLabelPosition = Obbemex.iOS.FlexPie.PieDataLabelPosition.Inside;
                     break;
                 case PieLabelPosition.Center:
                     pieDataLabelPosition = Obbemex.iOS.FlexPie.PieDataLabelPosition.Center;

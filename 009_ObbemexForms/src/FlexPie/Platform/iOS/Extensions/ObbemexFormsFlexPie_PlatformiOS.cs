@@ -2,8 +2,8 @@ using System;
 using System.Drawing;
 using System.Linq;
 using System.ComponentModel;
-using MonoTouch.Foundation;
-using MonoTouch.UIKit;
+using Foundation;
+using UIKit;
 using XForms = Xamarin.Forms;
 using Xamarin.Forms.Platform.iOS;
 using Obbemex.Forms.Core;
@@ -126,20 +126,20 @@ namespace Obbemex.Forms.FlexPie.Platform.iOS.Extensions
         ///
         public static XChart.AnimationMode ToNative(this ChartAnimationMode mode)
         {
-            var xMode = XChart.AnimationMode.Linear;
+            var xMode = XChart.AnimationMode.All;
             switch (mode)
             {
-                case ChartAnimationMode.Linear:
+                case ChartAnimationMode.All:
                 // Any mode without a native counterpart, including values added later, is treated
-                // as Linear.
+                // as All.
                 default:
-                    xMode = XChart.AnimationMode.Linear;
+                    xMode = XChart.AnimationMode.All;
                     break;
-                case ChartAnimationMode.Scale:
-                    xMode = XChart.AnimationMode.Scale;
+                case ChartAnimationMode.Point:
+                    xMode = XChart.AnimationMode.Point;
                     break;
-                case ChartAnimationMode.SeriesByIndex:
-                    xMode = XChart.AnimationMode.SeriesByIndex;
+                case ChartAnimationMode.Series:
+                    xMode = XChart.AnimationMode.Series;
                     break;
             }
             return xMode;
@@ -322,7 +322,7 @@ namespace Obbemex.Forms.FlexPie.Platform.iOS
                 switch (dataType)
                 {
                     // Date?
-                    case XCore.ObbemexDataType.DateTime:
+                    case XCore.ObbemexDataType.Date:
                         // Same reference-date conversion as the untyped overload; the value is
                         // cast straight to NSDate because the caller's dataType says it is a date,
                         // so a mismatched value throws here.
@@ -331,8 +331,8 @@ namespace Obbemex.Forms.FlexPie.Platform.iOS
                         return FormatDate(nativeLocalDate, format);
 
                     // NSNumber?
-                    case XCore.ObbemexDataType.Decimal:
-                        // Cast without a type check; a Decimal dataType is taken to mean the value
+                    case XCore.ObbemexDataType.Number:
+                        // Cast without a type check; a Number dataType is taken to mean the value
                         // is an NSNumber.
                         return FormatNumber(((NSNumber)value).DoubleValue, format);
 
