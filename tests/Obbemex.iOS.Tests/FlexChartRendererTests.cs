@@ -1,0 +1,158 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Text.RegularExpressions;
+using Foundation;
+using Obbemex.Forms.ChartCore;
+using Obbemex.Forms.Core;
+using Obbemex.Forms.FlexChart.Enums;
+using Xamarin.Forms;
+using Xamarin.Forms.Internals;
+using Xunit;
+using ChartExt = Obbemex.Forms.FlexChart.Platform.iOS.Extensions;
+using FormsChart = Obbemex.Forms.FlexChart;
+using FormsPie = Obbemex.Forms.FlexPie;
+using NativeChart = Obbemex.iOS.FlexChart;
+using NativeCore = Obbemex.iOS.ChartCore;
+using PieExt = Obbemex.Forms.FlexPie.Platform.iOS.Extensions;
+
+namespace Obbemex.iOS.Tests
+{
+	// The Forms FlexChart (033) and FlexPie (009) iOS renderers on the stand-ins: the renderers'
+	// registration, their conversions onto the bindings' enums, their value formatters and the
+	// delegates' native events. The native charts message the Objective-C runtime, which is not here.
+	public class FlexChartRendererTests
+	{
+		// A native point keeps its coordinates in the runtime; this one keeps them in managed fields.
+		class ManagedPoint : Obbemex.iOS.Core.ObbemexPoint
+		{
+			public ManagedPoint () : base (NSObjectFlag.Empty)
+			{
+			}
+
+			public override double X { get; set; }
+			public override double Y { get; set; }
+		}
+
+		static string Source (string path)
+		{
+			var root = AppContext.BaseDirectory;
+			while (!Directory.Exists (Path.Combine (root, "033_ObbemexFormsFlexChartPlatformiOS")))
+				root = Path.GetDirectoryName (root);
+			return File.ReadAllText (Path.Combine (root, path));
+		}
+
+		// The property names a handler of the renderer compares e.PropertyName with.
+		static string [] Mapped (string code, string handler, string pattern)
+		{
+			var body = code.Substring (code.IndexOf ("void " + handler + "("));
+			body = body.Substring (0, body.IndexOf ("\n        }\n") + 1);
+			return Regex.Matches (body, pattern).Select (m => m.Groups [1].Value).Distinct ().ToArray ();
+		}
+
+		static void AssertProperties (Type control, string [] names)
+		{
+			Assert.NotEmpty (names);
+			Assert.All (names, name => Assert.NotNull (control.GetField (name + "Property", BindingFlags.Public | BindingFlags.Static | BindingFlags.FlattenHierarchy)));
+		}
+
+		[Fact]
+		public void RenderersAreExportedForControlsHavingTheirProperties ()
+		{
+			foreach (var renderer in new [] { typeof (FormsChart.Platform.iOS.FlexChartRenderer), typeof (FormsPie.Platform.iOS.FlexPieRenderer) })
+				Registrar.RegisterRenderers (renderer.Assembly.GetCustomAttributes<ExportRendererAttribute> ().ToArray ());
+			Assert.Equal (typeof (FormsChart.Platform.iOS.FlexChartRenderer), Registrar.Registered.GetHandlerType (typeof (FormsChart.FlexChart)));
+			Assert.Equal (typeof (FormsPie.Platform.iOS.FlexPieRenderer), Registrar.Registered.GetHandlerType (typeof (FormsPie.FlexPie)));
+
+			var chart = Source ("033_ObbemexFormsFlexChartPlatformiOS/src/FlexChartRenderer.cs");
+			const string compared = "\"(\\w+)\" == e.PropertyName";
+			AssertProperties (typeof (FormsChart.ChartSeries), Mapped (chart, "OnSeriesPropertyChanged", compared));
+			AssertProperties (typeof (ObbemexAnimation), Mapped (chart, "OnAnimationPropertyChanged", compared));
+			var pie = Source ("009_ObbemexForms/src/FlexPie/Platform/iOS/FlexPieRenderer.cs").Replace ("\r", "").Replace ("\n\t\t}\n", "\n        }\n");
+			AssertProperties (typeof (FormsPie.FlexPie), Mapped (pie, "OnElementPropertyChanged ", "case \"(\\w+)\":"));
+		}
+
+		[Fact]
+		public void FlexChartConversionsMapOntoTheBindingsEnums ()
+		{
+			Assert.Equal (NativeCore.ChartElement.AxisY, ChartExt.ChartElementExtensions.ToNative (FormsChart.ChartElementType.AxisY));
+			Assert.Equal (NativeCore.ChartElement.AxisX, ChartExt.ChartElementExtensions.ToNative (FormsChart.ChartElementType.AxisXLabels));
+			Assert.Equal (NativeCore.ChartElement.ChartArea, ChartExt.ChartElementExtensions.ToNative (FormsChart.ChartElementType.AxisYTitle));
+			Assert.Equal (NativeCore.ChartElement.None, ChartExt.ChartElementExtensions.ToNative (FormsChart.ChartElementType.SeriesSymbol));
+			Assert.Equal (FormsChart.ChartElementType.LegendItem, ChartExt.ChartElementExtensions.FromNative (NativeCore.ChartElement.Legend));
+			Assert.Equal (FormsChart.ChartElementType.None, ChartExt.ChartElementExtensions.FromNative (NativeCore.ChartElement.Header));
+
+			Assert.Equal (NativeChart.ObbemexChartMarkerAlignment.TopLeft, ChartExt.ChartLineMarkerExtensions.ToNative (ChartMarkerAlignment.TopLeft));
+			Assert.Equal (NativeChart.ObbemexChartMarkerAlignment.BottomRight, ChartExt.ChartLineMarkerExtensions.ToNative (ChartMarkerAlignment.Center));
+			Assert.Equal (NativeChart.ChartType.LineSymbols, ChartExt.ChartTypeExtensions.ToNative (FormsChart.ChartType.LineSymbol));
+			Assert.Equal (NativeChart.ChartType.Null, ChartExt.ChartTypeExtensions.ToNative (FormsChart.ChartType.Funnel));
+			Assert.Equal (FormsChart.ChartType.LineSymbol, ChartExt.ChartTypeExtensions.FromNative (NativeChart.ChartType.LineSymbols));
+			Assert.Equal (NativeChart.ObbemexAxisScrollPosition.Min, ChartExt.PositionTypeExtensions.ToNative (FormsChart.ChartScrollPosition.Beginning));
+			Assert.Equal (NativeChart.ObbemexAxisScrollPosition.Center, ChartExt.PositionTypeExtensions.ToNative (FormsChart.ChartScrollPosition.Middle));
+			Assert.Equal (NativeCore.Position.Left, ChartExt.PositionTypeExtensions.ToNative (ChartPositionType.Chart));
+			Assert.Equal (NativeChart.ZoomMode.XY, ChartExt.ZoomModeExtensions.ToNative (FormsChart.ChartZoomMode.XYCorners));
+		}
+
+		[Fact]
+		public void FlexPieConversionsMapOntoTheBindingsEnums ()
+		{
+			Assert.Equal (NativeCore.AnimationMode.Point, PieExt.AnimationExtensions.ToNative (ChartAnimationMode.Point));
+			Assert.Equal (NativeCore.AnimationMode.Series, PieExt.AnimationExtensions.ToNative (ChartAnimationMode.Series));
+			Assert.Equal (NativeCore.AnimationMode.All, PieExt.AnimationExtensions.ToNative (ChartAnimationMode.BottomToTop));
+			Assert.Equal (Obbemex.iOS.FlexPie.PieDataLabelPosition.Outside, PieExt.PositionExtensions.ToNative (FormsPie.PieLabelPosition.End));
+			Assert.Equal (Obbemex.iOS.FlexPie.PieDataLabelPosition.Inside, PieExt.PositionExtensions.ToNative (FormsPie.PieLabelPosition.Inside));
+			Assert.Equal (Obbemex.iOS.FlexPie.PieDataLabelPosition.None, PieExt.PositionExtensions.ToNative (FormsPie.PieLabelPosition.Auto));
+			Assert.Equal (NativeCore.Position.Top, PieExt.PositionExtensions.ToNative (ChartPositionType.Center));
+			Assert.Equal (NativeCore.Position.Auto, PieExt.PositionExtensions.ToNative (ChartPositionType.Auto));
+		}
+
+		[Fact]
+		public void FormattersFormatDatesAndNumbersByDataType ()
+		{
+			// The formatters' native init needs the Objective-C runtime; their managed peers are
+			// made without it, as the runtime would hand them over.
+			var chart = (FormsChart.Platform.iOS.DotNetObbemexValueFormatter)RuntimeHelpers.GetUninitializedObject (typeof (FormsChart.Platform.iOS.DotNetObbemexValueFormatter));
+			var pie = (FormsPie.Platform.iOS.DotNetObbemexValueFormatter)RuntimeHelpers.GetUninitializedObject (typeof (FormsPie.Platform.iOS.DotNetObbemexValueFormatter));
+			var date = Obbemex.iOS.Core.DateTimeExtensions.ToIOS (new DateTime (2016, 1, 15, 9, 30, 0));
+			Assert.Equal ("2016-01-15", chart.Format (date, "yyyy-MM-dd", Obbemex.iOS.Core.ObbemexDataType.Date));
+			Assert.Equal ("FF", chart.Format (NSNumber.FromInt32 (255), "X", Obbemex.iOS.Core.ObbemexDataType.Number));
+			Assert.Equal ("2016-01-15", pie.Format (date, "yyyy-MM-dd", Obbemex.iOS.Core.ObbemexDataType.Date));
+			Assert.Equal ("2.50", pie.Format (NSNumber.FromDouble (2.5), "0.00", Obbemex.iOS.Core.ObbemexDataType.Number));
+		}
+
+		[Fact]
+		public void DelegatesPassNativeTapsAndRenderingToTheControls ()
+		{
+			// The delegates' native init needs the Objective-C runtime: they are made without it and
+			// given their control as their constructors would.
+			Xamarin.Forms.Forms.Init ();
+			var chart = new FormsChart.FlexChart ();
+			var pie = new FormsPie.FlexPie ();
+			var chartDelegate = (FormsChart.Platform.iOS.FlexChartRendererDelegate)RuntimeHelpers.GetUninitializedObject (typeof (FormsChart.Platform.iOS.FlexChartRendererDelegate));
+			var pieDelegate = (FormsPie.Platform.iOS.FlexPieRendererDelegate)RuntimeHelpers.GetUninitializedObject (typeof (FormsPie.Platform.iOS.FlexPieRendererDelegate));
+			typeof (FormsChart.Platform.iOS.FlexChartRendererDelegate).GetField ("_model", BindingFlags.NonPublic | BindingFlags.Instance).SetValue (chartDelegate, chart);
+			typeof (FormsPie.Platform.iOS.FlexPieRendererDelegate).GetField ("_model", BindingFlags.NonPublic | BindingFlags.Instance).SetValue (pieDelegate, pie);
+
+			// The renderers override the tapped:point: member that takes the view, as the native sends it.
+			var view = (Obbemex.iOS.Core.ObbemexView)null;
+			var point = new ManagedPoint { X = 10.7, Y = 20.2 };
+			// With no handler the tap is not handled, and the native control keeps its own handling.
+			Assert.False (chartDelegate.Tapped (view, point));
+			var taps = new System.Collections.Generic.List<Point> ();
+			chart.Tapped += (s, e) => { taps.Add (e.HitPoint); e.Handled = true; };
+			pie.Tapped += (s, e) => taps.Add (e.HitPoint);
+			var rendering = 0;
+			chart.Rendering += (s, e) => rendering++;
+			pie.Rendering += (s, e) => rendering++;
+
+			Assert.True (chartDelegate.Tapped (view, point));
+			Assert.False (pieDelegate.Tapped (view, point));
+			chartDelegate.Rendering (null);
+			pieDelegate.Rendering (null);
+			Assert.Equal (new [] { new Point (10, 20), new Point (10, 20) }, taps);
+			Assert.Equal (2, rendering);
+		}
+	}
+}
