@@ -1,5 +1,5 @@
 // Stands in for the iOS host: CoreAnimation's CALayer. The parts name the CoreAnimation namespace in
-// their usings; no member of it is called yet.
+// their usings; the chart renderers draw a view's layer (CALayer.033.cs).
 using Foundation;
 
 namespace CoreAnimation
