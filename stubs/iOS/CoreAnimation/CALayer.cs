@@ -1,10 +1,10 @@
 // Stands in for the iOS host: CoreAnimation's CALayer. The parts name the CoreAnimation namespace in
-// their usings; no member of it is called yet.
+// their usings; the chart renderers draw a view's layer (CALayer.033.cs).
 using Foundation;
 
 namespace CoreAnimation
 {
-	public class CALayer : NSObject
+	public partial class CALayer : NSObject
 	{
 	}
 }
