@@ -3,6 +3,8 @@ using System.IO;
 using System.Threading.Tasks;
 using FlexGrid101;
 
+[assembly: Xamarin.Forms.Dependency(typeof(ObbemexExplorer.Android.FileSystem))]
+
 namespace ObbemexExplorer.Android
 {
     public class FileSystem : IFileSystem

@@ -2,6 +2,8 @@ using System;
 using System.Globalization;
 using Java.Util;
 
+[assembly: Xamarin.Forms.Dependency(typeof(ObbemexExplorer.Android.Localize))]
+
 namespace ObbemexExplorer.Android
 {
     public class Localize : ILocalize

@@ -8,6 +8,8 @@ using Java.IO;
 using Android.App;
 using Android.Content;
 
+[assembly: Xamarin.Forms.Dependency(typeof(ObbemexExplorer.Android.Picture_Droid))]
+
 namespace ObbemexExplorer.Android
 {
     public class Picture_Droid : FlexChartDemo.Data.IPicture,Gauges101.IPicture, FlexPieDemo.Data.IPicture
