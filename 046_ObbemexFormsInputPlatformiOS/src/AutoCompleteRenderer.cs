@@ -9,6 +9,8 @@ using System.ComponentModel;
 using Foundation;
 using Obbemex.Forms.Input.Platform.iOS.Extensions;
 
+[assembly: ExportRenderer(typeof(Obbemex.Forms.Input.ObbemexAutoComplete), typeof(Obbemex.Forms.Input.Platform.iOS.AutoCompleteRenderer))]
+
 namespace Obbemex.Forms.Input.Platform.iOS
 {
     /// <summary>

@@ -20,6 +20,8 @@ using Obbemex.Forms.Input.Platform.iOS.Extensions;
 using Obbemex.Forms.Core.Platform.iOS;
 using Obbemex.Forms.Core.Platform.iOS.Extensions;
 
+[assembly: ExportRenderer(typeof(Obbemex.Forms.Input.ObbemexComboBox), typeof(Obbemex.Forms.Input.Platform.iOS.ComboBoxRenderer))]
+
 namespace Obbemex.Forms.Input.Platform.iOS
 {
 	/// <summary>

@@ -158,9 +158,7 @@ namespace Obbemex.Forms.Input.Platform.iOS
 					break;
 
 				// Set drop down behavior
-				case "DropDown":
-					// This case is keyed on "DropDown", so a change raised as "DropDownBehavior"
-					// does not reach it.
+				case "DropDownBehavior":
 					native.DropDownBehavior = model.DropDownBehavior.ToNative();
 					break;
 

@@ -10,6 +10,8 @@ using Xamarin.Forms;
 using Obbemex.iOS.Core;
 using Xamarin.Forms.Platform.iOS;
 
+[assembly: ExportRenderer(typeof(Obbemex.Forms.Input.ObbemexDropDown), typeof(Obbemex.Forms.Input.Platform.iOS.DropDownRenderer))]
+
 namespace Obbemex.Forms.Input.Platform.iOS
 {
 	/// <summary>

@@ -1,5 +1,4 @@
 using Obbemex.Forms.Core;
-using Obbemex.Forms.Core.Exceptions;
 using Obbemex.Forms.Input.Platform.iOS;
 using Obbemex.iOS.Input;
 

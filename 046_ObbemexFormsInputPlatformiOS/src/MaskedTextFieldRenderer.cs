@@ -14,6 +14,8 @@ using Xamarin.Forms.Platform.iOS;
 using System.ComponentModel;
 using System.ComponentModel;
 
+[assembly: ExportRenderer(typeof(Obbemex.Forms.Input.ObbemexMaskedEntry), typeof(Obbemex.Forms.Input.Platform.iOS.MaskedTextFieldRenderer))]
+
 namespace Obbemex.Forms.Input.Platform.iOS
 {
 	/// <summary>

@@ -25,7 +25,7 @@ namespace Obbemex.Forms.Input.Platform.iOS
         public override void Rendered(Obbemex.iOS.Input.ObbemexMaskedTextField sender)
         {
             LicenseChecker.GetInstance();
-            LicenseManager.Validate();
+            Obbemex.Forms.Core.LicenseManager.Validate();
         }
         public override void TextChanged(Obbemex.iOS.Input.ObbemexMaskedTextField sender, string oldText, string newText)
         {
