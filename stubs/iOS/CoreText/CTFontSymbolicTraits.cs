@@ -9,5 +9,7 @@ namespace CoreText
 		None = 0,
 		Italic = 1 << 0,
 		Bold = 1 << 1,
+		TraitItalic = Italic,
+		TraitBold = Bold,
 	}
 }
