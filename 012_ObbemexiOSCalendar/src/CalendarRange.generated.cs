@@ -23,6 +23,18 @@ namespace Obbemex.iOS.Calendar {
 
 		public override System.IntPtr ClassHandle { get { return class_ptr; } }
 
+		// -(void)addExcludedDates:(id _Nonnull)date;
+		[Export("addExcludedDates:")]
+		public virtual void AddExcludedDates(NSDate date) {
+			if (date == null)
+				throw new ArgumentNullException ("date");
+			if (IsDirectBinding) {
+				Messaging.void_objc_msgSend_IntPtr (this.Handle, Selector.GetHandle ("addExcludedDates:"), date.Handle);
+			} else {
+				Messaging.void_objc_msgSendSuper_IntPtr (this.SuperHandle, Selector.GetHandle ("addExcludedDates:"), date.Handle);
+			}
+		}
+
 		// @property (nonatomic, strong) NSDate * _Nonnull endDate;
 		public virtual NSDate EndDate {
 			[Export("endDate", ArgumentSemantic.Strong)]

@@ -35,5 +35,27 @@ namespace Obbemex.iOS.Calendar {
 		}
 
 		public override System.IntPtr ClassHandle { get { return class_ptr; } }
+
+		// @property (strong, nonatomic) UIView * _Nonnull customView;
+		public virtual UIView CustomView {
+			[Export("customView", ArgumentSemantic.Strong)]
+			get {
+				if (IsDirectBinding) {
+					return Runtime.GetNSObject<UIView> (Messaging.IntPtr_objc_msgSend (this.Handle, Selector.GetHandle ("customView")));
+				} else {
+					return Runtime.GetNSObject<UIView> (Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("customView")));
+				}
+			}
+			[Export("setCustomView:", ArgumentSemantic.Strong)]
+			set {
+				if (value == null)
+					throw new ArgumentNullException ("value");
+				if (IsDirectBinding) {
+					Messaging.void_objc_msgSend_IntPtr (this.Handle, Selector.GetHandle ("setCustomView:"), value.Handle);
+				} else {
+					Messaging.void_objc_msgSendSuper_IntPtr (this.SuperHandle, Selector.GetHandle ("setCustomView:"), value.Handle);
+				}
+			}
+		}
 	}
 }

@@ -7,6 +7,7 @@ using Obbemex.Forms.Calendar.Platform.iOS;
 using Obbemex.Forms.Calendar.Platform.iOS.Extensions;
 
 using Obbemex.Forms.Core;
+using Obbemex.Forms.Core.Platform.iOS;
 
 using Obbemex.iOS.Calendar;
 using Obbemex.iOS.Core;
@@ -23,6 +24,7 @@ using Xamarin.Forms.Platform.iOS;
 using DateExtensions = Xamarin.Forms.Platform.iOS.DateExtensions;
 using Font = Xamarin.Forms.Font;
 
+[assembly: ExportRenderer(typeof(Obbemex.Forms.Calendar.ObbemexCalendar), typeof(Obbemex.Forms.Calendar.Platform.iOS.CalendarRenderer))]
 namespace Obbemex.Forms.Calendar.Platform.iOS
 {
     /// <summary>

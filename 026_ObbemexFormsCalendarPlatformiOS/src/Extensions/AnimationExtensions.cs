@@ -17,15 +17,15 @@ namespace Obbemex.Forms.Calendar.Platform.iOS.Extensions
         /// </summary>
         public static ObbemexCalendarViewAnimationMode ToNative(this CalendarViewModeAnimationMode mode)
         {
-            // Fade is the fallback for any shared mode other than Fade or Flip.
-            var result = ObbemexCalendarViewAnimationMode.Fade;
+            // Zoom is the fallback for any shared mode other than Zoom or ZoomOutIn.
+            var result = ObbemexCalendarViewAnimationMode.Zoom;
             switch (mode)
             {
-                case CalendarViewModeAnimationMode.Fade:
-                    result = ObbemexCalendarViewAnimationMode.Fade;
+                case CalendarViewModeAnimationMode.Zoom:
+                    result = ObbemexCalendarViewAnimationMode.Zoom;
                     break;
-                case CalendarViewModeAnimationMode.Flip:
-                    result = ObbemexCalendarViewAnimationMode.Flip;
+                case CalendarViewModeAnimationMode.ZoomOutIn:
+                    result = ObbemexCalendarViewAnimationMode.ZoomOutIn;
                     break;
             }
             return result;

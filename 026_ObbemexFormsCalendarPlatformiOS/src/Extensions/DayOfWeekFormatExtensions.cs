@@ -11,20 +11,20 @@ namespace Obbemex.Forms.Calendar.Platform.iOS.Extensions
         public static ObbemexDayOfWeekFormat ToNative(this string dayOfWeekformat)
         {
             // Default used when no case below matches.
-            ObbemexDayOfWeekFormat retVal = ObbemexDayOfWeekFormat.ObbemexDayOfWeekFormatThreeChars;
+            ObbemexDayOfWeekFormat retVal = ObbemexDayOfWeekFormat.DDD;
 
             switch(dayOfWeekformat)
             {
                 case "d":
-                    retVal = ObbemexDayOfWeekFormat.ObbemexDayOfWeekFormatOneChars;
+                    retVal = ObbemexDayOfWeekFormat.D;
                     break;
 
                 case "ddd":
-                    retVal = ObbemexDayOfWeekFormat.ObbemexDayOfWeekFormatThreeChars;
+                    retVal = ObbemexDayOfWeekFormat.DDD;
                     break;
 
                 case "dddd":
-                    retVal = ObbemexDayOfWeekFormat.ObbemexDayOfWeekFormatFull;
+                    retVal = ObbemexDayOfWeekFormat.DDDD;
                     break;
             }
 

@@ -15,22 +15,22 @@ namespace Obbemex.Forms.Calendar.Platform.iOS.Extensions
         /// <param name="viewMode">View mode</param>
         public static ObbemexCalendarViewMode ToNative(this CalendarViewMode viewMode)
         {
-            // Days is the fallback: any value not listed below maps to the native Days mode
+            // Month is the fallback: any value not listed below maps to the native Month mode
             // instead of throwing.
-            var result = ObbemexCalendarViewMode.Days;
+            var result = ObbemexCalendarViewMode.Month;
 
             // Each shared mode maps to the native mode of the same name, so this and FromNative
-            // are inverses for Days, Months and Years.
+            // are inverses for Month, Year and Decade.
             switch (viewMode)
             {
-                case CalendarViewMode.Days:
-                    result = ObbemexCalendarViewMode.Days;
+                case CalendarViewMode.Month:
+                    result = ObbemexCalendarViewMode.Month;
                     break;
-                case CalendarViewMode.Months:
-                    result = ObbemexCalendarViewMode.Months;
+                case CalendarViewMode.Year:
+                    result = ObbemexCalendarViewMode.Year;
                     break;
-                case CalendarViewMode.Years:
-                    result = ObbemexCalendarViewMode.Years;
+                case CalendarViewMode.Decade:
+                    result = ObbemexCalendarViewMode.Decade;
                     break;
             }
 
@@ -42,22 +42,22 @@ namespace Obbemex.Forms.Calendar.Platform.iOS.Extensions
         /// <param name="viewMode">View mode</param>
         public static CalendarViewMode FromNative(this ObbemexCalendarViewMode viewMode)
         {
-            // Mirror of ToNative. An unlisted native value falls back to Days, so a round trip of
-            // an unknown mode comes back as Days.
-            var result = CalendarViewMode.Days;
+            // Mirror of ToNative. An unlisted native value falls back to Month, so a round trip of
+            // an unknown mode comes back as Month.
+            var result = CalendarViewMode.Month;
 
             // Used when the native calendar reports its mode back to the shared model, for example
             // in ViewModeChanged and HandleHeaderLoading.
             switch (viewMode)
             {
-                case ObbemexCalendarViewMode.Days:
-                    result = CalendarViewMode.Days;
+                case ObbemexCalendarViewMode.Month:
+                    result = CalendarViewMode.Month;
                     break;
-                case ObbemexCalendarViewMode.Months:
-                    result = CalendarViewMode.Months;
+                case ObbemexCalendarViewMode.Year:
+                    result = CalendarViewMode.Year;
                     break;
-                case ObbemexCalendarViewMode.Years:
-                    result = CalendarViewMode.Years;
+                case ObbemexCalendarViewMode.Decade:
+                    result = CalendarViewMode.Decade;
                     break;
             }
 

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 namespace CoreGraphics
 {
 	[StructLayout (LayoutKind.Sequential)]
-	public struct CGSize
+	public partial struct CGSize
 	{
 		public nfloat Width;
 		public nfloat Height;

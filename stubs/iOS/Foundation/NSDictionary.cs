@@ -6,7 +6,7 @@ namespace Foundation
 	{
 	}
 
-	public class NSMutableDictionary : NSDictionary
+	public partial class NSMutableDictionary : NSDictionary
 	{
 	}
 }

@@ -3,7 +3,7 @@ using System;
 
 namespace UIKit
 {
-	public class UILabel : UIView
+	public partial class UILabel : UIView
 	{
 		protected internal UILabel (IntPtr handle) : base (handle)
 		{

@@ -8,6 +8,7 @@ using UIKit;
 using Xamarin.Forms;
 using Obbemex.iOS.Gauge;
 
+[assembly: ExportRenderer(typeof(Obbemex.Forms.Gauge.ObbemexBulletGraph), typeof(Obbemex.Forms.Gauge.Platform.iOS.BulletGraphRenderer))]
 namespace Obbemex.Forms.Gauge.Platform.iOS
 {
     /// <summary>
@@ -83,10 +84,10 @@ namespace Obbemex.Forms.Gauge.Platform.iOS
         private void LoadAnimation_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
             // The sender is the shared animation object the handler was attached to.
-            Forms.Core.ObbemexAnimation animation = (Forms.Core.ObbemexAnimation)sender;
+            Obbemex.Forms.Core.ObbemexAnimation animation = (Obbemex.Forms.Core.ObbemexAnimation)sender;
             Obbemex.iOS.Core.ObbemexAnimation nativeAnimation = gauge.LoadAnimation;
 
-            AnimationExtensions.NativeAnimationPropertyChanged(
+            Extensions.AnimationExtensions.NativeAnimationPropertyChanged(
                 nativeAnimation,
                 animation,
                 e.PropertyName);
@@ -94,10 +95,10 @@ namespace Obbemex.Forms.Gauge.Platform.iOS
 
         void UpdateAnimation_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
-            Forms.Core.ObbemexAnimation animation = (Forms.Core.ObbemexAnimation)sender;
+            Obbemex.Forms.Core.ObbemexAnimation animation = (Obbemex.Forms.Core.ObbemexAnimation)sender;
             Obbemex.iOS.Core.ObbemexAnimation nativeAnimation = gauge.UpdateAnimation;
 
-            AnimationExtensions.NativeAnimationPropertyChanged(
+            Extensions.AnimationExtensions.NativeAnimationPropertyChanged(
                 nativeAnimation,
                 animation,
                 e.PropertyName);
@@ -121,7 +122,7 @@ namespace Obbemex.Forms.Gauge.Platform.iOS
             {
                 // Property name strings must match those raised by the shared control; an
                 // unmatched name is silently ignored.
-                case "ValueFontColor":
+                case "ValueTextColor":
                     {
                         this.gauge.ValueFontColor = (model.ValueTextColor == Color.Default) ?
                                        BULLET_VALUE_FONT_COLOR_DEFAULT.ToUIColor() : model.ValueTextColor.ToUIColor();

@@ -1,4 +1,4 @@
-using MonoTouch.Foundation;
+using Foundation;
 using Xamarin.Forms;
 using Obbemex.Forms.Core;
 using Obbemex.Forms.Gauge;

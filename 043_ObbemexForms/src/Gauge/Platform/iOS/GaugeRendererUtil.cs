@@ -6,10 +6,10 @@ using Obbemex.iOS.Gauge;
 using Xamarin.Forms.Platform.iOS;
 using Obbemex.Forms.Gauge.Platform.iOS.Extensions;
 using Obbemex.iOS.Core;
-using MonoTouch.CoreText;
-using MonoTouch.Foundation;
-using MonoTouch.UIKit;
-using System.Drawing;
+using CoreText;
+using Foundation;
+using UIKit;
+using CoreGraphics;
 
 namespace Obbemex.Forms.Gauge.Platform.iOS
 {
@@ -132,7 +132,7 @@ namespace Obbemex.Forms.Gauge.Platform.iOS
             if (model is ObbemexRadialGauge)
                 defaultSize = 150;
             
-            gauge.Frame = new RectangleF(0, 0, (float)defaultSize, (float)defaultSize);
+            gauge.Frame = new CGRect(0, 0, (float)defaultSize, (float)defaultSize);
 
             gauge.Format = model.Format != null ? model.Format : FORMAT_DEFAULT;
 			
@@ -260,7 +260,7 @@ namespace Obbemex.Forms.Gauge.Platform.iOS
 		{
             // A throwaway native gauge is created only to resolve the font descriptor.
             Obbemex.iOS.Gauge.ObbemexGauge gauge = new Obbemex.iOS.Gauge.ObbemexGauge();
-            MonoTouch.Foundation.NSMutableDictionary dict = new MonoTouch.Foundation.NSMutableDictionary() ;
+            NSMutableDictionary dict = new NSMutableDictionary() ;
             NSString fontNameObj = (NSString)fontfamily;
             NSMutableDictionary internalDict = new NSMutableDictionary();
             CTFontSymbolicTraits trait = 0;
@@ -320,7 +320,7 @@ namespace Obbemex.Forms.Gauge.Platform.iOS
                         defaultSize = 50;
                     if (model is ObbemexRadialGauge)
                         defaultSize = 150;
-                    gauge.Frame = new RectangleF(0, 0, (float)defaultSize, (float)defaultSize);
+                    gauge.Frame = new CGRect(0, 0, (float)defaultSize, (float)defaultSize);
                     break;
                 case "X":
                     gauge.RectGauge.Left = model.Bounds.X;
@@ -358,7 +358,7 @@ namespace Obbemex.Forms.Gauge.Platform.iOS
                 case "Max":
                     gauge.Max = model.Max;
                     break;
-                case "MaxFontColor":
+                case "MaxTextColor":
                     gauge.MaxFontColor = model.MaxTextColor != Xamarin.Forms.Color.Default ? model.MaxTextColor.ToUIColor() : (MAX_FONT_COLOR_DEFAULT);
                     break;
                 case "MaxFont":
@@ -370,7 +370,7 @@ namespace Obbemex.Forms.Gauge.Platform.iOS
                 case "Min":
                     gauge.Min = model.Min;
                     break;
-                case "MinFontColor":
+                case "MinTextColor":
                     gauge.MinFontColor = model.MinTextColor != Xamarin.Forms.Color.Default ? model.MinTextColor.ToUIColor() : (MIN_FONT_COLOR_DEFAULT);
                     break;
                 case "MinFont":
@@ -383,7 +383,7 @@ namespace Obbemex.Forms.Gauge.Platform.iOS
                 case "Origin":
                     gauge.Origin = model.Origin;
                     break;
-                case "ValueFontColor":
+                case "ValueTextColor":
                     gauge.ValueFontColor = model.ValueTextColor != Xamarin.Forms.Color.Default ? model.ValueTextColor.ToUIColor() : (VALUE_FONT_COLOR_DEFAULT);
                     break;
                 case "ValueFont":

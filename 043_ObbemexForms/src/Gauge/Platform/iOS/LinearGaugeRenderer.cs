@@ -7,6 +7,7 @@ using Obbemex.Forms.Gauge.Platform.iOS.Extensions;
 using Obbemex.Forms.Gauge;
 using Obbemex.Forms.Core.Platform.iOS;
 
+[assembly: ExportRenderer(typeof(Obbemex.Forms.Gauge.ObbemexLinearGauge), typeof(Obbemex.Forms.Gauge.Platform.iOS.LinearGaugeRenderer))]
 namespace Obbemex.Forms.Gauge.Platform.iOS
 {
     /// <summary>

@@ -16,10 +16,9 @@ namespace Obbemex.Forms.Gauge.Platform.iOS.Extensions
         public static Obbemex.iOS.Core.ObbemexAnimation ToNative(this ObbemexAnimation animation)
         {
             var nativeAnimation = new Obbemex.iOS.Core.ObbemexAnimation();
-            // The shared control uses milliseconds and the native one seconds: 1500 becomes 1.5,
-            // provided the division is not integral.
-            nativeAnimation.Duration = animation.Duration / 1000;
-            nativeAnimation.StartDelay = animation.StartDelay / 1000;
+            // The shared control uses milliseconds and the native one seconds: 1500 becomes 1.5.
+            nativeAnimation.Duration = animation.Duration / 1000.0;
+            nativeAnimation.StartDelay = animation.StartDelay / 1000.0;
             nativeAnimation.Easing = animation.Easing.ToNative();
 
             return nativeAnimation;
@@ -35,9 +34,9 @@ namespace Obbemex.Forms.Gauge.Platform.iOS.Extensions
         {
             // A null property name means every property changed, so all three are copied.
             if (propertyName == null || propertyName == "StartDelay")
-                nativeAnimation.StartDelay = animation.StartDelay / 1000;
+                nativeAnimation.StartDelay = animation.StartDelay / 1000.0;
             if (propertyName == null || propertyName == "Duration")
-                nativeAnimation.Duration = animation.Duration / 1000;
+                nativeAnimation.Duration = animation.Duration / 1000.0;
             if (propertyName == null || propertyName == "Easing")
                 nativeAnimation.Easing = animation.Easing.ToNative();
         }

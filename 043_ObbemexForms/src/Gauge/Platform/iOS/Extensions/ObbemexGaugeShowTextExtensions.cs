@@ -18,7 +18,7 @@ namespace Obbemex.Forms.Gauge.Platform.iOS.Extensions
             {
                 case GaugeShowText.All: mode = Obbemex.iOS.Gauge.ShowText.All; break;
                 case GaugeShowText.None: mode = Obbemex.iOS.Gauge.ShowText.None; break;
-                case GaugeShowText.TickLabel: mode = Obbemex.iOS.Gauge.ShowText.TickLabel; break;
+                case GaugeShowText.MinMax: mode = Obbemex.iOS.Gauge.ShowText.MinMax; break;
                 case GaugeShowText.Value: mode = Obbemex.iOS.Gauge.ShowText.Value; break;
             }
             return mode;

@@ -12,14 +12,14 @@ namespace Obbemex.Forms.Gauge.Platform.iOS.Extensions
         /// <returns>The corresponding iOS native object for the current instance.</returns>
         public static Obbemex.iOS.Gauge.GaugeDirection ToNative(this LinearGaugeDirection direction)
         {
-            // Unknown values fall back to left-to-right.
-            Obbemex.iOS.Gauge.GaugeDirection mode = Obbemex.iOS.Gauge.GaugeDirection.LeftToRight;
+            // Unknown values fall back to Right (left to right).
+            Obbemex.iOS.Gauge.GaugeDirection mode = Obbemex.iOS.Gauge.GaugeDirection.Right;
             switch (direction)
             {
-                case LinearGaugeDirection.BottomToTop: mode = Obbemex.iOS.Gauge.GaugeDirection.BottomToTop; break;
-                case LinearGaugeDirection.RightToLeft: mode = Obbemex.iOS.Gauge.GaugeDirection.RightToLeft; break;
-                case LinearGaugeDirection.LeftToRight: mode = Obbemex.iOS.Gauge.GaugeDirection.LeftToRight; break;
-                case LinearGaugeDirection.TopToBottom: mode = Obbemex.iOS.Gauge.GaugeDirection.TopToBottom; break;
+                case LinearGaugeDirection.Up: mode = Obbemex.iOS.Gauge.GaugeDirection.Up; break;
+                case LinearGaugeDirection.Left: mode = Obbemex.iOS.Gauge.GaugeDirection.Left; break;
+                case LinearGaugeDirection.Right: mode = Obbemex.iOS.Gauge.GaugeDirection.Right; break;
+                case LinearGaugeDirection.Down: mode = Obbemex.iOS.Gauge.GaugeDirection.Down; break;
             }
             return mode;
         }

@@ -1,0 +1,74 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Text.RegularExpressions;
+using Obbemex.Forms.Calendar;
+using Obbemex.Forms.Calendar.Platform.iOS;
+using Obbemex.Forms.Calendar.Platform.iOS.Extensions;
+using UIKit;
+using Xamarin.Forms;
+using Xamarin.Forms.Internals;
+using Xamarin.Forms.Platform.iOS;
+using Xunit;
+using Core = Obbemex.iOS.Core;
+using Native = Obbemex.iOS.Calendar;
+
+namespace Obbemex.iOS.Tests
+{
+	// The Forms calendar renderer's iOS part (026): its conversions and the native events it turns
+	// into the calendar's. The native calendar messages the Objective-C runtime, which is not here.
+	public class CalendarRendererTests
+	{
+		[Fact]
+		public void CalendarValuesMapToNativeOnes ()
+		{
+			Assert.Equal (Native.ObbemexCalendarViewMode.Decade, CalendarViewMode.Decade.ToNative ());
+			Assert.Equal (CalendarViewMode.Year, Native.ObbemexCalendarViewMode.Year.FromNative ());
+			Assert.Equal (Native.ObbemexCalendarViewAnimationMode.ZoomOutIn, CalendarViewModeAnimationMode.ZoomOutIn.ToNative ());
+			Assert.Equal (Native.ObbemexDayOfWeekFormat.D, "d".ToNative ());
+			Assert.Equal (Native.ObbemexDayOfWeekFormat.DDDD, "dddd".ToNative ());
+			Assert.Equal (Native.ObbemexDayOfWeekFormat.DDD, "MMM".ToNative ());
+			Assert.Equal (Native.ObbemexDayOfWeek.Sunday, DayOfWeek.Sunday.ToNative ());
+			Assert.Equal (DayOfWeek.Saturday, Native.ObbemexDayOfWeek.Saturday.FromNative ());
+			Assert.Equal (Native.ObbemexCalendarOrientation.Vertical, CalendarOrientation.Vertical.ToNative ());
+			Assert.Equal (Core.HorizontalAlignment.Right, ((LayoutAlignment?)LayoutAlignment.End).ToNative ());
+			Assert.Equal (Core.VerticalAlignment.Top, ((LayoutAlignment?)LayoutAlignment.Start).ToNative (true));
+		}
+
+		[Fact]
+		public void NativeLoadingEventsReachTheCalendar ()
+		{
+			// The delegate's native init needs the Objective-C runtime; its managed peer is made
+			// without it, holding the calendar as the renderer gives it. So is the native label.
+			var calendar = new ObbemexCalendar ();
+			var peer = (CalendarRendererDelegate)RuntimeHelpers.GetUninitializedObject (typeof (CalendarRendererDelegate));
+			typeof (CalendarRendererDelegate).GetField ("_model", BindingFlags.NonPublic | BindingFlags.Instance).SetValue (peer, calendar);
+			var date = new DateTime (2016, 5, 1, 12, 0, 0, DateTimeKind.Utc);
+			CalendarHeaderLoadingEventArgs header = null;
+			calendar.HeaderLoading += (s, e) => { header = e; e.Header = "Spring 2016"; };
+			Assert.Equal ("Spring 2016", peer.HandleHeaderLoading (null, "2016", Native.ObbemexCalendarViewMode.Year, date.ToNSDate ()));
+			Assert.Equal (date.ToLocalTime (), header.Date);
+			Assert.Equal (CalendarViewMode.Year, header.ViewMode);
+			calendar.DayOfWeekSlotLoading += (s, e) => ((CalendarDayOfWeekSlot)e.DayOfWeekSlot).DayOfWeekText = e.DayOfWeek.ToString ().Substring (0, 2);
+			var label = (UILabel)RuntimeHelpers.GetUninitializedObject (typeof (UILabel));
+			peer.DayOfWeekSlotLoading (null, Native.ObbemexDayOfWeek.Monday, false, label);
+			Assert.Equal ("Mo", label.Text);
+		}
+
+		[Fact]
+		public void RendererIsExportedForTheCalendarHavingItsProperties ()
+		{
+			Registrar.RegisterRenderers (typeof (CalendarRenderer).Assembly.GetCustomAttributes<ExportRendererAttribute> ().ToArray ());
+			Assert.Equal (typeof (CalendarRenderer), Registrar.Registered.GetHandlerType (typeof (ObbemexCalendar)));
+			var source = AppContext.BaseDirectory;
+			while (!Directory.Exists (Path.Combine (source, "026_ObbemexFormsCalendarPlatformiOS")))
+				source = Path.GetDirectoryName (source);
+			var code = File.ReadAllText (Path.Combine (source, "026_ObbemexFormsCalendarPlatformiOS/src/CalendarRenderer.cs"));
+			var names = Regex.Matches (code, "(?:ObbemexCalendar|VisualElement)\\.(\\w+)Property\\)?\\.PropertyName").Select (m => m.Groups [1].Value).Distinct ().ToList ();
+			Assert.NotEmpty (names);
+			Assert.All (names, name => Assert.NotNull (typeof (ObbemexCalendar).GetField (name + "Property", BindingFlags.Public | BindingFlags.Static | BindingFlags.FlattenHierarchy)));
+		}
+	}
+}
