@@ -19,6 +19,8 @@ using Obbemex.Forms.FlexGrid.Platform.iOS.Extensions;
 using Obbemex.iOS.Core;
 using Obbemex.iOS.FlexGrid;
 
+[assembly: ExportRenderer(typeof(Obbemex.Forms.FlexGrid.FlexGrid), typeof(Obbemex.Forms.FlexGrid.Platform.iOS.FlexGridRenderer))]
+
 namespace Obbemex.Forms.FlexGrid.Platform.iOS
 {
 	public class FlexGridRenderer : ViewRenderer<FlexGrid, Obbemex.iOS.FlexGrid.FlexGrid>, IDisposable
@@ -35,7 +37,7 @@ namespace Obbemex.Forms.FlexGrid.Platform.iOS
 		/// </summary>
 		public void SetLicenseKey()
 		{
-			Obbemex.iOS.Core.ObbemexLicenseManager.Key = Forms.Core.LicenseManager.ApplicationName + Forms.Core.LicenseManager.Key;
+			Obbemex.iOS.Core.ObbemexLicenseManager.Key = Obbemex.Forms.Core.LicenseManager.ApplicationName + Obbemex.Forms.Core.LicenseManager.Key;
 		}
 
 		UIColor BACKGROUND_COLOR = UIColor.White;
@@ -352,7 +354,7 @@ namespace Obbemex.Forms.FlexGrid.Platform.iOS
 				}
 			}
 
-			if (name == null || name == "ActualDefaultRowSize")
+			if (name == null || name == "ActualDefaultRowHeight")
 			{
 				if (!double.IsNaN(model.ActualDefaultRowHeight))
 				{

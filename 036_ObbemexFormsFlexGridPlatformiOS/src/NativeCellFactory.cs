@@ -10,11 +10,8 @@ using ObjCRuntime;
 using Obbemex.Forms.Core;
 using Xamarin.Forms.Platform.iOS;
 using Xamarin.Forms;
-using Obbemex.Iphone.Core;
 using Obbemex.Forms.FlexGrid.Platform.iOS.Extensions;
-using Obbemex.CollectionView.Model;
 using Obbemex.CollectionView;
-using Obbemex.CollectionView.Native;
 using System.Threading.Tasks;
 
 namespace Obbemex.Forms.FlexGrid.Platform.iOS
@@ -362,13 +359,13 @@ namespace Obbemex.Forms.FlexGrid.Platform.iOS
 								// but keep in mind loading change the size of the image! if it's one of not predefine..
 								// this might send the cycle back to the calling class once it's finished painting it.
 								if (content is Xamarin.Forms.Image && (content as Xamarin.Forms.Image).IsLoading) {
-									var img = content as Xamarin.Forms.Image;
+									var image = content as Xamarin.Forms.Image;
 
-									if (img.IsLoading) {
+									if (image.IsLoading) {
 										// The handler is attached to content that is created again
 										// on each uncached pass, so a new subscription is added
 										// every time.
-										img.PropertyChanged += (sender, a) => {
+										image.PropertyChanged += (sender, a) => {
 											if (a.PropertyName == Image.IsLoadingProperty.PropertyName) {
 												panel.Grid.SetNeedsDisplay ();
 											}

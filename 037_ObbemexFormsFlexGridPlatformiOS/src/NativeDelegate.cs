@@ -1,13 +1,14 @@
 using System;
 using Obbemex.iOS.FlexGrid;
-using MonoTouch.CoreGraphics;
+using CoreGraphics;
 using Obbemex.iOS.Core;
-using MonoTouch.Foundation;
+using Foundation;
 using System.Collections.Generic;
 using Obbemex.CollectionView;
 using Obbemex.Forms.Core;
 using Obbemex.Forms.FlexGrid.Platform.iOS.Extensions;
 using Xamarin.Forms;
+using ObbemexView = Obbemex.iOS.Core.ObbemexView;
 
 namespace Obbemex.Forms.FlexGrid.Platform.iOS
 {
@@ -33,7 +34,7 @@ namespace Obbemex.Forms.FlexGrid.Platform.iOS
 		public override void ResizedColumn(Obbemex.iOS.FlexGrid.FlexGrid sender, Obbemex.iOS.FlexGrid.GridColumn column) {
 			// Only absolute widths above zero are copied back; star or auto widths stay as set in
 			// the shared columns.
-			if (column.Width > 0 && column.WidthType == GridColumnWidth.Absolute) {
+			if (column.Width > 0 && column.WidthType == GridColumnWidth.Pixel) {
 				// Native and shared columns are matched by position, so both lists must stay in
 				// the same order.
 				for (int i = 0; i < sender.Columns.Count; i++) {
@@ -220,7 +221,7 @@ namespace Obbemex.Forms.FlexGrid.Platform.iOS
 			// While the flag is set, the cache dump and the shared event are queued on the main
 			// thread instead of running at once.
 			if (sortingBlockFlag) {
-				Self.BeginInvokeOnMainThread( () => {
+				BeginInvokeOnMainThread( () => {
 					(sender.CellFactory as NativeCellFactory).DumpImageCache();
 					_model.OnSelectionChanged(new GridCellRangeEventArgs(false, 
 						panel == null ? Obbemex.iOS.FlexGrid.GridCellType.None.FromNative () : panel.CellType.FromNative (),

@@ -7,7 +7,7 @@ namespace Obbemex.Forms.FlexGrid.Platform.iOS.Extensions
     {
         /// <summary>
         /// Translates the shared aggregate kind to the native aggregate used for column totals.
-        /// Each member maps to the native member of the same name.
+        /// Each member maps to the native member of the same kind (Average to Avg, Count to Cnt).
         /// </summary>
         public static ObbemexAggregate ToNative(this Obbemex.Forms.FlexGrid.GridAggregate agg)
         {
@@ -22,29 +22,29 @@ namespace Obbemex.Forms.FlexGrid.Platform.iOS.Extensions
                         agg2 = ObbemexAggregate.None;
                         break;
                     }
-                case Obbemex.Forms.FlexGrid.GridAggregate.Avg:
+                case Obbemex.Forms.FlexGrid.GridAggregate.Average:
                     {
                         agg2 = ObbemexAggregate.Avg;
                         break;
                     }
                 case Obbemex.Forms.FlexGrid.GridAggregate.Count:
                     {
-                        agg2 = ObbemexAggregate.Count;
+                        agg2 = ObbemexAggregate.Cnt;
                         break;
                     }
-                case Obbemex.Forms.FlexGrid.GridAggregate.Max:
+                case Obbemex.Forms.FlexGrid.GridAggregate.Maximum:
                     {
                         agg2 = ObbemexAggregate.Max;
                         break;
                     }
-                case Obbemex.Forms.FlexGrid.GridAggregate.Min:
+                case Obbemex.Forms.FlexGrid.GridAggregate.Minimum:
                     {
                         agg2 = ObbemexAggregate.Min;
                         break;
                     }
                 case Obbemex.Forms.FlexGrid.GridAggregate.Range:
                     {
-                        agg2 = ObbemexAggregate.Range;
+                        agg2 = ObbemexAggregate.Rng;
                         break;
                     }
                 // Std and Var are kept apart from StdPop and VarPop. Each pair maps to its own

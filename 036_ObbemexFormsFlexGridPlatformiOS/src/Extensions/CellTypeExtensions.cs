@@ -5,15 +5,14 @@ namespace Obbemex.Forms.FlexGrid.Platform.iOS.Extensions
     public static class CellTypeExtensions
     {
         /// <summary>
-        /// Converts a native panel cell type to the shared enum. The native Data type is called
-        /// Cell on the shared side.
+        /// Converts a native panel cell type to the shared enum. The native None type becomes Cell.
         /// </summary>
         public static GridCellType FromNative(this Obbemex.iOS.FlexGrid.GridCellType type)
         {
             var cellType = GridCellType.Cell;
             switch (type)
             {
-                case Obbemex.iOS.FlexGrid.GridCellType.Data:
+                case Obbemex.iOS.FlexGrid.GridCellType.Cell:
                 // Unknown native cell types are treated as ordinary data cells.
                 default:
                     {
@@ -30,9 +29,9 @@ namespace Obbemex.Forms.FlexGrid.Platform.iOS.Extensions
                         cellType = GridCellType.ColumnHeader;
                         break;
                     }
-                case Obbemex.iOS.FlexGrid.GridCellType.ColumnFooter:
+                case Obbemex.iOS.FlexGrid.GridCellType.TopLeft:
                     {
-                        cellType = GridCellType.ColumnFooter;
+                        cellType = GridCellType.TopLeft;
                         break;
                     }
             }
@@ -41,16 +40,16 @@ namespace Obbemex.Forms.FlexGrid.Platform.iOS.Extensions
         }
 
         /// <summary>
-        /// Inverse of FromNative. Cell maps to Data, and unknown values also map to Data.
+        /// Inverse of FromNative. Unknown values map to Cell.
         /// </summary>
         public static Obbemex.iOS.FlexGrid.GridCellType ToNative(this Obbemex.Forms.FlexGrid.GridCellType type)
         {
-            var cellType = Obbemex.iOS.FlexGrid.GridCellType.Data;
+            var cellType = Obbemex.iOS.FlexGrid.GridCellType.Cell;
             switch (type)
             {
                 case Obbemex.Forms.FlexGrid.GridCellType.Cell:
                     {
-                        cellType = Obbemex.iOS.FlexGrid.GridCellType.Data;
+                        cellType = Obbemex.iOS.FlexGrid.GridCellType.Cell;
                         break;
                     }
                 case Obbemex.Forms.FlexGrid.GridCellType.RowHeader:
@@ -63,14 +62,14 @@ namespace Obbemex.Forms.FlexGrid.Platform.iOS.Extensions
                         cellType = Obbemex.iOS.FlexGrid.GridCellType.ColumnHeader;
                         break;
                     }
-                case Obbemex.Forms.FlexGrid.GridCellType.ColumnFooter:
+                case Obbemex.Forms.FlexGrid.GridCellType.TopLeft:
                     {
-                        cellType = Obbemex.iOS.FlexGrid.GridCellType.ColumnFooter;
+                        cellType = Obbemex.iOS.FlexGrid.GridCellType.TopLeft;
                         break;
                     }
                 default:
                     {
-                        cellType = Obbemex.iOS.FlexGrid.GridCellType.Data;
+                        cellType = Obbemex.iOS.FlexGrid.GridCellType.Cell;
                         break;
                     }
             }

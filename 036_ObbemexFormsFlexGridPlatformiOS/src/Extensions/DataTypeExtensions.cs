@@ -24,11 +24,11 @@ namespace Obbemex.Forms.FlexGrid.Platform.iOS.Extensions
                 }
                 else if (typeof(double) == type || typeof(float) == type || typeof(decimal) == type)
                 {
-                    result = ObbemexDataType.Double;
+                    result = ObbemexDataType.Number;
                 }
                 else if (typeof(long) == type || typeof(int) == type || typeof(byte) == type || typeof(short) == type)
                 {
-                    result = ObbemexDataType.Double;
+                    result = ObbemexDataType.Number;
                 }
                 else if (typeof(string) == type)
                 {

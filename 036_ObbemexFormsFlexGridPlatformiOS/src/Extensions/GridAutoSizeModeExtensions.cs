@@ -18,19 +18,19 @@ namespace Obbemex.Forms.FlexGrid.Platform.iOS.Extensions
                         autoSizeMode = Obbemex.Forms.FlexGrid.GridAutoSizeMode.None;
                         break;
                     }
-                case Obbemex.iOS.FlexGrid.GridAutoSizeMode.Header:
+                case Obbemex.iOS.FlexGrid.GridAutoSizeMode.Headers:
                     {
-                        autoSizeMode = Obbemex.Forms.FlexGrid.GridAutoSizeMode.Header;
+                        autoSizeMode = Obbemex.Forms.FlexGrid.GridAutoSizeMode.Headers;
                         break;
                     }
-                case Obbemex.iOS.FlexGrid.GridAutoSizeMode.Content:
+                case Obbemex.iOS.FlexGrid.GridAutoSizeMode.Cells:
                     {
-                        autoSizeMode = Obbemex.Forms.FlexGrid.GridAutoSizeMode.Content;
+                        autoSizeMode = Obbemex.Forms.FlexGrid.GridAutoSizeMode.Cells;
                         break;
                     }
-                case Obbemex.iOS.FlexGrid.GridAutoSizeMode.HeaderAndContent:
+                case Obbemex.iOS.FlexGrid.GridAutoSizeMode.Both:
                     {
-                        autoSizeMode = Obbemex.Forms.FlexGrid.GridAutoSizeMode.HeaderAndContent;
+                        autoSizeMode = Obbemex.Forms.FlexGrid.GridAutoSizeMode.Both;
                         break;
                     }
             }
@@ -52,19 +52,19 @@ namespace Obbemex.Forms.FlexGrid.Platform.iOS.Extensions
                         autoSizeMode = Obbemex.iOS.FlexGrid.GridAutoSizeMode.None;
                         break;
                     }
-                case Obbemex.Forms.FlexGrid.GridAutoSizeMode.Header:
+                case Obbemex.Forms.FlexGrid.GridAutoSizeMode.Headers:
                     {
-                        autoSizeMode = Obbemex.iOS.FlexGrid.GridAutoSizeMode.Header;
+                        autoSizeMode = Obbemex.iOS.FlexGrid.GridAutoSizeMode.Headers;
                         break;
                     }
-                case Obbemex.Forms.FlexGrid.GridAutoSizeMode.Content:
+                case Obbemex.Forms.FlexGrid.GridAutoSizeMode.Cells:
                     {
-                        autoSizeMode = Obbemex.iOS.FlexGrid.GridAutoSizeMode.Content;
+                        autoSizeMode = Obbemex.iOS.FlexGrid.GridAutoSizeMode.Cells;
                         break;
                     }
-                case Obbemex.Forms.FlexGrid.GridAutoSizeMode.HeaderAndContent:
+                case Obbemex.Forms.FlexGrid.GridAutoSizeMode.Both:
                     {
-                        autoSizeMode = Obbemex.iOS.FlexGrid.GridAutoSizeMode.HeaderAndContent;
+                        autoSizeMode = Obbemex.iOS.FlexGrid.GridAutoSizeMode.Both;
                         break;
                     }
             }

@@ -15,7 +15,7 @@ namespace Obbemex.Forms.FlexGrid.Platform.iOS.Extensions
 
             if (length.IsAbsolute)
             {
-                result = GridColumnWidth.Fixed;
+                result = GridColumnWidth.Pixel;
             }
             else if (length.IsStar)
             {
@@ -35,7 +35,7 @@ namespace Obbemex.Forms.FlexGrid.Platform.iOS.Extensions
         public static GridUnitType FromNative(this GridColumnWidth length)
         {
             var result = GridUnitType.Auto;
-            if (length == GridColumnWidth.Fixed)
+            if (length == GridColumnWidth.Pixel)
             {
                 result = GridUnitType.Absolute;
             }

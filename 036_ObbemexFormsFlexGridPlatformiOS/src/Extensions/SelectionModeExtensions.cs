@@ -18,14 +18,14 @@ namespace Obbemex.Forms.FlexGrid.Platform.iOS.Extensions
                         sel = Obbemex.iOS.FlexGrid.GridSelectionMode.Cell;
                         break;
                     }
-                case Obbemex.Forms.FlexGrid.GridSelectionMode.ListBox:
+                case Obbemex.Forms.FlexGrid.GridSelectionMode.RowRange:
                     {
-                        sel = Obbemex.iOS.FlexGrid.GridSelectionMode.ListBox;
+                        sel = Obbemex.iOS.FlexGrid.GridSelectionMode.RowRange;
                         break;
                     }
-                case Obbemex.Forms.FlexGrid.GridSelectionMode.MultiRange:
+                case Obbemex.Forms.FlexGrid.GridSelectionMode.CellRange:
                     {
-                        sel = Obbemex.iOS.FlexGrid.GridSelectionMode.MultiRange;
+                        sel = Obbemex.iOS.FlexGrid.GridSelectionMode.CellRange;
                         break;
                     }
                 case Obbemex.Forms.FlexGrid.GridSelectionMode.Row:

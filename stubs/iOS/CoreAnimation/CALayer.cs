@@ -4,7 +4,7 @@ using Foundation;
 
 namespace CoreAnimation
 {
-	public class CALayer : NSObject
+	public partial class CALayer : NSObject
 	{
 	}
 }

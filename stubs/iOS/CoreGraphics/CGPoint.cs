@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 namespace CoreGraphics
 {
 	[StructLayout (LayoutKind.Sequential)]
-	public struct CGPoint
+	public partial struct CGPoint
 	{
 		public nfloat X;
 		public nfloat Y;

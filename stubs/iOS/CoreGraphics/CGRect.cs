@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 namespace CoreGraphics
 {
 	[StructLayout (LayoutKind.Sequential)]
-	public struct CGRect
+	public partial struct CGRect
 	{
 		public nfloat X;
 		public nfloat Y;

@@ -2,11 +2,11 @@
 // bindings' font descriptor calls.
 namespace Foundation
 {
-	public class NSDictionary : NSObject
+	public partial class NSDictionary : NSObject
 	{
 	}
 
-	public class NSMutableDictionary : NSDictionary
+	public partial class NSMutableDictionary : NSDictionary
 	{
 	}
 }

@@ -16,7 +16,7 @@ namespace Foundation
 		}
 	}
 
-	public class NSNumber : NSValue
+	public partial class NSNumber : NSValue
 	{
 		readonly IConvertible value;
 

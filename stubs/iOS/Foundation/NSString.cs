@@ -5,7 +5,7 @@ using ObjCRuntime;
 
 namespace Foundation
 {
-	public class NSString : NSObject
+	public partial class NSString : NSObject
 	{
 		static readonly ConcurrentDictionary<IntPtr, NSString> created = new ConcurrentDictionary<IntPtr, NSString> ();
 		readonly string value;

@@ -3,7 +3,7 @@ using Foundation;
 
 namespace UIKit
 {
-	public class UIFont : NSObject
+	public partial class UIFont : NSObject
 	{
 	}
 }

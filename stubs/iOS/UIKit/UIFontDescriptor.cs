@@ -3,7 +3,7 @@ using Foundation;
 
 namespace UIKit
 {
-	public class UIFontDescriptor : NSObject
+	public partial class UIFontDescriptor : NSObject
 	{
 	}
 }

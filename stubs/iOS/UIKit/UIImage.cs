@@ -4,7 +4,7 @@ using Foundation;
 
 namespace UIKit
 {
-	public class UIImage : NSObject
+	public partial class UIImage : NSObject
 	{
 		readonly NSData data;
 		readonly nfloat scale;
