@@ -1,5 +1,6 @@
 // Stands in for the iOS host: UIKit's UIScreen. The main screen is a phone's portrait screen of
-// 375 by 667 points.
+// 375 by 667 points, at two
+// pixels to the point.
 using CoreGraphics;
 using Foundation;
 
@@ -19,5 +20,9 @@ namespace UIKit
 		}
 
 		public virtual CGRect Bounds { get; private set; }
+
+		public virtual nfloat Scale {
+			get { return 2; }
+		}
 	}
 }
