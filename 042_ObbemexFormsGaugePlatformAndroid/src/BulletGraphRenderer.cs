@@ -10,6 +10,8 @@ using Obbemex.Forms.Gauge.Platform.Android;
 using Obbemex.Forms.Gauge.Platform.Android.Extensions;
 using Xamarin.Forms;
 
+[assembly: ExportRenderer (typeof (Obbemex.Forms.Gauge.ObbemexBulletGraph), typeof (Obbemex.Forms.Gauge.Platform.Android.BulletGraphRenderer))]
+
 namespace Obbemex.Forms.Gauge.Platform.Android
 {
 	/// <summary>
@@ -96,7 +98,7 @@ namespace Obbemex.Forms.Gauge.Platform.Android
 			// A failed license validation in the tap path is not caught, unlike in
 			// GaugeRendererUtil.OnElementChanged.
 			LicenseChecker.GetInstance ();
-			LicenseManager.Validate ();
+			Obbemex.Forms.Core.LicenseManager.Validate ();
 			((ObbemexView)Element).InvokeTappedEvent (new Point (point.X, point.Y));
 		}
 

@@ -186,7 +186,7 @@ namespace Obbemex.Forms.Gauge.Platform.Android
 			// from being built.
 			try {
 				LicenseChecker.GetInstance ();
-				LicenseManager.Validate ();
+				Obbemex.Forms.Core.LicenseManager.Validate ();
 			} catch (System.Exception) {
 			}
 			

@@ -9,6 +9,8 @@ using Obbemex.Forms.Core.Platform.Android;
 using Obbemex.Forms.Gauge.Platform.Android.Extensions;
 using AndroidPoint = Android.Graphics.Point;
 
+[assembly: Xamarin.Forms.ExportRenderer (typeof (Obbemex.Forms.Gauge.ObbemexLinearGauge), typeof (Obbemex.Forms.Gauge.Platform.Android.LinearGaugeRenderer))]
+
 namespace Obbemex.Forms.Gauge.Platform.Android
 {
 	/// <summary>

@@ -9,6 +9,8 @@ using Obbemex.Forms.Core.Platform.Android;
 using Obbemex.Forms.Gauge.Platform.Android.Extensions;
 using AndroidPoint = Android.Graphics.Point;
 
+[assembly: Xamarin.Forms.ExportRenderer (typeof (Obbemex.Forms.Gauge.ObbemexRadialGauge), typeof (Obbemex.Forms.Gauge.Platform.Android.RadialGaugeRenderer))]
+
 namespace Obbemex.Forms.Gauge.Platform.Android
 {
 	/// <summary>

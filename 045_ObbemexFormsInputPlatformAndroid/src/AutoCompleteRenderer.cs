@@ -12,7 +12,13 @@ using System.ComponentModel;
 using Android.Views;
 using Android.Content.Res;
 using Com.GrapeCity.Obbemex.Core;
+using EventArgs = System.EventArgs;
+using INotifyCollectionChanged = System.Collections.Specialized.INotifyCollectionChanged;
+using NotifyCollectionChangedAction = System.Collections.Specialized.NotifyCollectionChangedAction;
+using NotifyCollectionChangedEventArgs = System.Collections.Specialized.NotifyCollectionChangedEventArgs;
 using Obbemex.Forms.Core.Platform.Android;
+
+[assembly: ExportRenderer(typeof(Obbemex.Forms.Input.ObbemexAutoComplete), typeof(Obbemex.Forms.Input.Platform.Android.AutoCompleteRenderer))]
 
 namespace Obbemex.Forms.Input.Platform.Android
 {

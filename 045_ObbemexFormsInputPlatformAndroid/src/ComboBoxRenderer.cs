@@ -15,9 +15,15 @@ using Com.GrapeCity.Obbemex.Input.Dropdown;
 using Obbemex.Forms.Core.Platform.Android;
 using Obbemex.Forms.Core.Platform.Android.Extensions;
 using Com.GrapeCity.Obbemex.Core;
+using EventArgs = System.EventArgs;
+using INotifyCollectionChanged = System.Collections.Specialized.INotifyCollectionChanged;
+using NotifyCollectionChangedAction = System.Collections.Specialized.NotifyCollectionChangedAction;
+using NotifyCollectionChangedEventArgs = System.Collections.Specialized.NotifyCollectionChangedEventArgs;
 using System.Collections.Specialized;
 using System.Collections;
 using Android.Util;
+
+[assembly: ExportRenderer(typeof(Obbemex.Forms.Input.ObbemexComboBox), typeof(Obbemex.Forms.Input.Platform.Android.ComboBoxRenderer))]
 
 namespace Obbemex.Forms.Input.Platform.Android
 {

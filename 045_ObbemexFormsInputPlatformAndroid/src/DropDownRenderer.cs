@@ -18,6 +18,8 @@ using Obbemex.Forms.Core.Platform.Android;
 using Obbemex.Forms.Core;
 using Obbemex.Forms.Input.Platform.Android.Extensions;
 
+[assembly: ExportRenderer(typeof(Obbemex.Forms.Input.ObbemexDropDown), typeof(Obbemex.Forms.Input.Platform.Android.DropDownRenderer))]
+
 namespace Obbemex.Forms.Input.Platform.Android
 {
     /// <summary>

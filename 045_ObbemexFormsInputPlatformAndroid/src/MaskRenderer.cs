@@ -19,6 +19,8 @@ using AndroidColor = Android.Graphics.Color;
 using Color = Xamarin.Forms.Color;
 
 
+[assembly: ExportRenderer(typeof(Obbemex.Forms.Input.ObbemexMaskedEntry), typeof(Obbemex.Forms.Input.Platform.Android.MaskRenderer))]
+
 namespace Obbemex.Forms.Input.Platform.Android
 {
     public class MaskRenderer : FlexViewRenderer<ObbemexMaskedEntry, EditText>

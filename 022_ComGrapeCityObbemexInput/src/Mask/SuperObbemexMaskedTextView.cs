@@ -84,7 +84,10 @@ namespace Com.GrapeCity.Obbemex.Input.Mask {
 			get {
 				if (id_isMaskFull == IntPtr.Zero)
 					id_isMaskFull = JNIEnv.GetMethodID (class_ref, "isMaskFull", "()Z");
-				return JNIEnv.CallBooleanMethod (Handle, id_isMaskFull);
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_isMaskFull);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isMaskFull", "()Z"));
 			}
 		}
 
@@ -96,7 +99,12 @@ namespace Com.GrapeCity.Obbemex.Input.Mask {
 			get {
 				if (id_getMask == IntPtr.Zero)
 					id_getMask = JNIEnv.GetMethodID (class_ref, "getMask", "()Ljava/lang/String;");
-				return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getMask), JniHandleOwnership.TransferLocalRef);
+				IntPtr __ret;
+				if (GetType () == ThresholdType)
+					__ret = JNIEnv.CallObjectMethod (Handle, id_getMask);
+				else
+					__ret = JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMask", "()Ljava/lang/String;"));
+				return JNIEnv.GetString (__ret, JniHandleOwnership.TransferLocalRef);
 			}
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.input.mask']/class[@name='ObbemexMaskedTextView']/method[@name='setMask' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 			[Register ("setMask", "(Ljava/lang/String;)V", "")]
@@ -107,7 +115,10 @@ namespace Com.GrapeCity.Obbemex.Input.Mask {
 				try {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (native_value);
-					JNIEnv.CallVoidMethod (Handle, id_setMask_Ljava_lang_String_, __args);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setMask_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMask", "(Ljava/lang/String;)V"), __args);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -122,7 +133,12 @@ namespace Com.GrapeCity.Obbemex.Input.Mask {
 			get {
 				if (id_getPlaceHolder == IntPtr.Zero)
 					id_getPlaceHolder = JNIEnv.GetMethodID (class_ref, "getPlaceHolder", "()Ljava/lang/String;");
-				return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getPlaceHolder), JniHandleOwnership.TransferLocalRef);
+				IntPtr __ret;
+				if (GetType () == ThresholdType)
+					__ret = JNIEnv.CallObjectMethod (Handle, id_getPlaceHolder);
+				else
+					__ret = JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPlaceHolder", "()Ljava/lang/String;"));
+				return JNIEnv.GetString (__ret, JniHandleOwnership.TransferLocalRef);
 			}
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.input.mask']/class[@name='ObbemexMaskedTextView']/method[@name='setPlaceHolder' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 			[Register ("setPlaceHolder", "(Ljava/lang/String;)V", "")]
@@ -133,7 +149,10 @@ namespace Com.GrapeCity.Obbemex.Input.Mask {
 				try {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (native_value);
-					JNIEnv.CallVoidMethod (Handle, id_setPlaceHolder_Ljava_lang_String_, __args);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setPlaceHolder_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPlaceHolder", "(Ljava/lang/String;)V"), __args);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -148,7 +167,12 @@ namespace Com.GrapeCity.Obbemex.Input.Mask {
 			get {
 				if (id_getPromptChar == IntPtr.Zero)
 					id_getPromptChar = JNIEnv.GetMethodID (class_ref, "getPromptChar", "()Ljava/lang/String;");
-				return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getPromptChar), JniHandleOwnership.TransferLocalRef);
+				IntPtr __ret;
+				if (GetType () == ThresholdType)
+					__ret = JNIEnv.CallObjectMethod (Handle, id_getPromptChar);
+				else
+					__ret = JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPromptChar", "()Ljava/lang/String;"));
+				return JNIEnv.GetString (__ret, JniHandleOwnership.TransferLocalRef);
 			}
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.input.mask']/class[@name='ObbemexMaskedTextView']/method[@name='setPromptChar' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 			[Register ("setPromptChar", "(Ljava/lang/String;)V", "")]
@@ -159,7 +183,10 @@ namespace Com.GrapeCity.Obbemex.Input.Mask {
 				try {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (native_value);
-					JNIEnv.CallVoidMethod (Handle, id_setPromptChar_Ljava_lang_String_, __args);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setPromptChar_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPromptChar", "(Ljava/lang/String;)V"), __args);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -174,7 +201,12 @@ namespace Com.GrapeCity.Obbemex.Input.Mask {
 			get {
 				if (id_getValue == IntPtr.Zero)
 					id_getValue = JNIEnv.GetMethodID (class_ref, "getValue", "()Ljava/lang/String;");
-				return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getValue), JniHandleOwnership.TransferLocalRef);
+				IntPtr __ret;
+				if (GetType () == ThresholdType)
+					__ret = JNIEnv.CallObjectMethod (Handle, id_getValue);
+				else
+					__ret = JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getValue", "()Ljava/lang/String;"));
+				return JNIEnv.GetString (__ret, JniHandleOwnership.TransferLocalRef);
 			}
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.input.mask']/class[@name='ObbemexMaskedTextView']/method[@name='setValue' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 			[Register ("setValue", "(Ljava/lang/String;)V", "")]
@@ -185,7 +217,10 @@ namespace Com.GrapeCity.Obbemex.Input.Mask {
 				try {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (native_value);
-					JNIEnv.CallVoidMethod (Handle, id_setValue_Ljava_lang_String_, __args);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setValue_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setValue", "(Ljava/lang/String;)V"), __args);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}

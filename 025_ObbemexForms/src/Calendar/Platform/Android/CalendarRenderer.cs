@@ -22,6 +22,8 @@ using Color = Xamarin.Forms.Color;
 using ObbemexAnimation = Obbemex.Forms.Core.ObbemexAnimation;
 using Com.GrapeCity.Obbemex.Core;
 
+[assembly: ExportRenderer(typeof(Obbemex.Forms.Calendar.ObbemexCalendar), typeof(Obbemex.Forms.Calendar.Platform.Android.CalendarRenderer))]
+
 namespace Obbemex.Forms.Calendar.Platform.Android
 {
     public class CalendarRenderer : FlexViewRenderer<ObbemexCalendar, FrameLayout>
