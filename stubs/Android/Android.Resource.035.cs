@@ -1,4 +1,4 @@
-// Stands in for the Android host: the system attribute ids the FlexGrid renderer resolves in the theme.
+// Stands in for the Android host: the system attribute id the FlexGrid renderer resolves in the theme for its selection colour.
 using System;
 
 namespace Android
@@ -7,7 +7,6 @@ namespace Android
 	{
 		public sealed partial class Attribute
 		{
-			public const int TextColorPrimary = 16842806;
 			public const int ColorActivatedHighlight = 16843664;
 		}
 	}

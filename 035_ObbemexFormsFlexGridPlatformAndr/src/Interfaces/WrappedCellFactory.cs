@@ -562,7 +562,7 @@ namespace Obbemex.Forms.FlexGrid.Platform.Android.Interfaces
 							if (labelCache == null) {
 								labelCache = new LabelPropertyCache ();
 							}
-							labelCache.Typeface = FontExtensions.GetTypeface ((xamarinView as Label).FontFamily, (xamarinView as Label).FontAttributes);
+							labelCache.Typeface = Obbemex.Forms.Core.Platform.Android.Extensions.FontExtensions.GetTypeface ((xamarinView as Label).FontFamily, (xamarinView as Label).FontAttributes);
 							renderEngine.Typeface = labelCache.Typeface;
 						} else {
 							// This branch always creates a cache, so labelCache is never null past
@@ -571,7 +571,7 @@ namespace Obbemex.Forms.FlexGrid.Platform.Android.Interfaces
 							if (labelCache == null) {
 								labelCache = new LabelPropertyCache ();
 							}
-							labelCache.Typeface = FontExtensions.GetTypeface (renderEngine.Typeface, (xamarinView as Label).FontAttributes);
+							labelCache.Typeface = Obbemex.Forms.Core.Platform.Android.Extensions.FontExtensions.GetTypeface (renderEngine.Typeface, (xamarinView as Label).FontAttributes);
 							renderEngine.Typeface = labelCache.Typeface;
 						}
 

@@ -1,4 +1,4 @@
-// Stands in for the Android host: what the FlexGrid renderer calls of android.view.View (key listener, touch event, enabled, background, layout, measure, focus, invalidation) and of margin layout params.
+// Stands in for the Android host: what the FlexGrid renderer calls of android.view.View (key listener, touch event, measure, focus, invalidation) and of margin layout params.
 using System;
 using Android.Runtime;
 
@@ -33,38 +33,14 @@ namespace Android.Views
 
 		public event EventHandler<TouchEventArgs> Touch;
 
-		public bool Enabled {
-			get { lock (Instance.Values) return !Instance.Values.TryGetValue ("enabled", out var value) || (bool) value; }
-			set { Store ("enabled", value); }
-		}
-
-		public virtual void SetBackgroundColor (Android.Graphics.Color color)
-		{
-			Store ("backgroundColor", color.ToArgb ());
-		}
-
-		/// <summary>Places the view in its parent: its size becomes right - left by bottom - top.</summary>
-		public void Layout (int l, int t, int r, int b)
-		{
-			Store ("left", l);
-			Store ("top", t);
-			Store ("width", r - l);
-			Store ("height", b - t);
-		}
-
 		/// <summary>
-		/// The stand-in measures nothing natively: a view takes the exact size its layout params
+		/// The stand-in measures nothing natively: a view takes the exact height its layout params
 		/// give, else none.
 		/// </summary>
 		public void Measure (int widthMeasureSpec, int heightMeasureSpec)
 		{
 			var layoutParams = LayoutParameters;
-			Store ("measuredWidth", layoutParams != null && layoutParams.Width > 0 ? layoutParams.Width : 0);
 			Store ("measuredHeight", layoutParams != null && layoutParams.Height > 0 ? layoutParams.Height : 0);
-		}
-
-		public int MeasuredWidth {
-			get { return StoredInt ("measuredWidth"); }
 		}
 
 		public int MeasuredHeight {
