@@ -1811,5 +1811,65 @@ namespace Com.GrapeCity.Obbemex.ChartCore
 			else
 				return global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "toBitmap", "()Landroid/graphics/Bitmap;")), JniHandleOwnership.TransferLocalRef);
 		}
+
+		static Delegate cb_getPlotMargin;
+#pragma warning disable 0169
+		static Delegate GetGetPlotMarginHandler ()
+		{
+			if (cb_getPlotMargin == null)
+				cb_getPlotMargin = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetPlotMargin);
+			return cb_getPlotMargin;
+		}
+
+		static IntPtr n_GetPlotMargin (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.GrapeCity.Obbemex.ChartCore.BaseChart __this = global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.ChartCore.BaseChart> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.PlotMargin);
+		}
+#pragma warning restore 0169
+
+		static Delegate cb_setPlotMargin_Lcom_grapecity_obbemex_core_MarginF_;
+#pragma warning disable 0169
+		static Delegate GetSetPlotMargin_Lcom_grapecity_obbemex_core_MarginF_Handler ()
+		{
+			if (cb_setPlotMargin_Lcom_grapecity_obbemex_core_MarginF_ == null)
+				cb_setPlotMargin_Lcom_grapecity_obbemex_core_MarginF_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetPlotMargin_Lcom_grapecity_obbemex_core_MarginF_);
+			return cb_setPlotMargin_Lcom_grapecity_obbemex_core_MarginF_;
+		}
+
+		static void n_SetPlotMargin_Lcom_grapecity_obbemex_core_MarginF_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.GrapeCity.Obbemex.ChartCore.BaseChart __this = global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.ChartCore.BaseChart> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.GrapeCity.Obbemex.Core.MarginF p0 = global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.Core.MarginF> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.PlotMargin = p0;
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_getPlotMargin;
+		static IntPtr id_setPlotMargin_Lcom_grapecity_obbemex_core_MarginF_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.chartcore']/class[@name='BaseChart']/method[@name='getPlotMargin' and count(parameter)=0]"
+		public virtual unsafe global::Com.GrapeCity.Obbemex.Core.MarginF PlotMargin {
+			[Register ("getPlotMargin", "()Lcom/grapecity/obbemex/core/MarginF;", "GetGetPlotMarginHandler")]
+			get {
+				if (id_getPlotMargin == IntPtr.Zero)
+					id_getPlotMargin = JNIEnv.GetMethodID (class_ref, "getPlotMargin", "()Lcom/grapecity/obbemex/core/MarginF;");
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.Core.MarginF> (JNIEnv.CallObjectMethod (Handle, id_getPlotMargin), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.Core.MarginF> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPlotMargin", "()Lcom/grapecity/obbemex/core/MarginF;")), JniHandleOwnership.TransferLocalRef);
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.chartcore']/class[@name='BaseChart']/method[@name='setPlotMargin' and count(parameter)=1 and parameter[1][@type='com.grapecity.obbemex.core.MarginF']]"
+			[Register ("setPlotMargin", "(Lcom/grapecity/obbemex/core/MarginF;)V", "GetSetPlotMargin_Lcom_grapecity_obbemex_core_MarginF_Handler")]
+			set {
+				if (id_setPlotMargin_Lcom_grapecity_obbemex_core_MarginF_ == IntPtr.Zero)
+					id_setPlotMargin_Lcom_grapecity_obbemex_core_MarginF_ = JNIEnv.GetMethodID (class_ref, "setPlotMargin", "(Lcom/grapecity/obbemex/core/MarginF;)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (value);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setPlotMargin_Lcom_grapecity_obbemex_core_MarginF_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPlotMargin", "(Lcom/grapecity/obbemex/core/MarginF;)V"), __args);
+			}
+		}
 	}
 }

@@ -24,5 +24,26 @@ namespace Com.GrapeCity.Obbemex.FlexChart {
 
 		protected ChartMarkerPositionChangedEventArgs (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
+		static IntPtr points_jfieldId;
+
+		[Register ("points")]
+		public global::System.Collections.Generic.IList<global::Com.GrapeCity.Obbemex.FlexChart.SuperChartDataPoint> Points {
+			get {
+				if (points_jfieldId == IntPtr.Zero)
+					points_jfieldId = JNIEnv.GetFieldID (class_ref, "points", "Ljava/util/List;");
+				IntPtr __v = JNIEnv.GetObjectField (Handle, points_jfieldId);
+				return global::Android.Runtime.JavaList<global::Com.GrapeCity.Obbemex.FlexChart.SuperChartDataPoint>.FromJniHandle (__v, JniHandleOwnership.TransferLocalRef);
+			}
+			set {
+				if (points_jfieldId == IntPtr.Zero)
+					points_jfieldId = JNIEnv.GetFieldID (class_ref, "points", "Ljava/util/List;");
+				IntPtr native_value = global::Android.Runtime.JavaList<global::Com.GrapeCity.Obbemex.FlexChart.SuperChartDataPoint>.ToLocalJniHandle (value);
+				try {
+					JNIEnv.SetField (Handle, points_jfieldId, native_value);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
+		}
 	}
 }

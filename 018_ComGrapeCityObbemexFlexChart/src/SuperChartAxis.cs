@@ -1664,5 +1664,35 @@ namespace Com.GrapeCity.Obbemex.FlexChart {
 					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMajorTickOverlap", "(Lcom/grapecity/obbemex/flexchart/TickMarkType;)V"), __args);
 			}
 		}
+
+		static Delegate cb_getLabelLoading;
+#pragma warning disable 0169
+		static Delegate GetGetLabelLoadingHandler ()
+		{
+			if (cb_getLabelLoading == null)
+				cb_getLabelLoading = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetLabelLoading);
+			return cb_getLabelLoading;
+		}
+
+		static IntPtr n_GetLabelLoading (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis __this = global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.FlexChart.SuperChartAxis> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.LabelLoading);
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_getLabelLoading;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.grapecity.obbemex.flexchart']/class[@name='ChartAxis']/method[@name='getLabelLoading' and count(parameter)=0]"
+		public virtual unsafe global::Com.GrapeCity.Obbemex.Core.Event LabelLoading {
+			[Register ("getLabelLoading", "()Lcom/grapecity/obbemex/core/Event;", "GetGetLabelLoadingHandler")]
+			get {
+				if (id_getLabelLoading == IntPtr.Zero)
+					id_getLabelLoading = JNIEnv.GetMethodID (class_ref, "getLabelLoading", "()Lcom/grapecity/obbemex/core/Event;");
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.Core.Event> (JNIEnv.CallObjectMethod (Handle, id_getLabelLoading), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.GrapeCity.Obbemex.Core.Event> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLabelLoading", "()Lcom/grapecity/obbemex/core/Event;")), JniHandleOwnership.TransferLocalRef);
+			}
+		}
 	}
 }

@@ -47,5 +47,20 @@ namespace Com.GrapeCity.Obbemex.FlexPie {
 			}
 		}
 
+		static IntPtr index_jfieldId;
+
+		[Register ("index")]
+		public int Index {
+			get {
+				if (index_jfieldId == IntPtr.Zero)
+					index_jfieldId = JNIEnv.GetFieldID (class_ref, "index", "I");
+				return JNIEnv.GetIntField (Handle, index_jfieldId);
+			}
+			set {
+				if (index_jfieldId == IntPtr.Zero)
+					index_jfieldId = JNIEnv.GetFieldID (class_ref, "index", "I");
+				JNIEnv.SetField (Handle, index_jfieldId, value);
+			}
+		}
 	}
 }

@@ -25,6 +25,10 @@ using Com.GrapeCity.Obbemex.FlexChart;
 
 using JavaChartDataPoint = Com.GrapeCity.Obbemex.FlexChart.ChartDataPoint;
 using JavaColor = Android.Graphics.Color;
+using EventArgs = System.EventArgs;
+using NotifyCollectionChangedEventArgs = System.Collections.Specialized.NotifyCollectionChangedEventArgs;
+using NotifyCollectionChangedAction = System.Collections.Specialized.NotifyCollectionChangedAction;
+using INotifyCollectionChanged = System.Collections.Specialized.INotifyCollectionChanged;
 
 using Android.Views;
 

@@ -25,6 +25,10 @@ using Com.GrapeCity.Obbemex.Core;
 using Com.GrapeCity.Obbemex.Core.View;
 using Com.GrapeCity.Obbemex.ChartCore;
 using Com.GrapeCity.Obbemex.FlexPie;
+using EventArgs = System.EventArgs;
+using NotifyCollectionChangedEventArgs = System.Collections.Specialized.NotifyCollectionChangedEventArgs;
+using NotifyCollectionChangedAction = System.Collections.Specialized.NotifyCollectionChangedAction;
+using INotifyCollectionChanged = System.Collections.Specialized.INotifyCollectionChanged;
 
 namespace Obbemex.Forms.FlexPie.Platform.Android
 {

@@ -1,5 +1,3 @@
-using Obbemex.Forms.Chart.Platform.Android.Extensions;
-using C1.GrapeCity.Forms.Chart;
 using Obbemex.Forms.FlexChart.Platform.Android.Extensions;
 
 namespace Obbemex.Forms.FlexChart.Platform.Android.Extensions

@@ -1,4 +1,3 @@
-using C1.GrapeCity.Forms.Chart;
 
 namespace Obbemex.Forms.FlexChart.Platform.Android.Extensions
 {

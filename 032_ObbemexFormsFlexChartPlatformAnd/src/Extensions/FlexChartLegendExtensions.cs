@@ -6,7 +6,6 @@ using Com.GrapeCity.Obbemex.FlexChart;
 using Obbemex.Forms.Core.Platform.Android;
 using Obbemex.Forms.Core.Platform.Android.Extensions;
 using Obbemex.Forms.FlexChart;
-using Obbemex.Forms.FlexChart.Extensions;
 
 namespace Obbemex.Forms.FlexChart.Platform.Android.Extensions
 {

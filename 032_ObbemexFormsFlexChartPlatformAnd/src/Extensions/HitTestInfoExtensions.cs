@@ -3,6 +3,7 @@ using Obbemex.Forms.ChartCore;
 using Obbemex.Forms.Core;
 using System.Linq;
 using Android.Graphics;
+using ChartAnnotation = Obbemex.Forms.ChartCore.ChartAnnotation;
 
 namespace Obbemex.Forms.FlexChart.Platform.Android.Extensions
 {

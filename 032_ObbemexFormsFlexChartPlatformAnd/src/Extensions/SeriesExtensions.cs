@@ -5,7 +5,6 @@ using Android.Graphics;
 using System.Linq;
 using Obbemex.Android.Core;
 using Obbemex.Forms.Core.Platform.Android;
-using Obbemex.Forms.FlexChart.Extensions;
 using Obbemex.Forms.Core.Platform.Android.Extensions;
 
 namespace Obbemex.Forms.FlexChart.Platform.Android.Extensions

@@ -19,6 +19,9 @@ using System.Runtime.CompilerServices;
 
 namespace Obbemex.Forms.FlexChart.Platform.Android.Interfaces
 {
+    using ChartLabelPosition = Com.GrapeCity.Obbemex.FlexChart.ChartLabelPosition;
+    using Rect = global::Android.Graphics.Rect;
+
     /// <summary>
     /// Native data-label callback that renders one ContentTemplate view per data point. Views are
     /// cached by "seriesIndex:pointIndex" and kept inside the plot area.

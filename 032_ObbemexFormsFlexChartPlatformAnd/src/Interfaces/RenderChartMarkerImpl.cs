@@ -9,7 +9,6 @@ namespace Obbemex.Forms.FlexChart.Platform.Android.Interfaces
     using Obbemex.Forms.Core.Platform.Android.Extensions;
 	using Obbemex.Forms.FlexChart.Platform.Android;
 	using Obbemex.Forms.FlexChart.Platform.Android.Extensions;
-	using Obbemex.Forms.ChartCore.Platform.Android.Extensions;
 
     using AndView = global::Android.Views.View;
 	using AndPoint = global::Android.Graphics.Point;

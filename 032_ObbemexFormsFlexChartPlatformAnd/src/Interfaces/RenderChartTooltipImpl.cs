@@ -7,12 +7,11 @@ namespace Obbemex.Forms.FlexChart.Platform.Android.Interfaces
     using Obbemex.Forms.Core.Platform.Android.Extensions;
     using Obbemex.Forms.FlexChart.Platform.Android;
 	using Obbemex.Forms.FlexChart.Platform.Android.Extensions;
-	using Obbemex.Forms.ChartCore.Platform.Android.Extensions;
 	using AndView = global::Android.Views.View;
 
 	using JavaFlexChartDataPoint = global::Com.GrapeCity.Obbemex.FlexChart.SuperChartDataPoint;
     using JavaFlexChartHitTestInfo = global::Com.GrapeCity.Obbemex.FlexChart.FlexChartHitTestInfo;
-    using JavaChartTooltip = global::Com.GrapeCity.Obbemex.ChartCore.ObbemexTooltip;
+    using JavaChartTooltip = global::Com.GrapeCity.Obbemex.ChartCore.ChartTooltip;
     using JavaNumber = global::Java.Lang.Number;
     using JavaObject = global::Java.Lang.Object;
 
@@ -48,11 +47,11 @@ namespace Obbemex.Forms.FlexChart.Platform.Android.Interfaces
 					};
 
 					// Bubble size is read only for bubble charts.
-					if (chartType == Forms.FlexChart.ChartType.Bubble)
+					if (chartType == Obbemex.Forms.FlexChart.ChartType.Bubble)
 						ctData.BubbleSize = ((JavaNumber)javaTooltipHitTestInfo.DataPoint.Size).DoubleValue();
 
 					// High, low, open and close are read only for financial chart types.
-					if (chartType == Forms.FlexChart.ChartType.Candlestick || chartType == Forms.FlexChart.ChartType.HighLowOpenClose)
+					if (chartType == Obbemex.Forms.FlexChart.ChartType.Candlestick || chartType == Obbemex.Forms.FlexChart.ChartType.HighLowOpenClose)
 					{
 						ctData.High  = ((JavaNumber)javaTooltipHitTestInfo.DataPoint.High).DoubleValue();
 						ctData.Low   = ((JavaNumber)javaTooltipHitTestInfo.DataPoint.Low).DoubleValue();

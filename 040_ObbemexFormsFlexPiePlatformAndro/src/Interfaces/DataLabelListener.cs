@@ -6,6 +6,8 @@ using Com.GrapeCity.Obbemex.Core;
 using Com.GrapeCity.Obbemex.FlexPie;
 using System.Collections.Generic;
 using System.Linq;
+using Xamarin.Forms;
+using EventArgs = System.EventArgs;
 
 namespace Obbemex.Forms.FlexPie.Platform.Android.Interfaces
 {
