@@ -28,16 +28,16 @@ namespace Com.GrapeCity.Obbemex.FlexPie {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.grapecity.obbemex.flexpie']/class[@name='AngleIndex']/field[@name='dataLabelRect']"
 		[Register ("dataLabelRect")]
-		public global::Android.Graphics.RectF DataLabelRect {
+		public global::Android.Graphics.Rect DataLabelRect {
 			get {
 				if (dataLabelRect_jfieldId == IntPtr.Zero)
-					dataLabelRect_jfieldId = JNIEnv.GetFieldID (class_ref, "dataLabelRect", "Landroid/graphics/RectF;");
+					dataLabelRect_jfieldId = JNIEnv.GetFieldID (class_ref, "dataLabelRect", "Landroid/graphics/Rect;");
 				IntPtr __ret = JNIEnv.GetObjectField (Handle, dataLabelRect_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Android.Graphics.RectF> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Android.Graphics.Rect> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (dataLabelRect_jfieldId == IntPtr.Zero)
-					dataLabelRect_jfieldId = JNIEnv.GetFieldID (class_ref, "dataLabelRect", "Landroid/graphics/RectF;");
+					dataLabelRect_jfieldId = JNIEnv.GetFieldID (class_ref, "dataLabelRect", "Landroid/graphics/Rect;");
 				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
 					JNIEnv.SetField (Handle, dataLabelRect_jfieldId, native_value);

@@ -32,6 +32,8 @@ using INotifyCollectionChanged = System.Collections.Specialized.INotifyCollectio
 
 using Android.Views;
 
+[assembly: ExportRenderer(typeof(Obbemex.Forms.FlexChart.FlexChart), typeof(Obbemex.Forms.FlexChart.Platform.Android.FlexChartRenderer))]
+
 namespace Obbemex.Forms.FlexChart.Platform.Android
 {
     /// <summary>

@@ -30,6 +30,8 @@ using NotifyCollectionChangedEventArgs = System.Collections.Specialized.NotifyCo
 using NotifyCollectionChangedAction = System.Collections.Specialized.NotifyCollectionChangedAction;
 using INotifyCollectionChanged = System.Collections.Specialized.INotifyCollectionChanged;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(Obbemex.Forms.FlexPie.FlexPie), typeof(Obbemex.Forms.FlexPie.Platform.Android.FlexPieRenderer))]
+
 namespace Obbemex.Forms.FlexPie.Platform.Android
 {
     public class FlexPieRenderer : FlexViewRenderer<FlexPie, Com.GrapeCity.Obbemex.FlexPie.FlexPie>

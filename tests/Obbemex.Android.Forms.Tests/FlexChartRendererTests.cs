@@ -1,0 +1,127 @@
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using Android.OS;
+using Android.Runtime;
+using Com.GrapeCity.Obbemex.Core;
+using Com.GrapeCity.Obbemex.FlexChart;
+using Obbemex.Forms.FlexChart;
+using Obbemex.Forms.FlexChart.Platform.Android;
+using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
+using Xunit;
+using FlexChart = Obbemex.Forms.FlexChart.FlexChart;
+using ChartSeries = Obbemex.Forms.FlexChart.ChartSeries;
+using ChartType = Obbemex.Forms.FlexChart.ChartType;
+using LicenseManager = Obbemex.Forms.Core.LicenseManager;
+using NativeChart = Com.GrapeCity.Obbemex.FlexChart.FlexChart;
+
+namespace Obbemex.Android.Forms.Tests
+{
+    public class FlexChartRendererTests
+    {
+        static NativeChart NativeOf(FlexChart chart)
+        {
+            return (NativeChart)Assert.IsType<FlexChartRenderer>(Platform.GetRenderer(chart)).Control;
+        }
+
+        [Fact]
+        public void ThePlatformRendersTheChartWithItsSeriesAndItems()
+        {
+            var app = ChartActivity.Show();
+            var native = NativeOf(app.Chart);
+
+            Assert.Equal("Name", native.BindingX);
+            var series = (SuperChartSeries)native.Series.Get(0);
+            Assert.Equal(1, native.Series.Size());
+            Assert.Equal("Sales", series.Binding);
+            Assert.Equal("Sales 2016", series.Name);
+            var items = native.CollectionView.Items.Cast<IXamarinObbemexObject>();
+            Assert.Equal(new[] { 10.0, 20.0 }, items.Select(i => ((Java.Lang.Number)i.GetPropertyValue("Sales")).DoubleValue()));
+        }
+
+        [Fact]
+        public void ABoundChartTypeReachesTheNativeChart()
+        {
+            var app = ChartActivity.Show();
+
+            app.Model.ChartType = ChartType.Line;
+
+            Assert.Same(Com.GrapeCity.Obbemex.FlexChart.ChartType.Line, NativeOf(app.Chart).ChartType);
+        }
+
+        [Fact]
+        public void ANativeSelectionReachesTheChartsSelectionChangedEvent()
+        {
+            var app = ChartActivity.Show();
+            var native = NativeOf(app.Chart);
+            ChartSelectionChangedEventArgs selected = null;
+            app.Chart.SelectionChanged += (sender, e) => selected = e;
+            var point = new SuperChartDataPoint(native, 1) { SeriesIndex = 0, PointIndex = 1, SeriesName = "Sales 2016", YValue = new Java.Lang.Double(20) };
+
+            // The library reports a selection by calling the chart's onSelectionChanged.
+            var hitTest = new FlexChartHitTestInfo(native, new global::Android.Graphics.PointF(3, 4)) { DataPoint = point };
+            JNIEnv.CallVoidMethod(native.Handle, JNIEnv.GetMethodID(JNIEnv.GetObjectClass(native.Handle), "onSelectionChanged",
+                "(Lcom/grapecity/obbemex/flexchart/FlexChartHitTestInfo;)V"), new JValue(hitTest));
+
+            Assert.Equal(1, selected.HitTestInfo.DataPoint.PointIndex);
+            Assert.Equal(20, selected.HitTestInfo.DataPoint.Value);
+            Assert.Equal("Sales 2016", selected.HitTestInfo.DataPoint.SeriesName);
+        }
+    }
+
+    /// <summary>An activity started as 015's is: Forms.Init, then LoadApplication.</summary>
+    public class ChartActivity : FormsApplicationActivity
+    {
+        ChartApp app;
+
+        protected override void OnCreate(Bundle bundle)
+        {
+            base.OnCreate(bundle);
+            Xamarin.Forms.Forms.Init(this, bundle);
+            LoadApplication(app = new ChartApp());
+        }
+
+        public static ChartApp Show()
+        {
+            var activity = new ChartActivity();
+            activity.OnCreate(null);
+            return activity.app;
+        }
+    }
+
+    /// <summary>The sample key, and a page with a chart of two sales items whose chart type is bound to a model.</summary>
+    public class ChartApp : Xamarin.Forms.Application
+    {
+        public readonly ChartModel Model = new ChartModel();
+        public readonly FlexChart Chart = new FlexChart { BindingX = "Name" };
+
+        public ChartApp()
+        {
+            LicenseManager.Key = "YOUR_LICENSE_KEY";
+            Chart.ItemsSource = new List<Sale> { new Sale { Name = "Q1", Sales = 10 }, new Sale { Name = "Q2", Sales = 20 } };
+            Chart.Series.Add(new ChartSeries(Chart, "Sales 2016", "Sales"));
+            Chart.BindingContext = Model;
+            Chart.SetBinding(FlexChart.ChartTypeProperty, nameof(ChartModel.ChartType));
+            MainPage = new NavigationPage(new ContentPage { Title = "Chart", Content = Chart });
+        }
+    }
+
+    public class Sale
+    {
+        public string Name { get; set; }
+        public double Sales { get; set; }
+    }
+
+    public class ChartModel : INotifyPropertyChanged
+    {
+        ChartType chartType = ChartType.Column;
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        public ChartType ChartType
+        {
+            get => chartType;
+            set { chartType = value; PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(ChartType))); }
+        }
+    }
+}
