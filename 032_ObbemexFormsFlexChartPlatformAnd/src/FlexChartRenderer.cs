@@ -25,8 +25,14 @@ using Com.GrapeCity.Obbemex.FlexChart;
 
 using JavaChartDataPoint = Com.GrapeCity.Obbemex.FlexChart.ChartDataPoint;
 using JavaColor = Android.Graphics.Color;
+using EventArgs = System.EventArgs;
+using NotifyCollectionChangedEventArgs = System.Collections.Specialized.NotifyCollectionChangedEventArgs;
+using NotifyCollectionChangedAction = System.Collections.Specialized.NotifyCollectionChangedAction;
+using INotifyCollectionChanged = System.Collections.Specialized.INotifyCollectionChanged;
 
 using Android.Views;
+
+[assembly: ExportRenderer(typeof(Obbemex.Forms.FlexChart.FlexChart), typeof(Obbemex.Forms.FlexChart.Platform.Android.FlexChartRenderer))]
 
 namespace Obbemex.Forms.FlexChart.Platform.Android
 {

@@ -25,6 +25,12 @@ using Com.GrapeCity.Obbemex.Core;
 using Com.GrapeCity.Obbemex.Core.View;
 using Com.GrapeCity.Obbemex.ChartCore;
 using Com.GrapeCity.Obbemex.FlexPie;
+using EventArgs = System.EventArgs;
+using NotifyCollectionChangedEventArgs = System.Collections.Specialized.NotifyCollectionChangedEventArgs;
+using NotifyCollectionChangedAction = System.Collections.Specialized.NotifyCollectionChangedAction;
+using INotifyCollectionChanged = System.Collections.Specialized.INotifyCollectionChanged;
+
+[assembly: Xamarin.Forms.ExportRenderer(typeof(Obbemex.Forms.FlexPie.FlexPie), typeof(Obbemex.Forms.FlexPie.Platform.Android.FlexPieRenderer))]
 
 namespace Obbemex.Forms.FlexPie.Platform.Android
 {
