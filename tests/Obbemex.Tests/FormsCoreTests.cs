@@ -9,6 +9,9 @@ using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using Xunit;
 
+// Xamarin.Forms' registrar, DependencyService and Application are process-wide.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Obbemex.Tests
 {
     public class FormsCoreTests

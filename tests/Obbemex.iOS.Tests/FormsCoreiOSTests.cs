@@ -14,6 +14,9 @@ using Xamarin.Forms.Internals;
 using Xunit;
 using Native = Obbemex.iOS.Core;
 
+// Xamarin.Forms' registrar, DependencyService and Application are process-wide.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Obbemex.iOS.Tests
 {
 	// The Forms core's iOS part (005) on the iOS stand-ins: its conversions and value formatter. The
