@@ -1,4 +1,4 @@
-// Stands in for the Android host: what the library's chart elements make in their constructors (a tooltip's and a line marker's content view, an annotation's offset), and an axis's range before layout.
+// Stands in for the Android host: what the library's chart elements make in their constructors (a tooltip's and a line marker's content view, an annotation's offset, a polygon's point list), and an axis's range before layout.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -12,6 +12,7 @@ namespace Android.Runtime
 			{ "getContent com/grapecity/obbemex/chartcore/ChartTooltip", "com/grapecity/obbemex/chartcore/BaseObbemexTooltipView" },
 			{ "getContent com/grapecity/obbemex/flexchart/ChartLineMarker", "com/grapecity/obbemex/flexchart/DefaultChartMarkerView" },
 			{ "getOffset com/grapecity/obbemex/flexchart/ChartAnnotation", "android/graphics/PointF" },
+			{ "getPoints com/grapecity/obbemex/flexchart/ChartPolygonAnnotation", "java/util/ArrayList" },
 		};
 
 		/// <summary>

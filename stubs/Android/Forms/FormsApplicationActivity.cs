@@ -37,10 +37,10 @@ namespace Xamarin.Forms.Platform.Android
 				Platform.SetPage (application.MainPage);
 		}
 
-		/// <summary>The back key goes to the page first (a navigation page pops); else the activity finishes.</summary>
+		/// <summary>The back key goes to the page on top first (a navigation page pops, a modal page closes); else the activity finishes.</summary>
 		public override void OnBackPressed ()
 		{
-			if (application?.MainPage == null || !application.MainPage.SendBackButtonPressed ())
+			if (Platform == null || !Platform.SendBackButtonPressed ())
 				base.OnBackPressed ();
 		}
 	}

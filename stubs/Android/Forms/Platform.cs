@@ -1,14 +1,15 @@
-// Stands in for Xamarin.Forms' Android platform: the renderer attached to each element, and the activity's screen, which shows the app's page as the device would.
+// Stands in for Xamarin.Forms' Android platform: the renderer attached to each element, and the activity's screen, which shows the app's page and the modal pages above it as the device would.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
+using System.Threading.Tasks;
 using Android.Content;
 using Xamarin.Forms.Internals;
 
 namespace Xamarin.Forms.Platform.Android
 {
-	public class Platform
+	public class Platform : INavigation
 	{
 		internal static readonly BindableProperty RendererProperty = BindableProperty.CreateAttached ("Renderer", typeof (IVisualElementRenderer), typeof (Platform), default (IVisualElementRenderer),
 			propertyChanged: (bindable, oldValue, newValue) => {
@@ -37,6 +38,7 @@ namespace Xamarin.Forms.Platform.Android
 		readonly Context context;
 		readonly Dictionary<VisualElement, IVisualElementRenderer> renderers = new Dictionary<VisualElement, IVisualElementRenderer> ();
 		readonly HashSet<Page> watched = new HashSet<Page> ();
+		readonly List<Page> modals = new List<Page> ();
 		List<Page> shown = new List<Page> ();
 		bool refreshPosted;
 
@@ -45,8 +47,11 @@ namespace Xamarin.Forms.Platform.Android
 			this.context = context;
 		}
 
-		/// <summary>The page on the screen.</summary>
+		/// <summary>The app's page.</summary>
 		internal Page Page { get; private set; }
+
+		/// <summary>The page on top of the screen: the last modal page pushed, else the app's page.</summary>
+		internal Page CurrentPage => modals.Count > 0 ? modals [modals.Count - 1] : Page;
 
 		/// <summary>The renderers the screen made for the elements of the page that have a registered renderer.</summary>
 		internal IReadOnlyDictionary<VisualElement, IVisualElementRenderer> Renderers => renderers;
@@ -61,6 +66,9 @@ namespace Xamarin.Forms.Platform.Android
 			if (page != null) {
 				page.DescendantAdded += OnTreeChanged;
 				page.DescendantRemoved += OnTreeChanged;
+				// Modal navigation from any page of the app reaches the screen, as on the device.
+				if (page.Navigation is NavigationProxy proxy && proxy.Inner is NavigationProxy application)
+					application.Inner = this;
 			}
 			Refresh ();
 		}
@@ -93,6 +101,8 @@ namespace Xamarin.Forms.Platform.Android
 			var visited = new HashSet<VisualElement> ();
 			if (Page != null)
 				Walk (Page, nowShown, visited);
+			foreach (var modal in modals)
+				Walk (modal, nowShown, visited);
 			foreach (var gone in renderers.Keys.Where (e => !visited.Contains (e) && !IsOnPage (e)).ToList ()) {
 				renderers [gone].Dispose ();
 				renderers.Remove (gone);
@@ -113,10 +123,60 @@ namespace Xamarin.Forms.Platform.Android
 
 		bool IsOnPage (Element element)
 		{
-			while (element != null && element != Page)
+			while (element != null && element != Page && !modals.Contains (element))
 				element = element.Parent;
 			return element != null;
 		}
+
+		IReadOnlyList<Page> INavigation.ModalStack => modals;
+
+		IReadOnlyList<Page> INavigation.NavigationStack => new Page [0];
+
+		Task INavigation.PushModalAsync (Page page) => ((INavigation) this).PushModalAsync (page, true);
+
+		Task INavigation.PushModalAsync (Page page, bool animated)
+		{
+			modals.Add (page);
+			page.DescendantAdded += OnTreeChanged;
+			page.DescendantRemoved += OnTreeChanged;
+			Refresh ();
+			return Task.CompletedTask;
+		}
+
+		Task<Page> INavigation.PopModalAsync () => ((INavigation) this).PopModalAsync (true);
+
+		Task<Page> INavigation.PopModalAsync (bool animated)
+		{
+			var page = modals [modals.Count - 1];
+			modals.RemoveAt (modals.Count - 1);
+			page.DescendantAdded -= OnTreeChanged;
+			page.DescendantRemoved -= OnTreeChanged;
+			Refresh ();
+			return Task.FromResult (page);
+		}
+
+		/// <summary>The back key: the page on top first; a modal page that doesn't handle it is popped.</summary>
+		internal bool SendBackButtonPressed ()
+		{
+			var page = CurrentPage;
+			if (page == null || page.SendBackButtonPressed ())
+				return page != null;
+			if (modals.Count == 0)
+				return false;
+			((INavigation) this).PopModalAsync ();
+			return true;
+		}
+
+		static Exception NotGlobal (string method) => new InvalidOperationException (method + " is not supported globally on Android, please use a NavigationPage.");
+
+		void INavigation.InsertPageBefore (Page page, Page before) => throw NotGlobal ("InsertPageBefore");
+		Task<Page> INavigation.PopAsync () => throw NotGlobal ("PopAsync");
+		Task<Page> INavigation.PopAsync (bool animated) => throw NotGlobal ("PopAsync");
+		Task INavigation.PopToRootAsync () => throw NotGlobal ("PopToRootAsync");
+		Task INavigation.PopToRootAsync (bool animated) => throw NotGlobal ("PopToRootAsync");
+		Task INavigation.PushAsync (Page page) => throw NotGlobal ("PushAsync");
+		Task INavigation.PushAsync (Page page, bool animated) => throw NotGlobal ("PushAsync");
+		void INavigation.RemovePage (Page page) => throw NotGlobal ("RemovePage");
 
 		void Walk (Element element, List<Page> nowShown, HashSet<VisualElement> visited)
 		{

@@ -90,14 +90,22 @@ namespace ObbemexExplorer.Launcher
 		}
 
 		/// <summary>Lets posted work, timers and animations run until the app is idle.</summary>
-		static void Pump ()
+		/// <summary>Runs the queued work until the app is quiet; an exception the app leaves unhandled is printed and the rest still runs.</summary>
+		void Pump ()
 		{
-			MainLooper.RunUntilIdle (TimeSpan.FromMilliseconds (50), TimeSpan.FromSeconds (2));
+			while (true) {
+				try {
+					MainLooper.RunUntilIdle (TimeSpan.FromMilliseconds (50), TimeSpan.FromSeconds (2));
+					return;
+				} catch (Exception e) {
+					output.WriteLine ("error: " + e.GetType ().Name + ": " + e.Message);
+				}
+			}
 		}
 
 		void Show ()
 		{
-			var page = (activity as FormsApplicationActivity)?.Platform?.Page ?? Xamarin.Forms.Application.Current?.MainPage;
+			var page = (activity as FormsApplicationActivity)?.Platform?.CurrentPage ?? Xamarin.Forms.Application.Current?.MainPage;
 			shown = new PageWriter (output);
 			shown.Write (page);
 		}

@@ -11,13 +11,14 @@ namespace ObbemexExplorer.Launcher
 	{
 		/// <summary>
 		/// Starts the [Activity(MainLauncher = true)] of the app assembly named as argument, or else of
-		/// the assemblies beside the launcher that build on Android (the app, once referenced).
+		/// the assemblies beside the launcher that build on Android (the app, once referenced). As the
+		/// device loads every assembly of the app's package at start, all of them are loaded first.
 		/// </summary>
 		public static int Main (string [] args)
 		{
 			var assemblies = args.Length > 0
 				? new [] { Assembly.LoadFrom (Path.GetFullPath (args [0])) }
-				: Directory.GetFiles (AppContext.BaseDirectory, "*.dll").Select (Load).Where (a => a != null);
+				: Directory.GetFiles (AppContext.BaseDirectory, "*.dll").Select (Load).Where (a => a != null).ToArray ();
 			var activity = Launcher.FindMainActivity (assemblies);
 			if (activity == null) {
 				Console.Error.WriteLine ("No activity with [Activity(MainLauncher = true)] found; name the app assembly: ObbemexExplorer.Launcher path/to/App.dll");
