@@ -109,11 +109,6 @@ namespace Obbemex.CollectionView
             OnCollectionChanged(e);
         }
 
-        protected static bool IsNullOrEmpty(object[] array)
-        {
-            return array == null || array.Length == 0;
-        }
-
         #endregion
 
         #region IList<K> and IList (read-only)
