@@ -297,13 +297,10 @@ namespace Obbemex.Forms.FlexGrid
 				values[Index] = ChangeType(value, _dataType ?? typeof(object));
 				return;
 			}
-			var path = Binding.Split('.');
-			var target = row.DataItem;
-			for (int i = 0; i < path.Length - 1 && target != null; i++)
-			{
-				target = target.GetType().GetRuntimeProperty(path[i]).GetValue(target);
-			}
-			var property = target.GetType().GetRuntimeProperty(path[path.Length - 1]);
+			// The last step of the path is set on the value the steps before it lead to.
+			var lastDot = Binding.LastIndexOf('.');
+			var target = lastDot < 0 ? row.DataItem : row.DataItem.GetPropertyValue<object>(Binding.Substring(0, lastDot));
+			var property = target.GetType().GetRuntimeProperty(Binding.Substring(lastDot + 1));
 			property.SetValue(target, ChangeType(value, property.PropertyType));
 		}
 
