@@ -302,7 +302,7 @@ namespace Obbemex.Forms.FlexChart
                 }
                 if ((chartType == Obbemex.Forms.FlexChart.ChartType.Candle || chartType == Obbemex.Forms.FlexChart.ChartType.Hloc) && names.Length > 3)
                 {
-                    point.High = ChartBase.ToDouble(ChartBase.GetItemValue(item, names[0]));
+                    point.High = point.Value;
                     point.Low = ChartBase.ToDouble(ChartBase.GetItemValue(item, names[1]));
                     point.Open = ChartBase.ToDouble(ChartBase.GetItemValue(item, names[2]));
                     point.Close = ChartBase.ToDouble(ChartBase.GetItemValue(item, names[3]));
