@@ -9,23 +9,20 @@ namespace Android.Content
 	{
 		public Intent (string action) : base (ObjectStore.New ("android/content/Intent").Handle, JniHandleOwnership.TransferLocalRef)
 		{
-			Instance.Values ["action"] = ObjectStore.NewString (action);
+			Store ("action", ObjectStore.NewString (action));
 		}
 
 		public string Action {
-			get { return ObjectStore.GetString ((IntPtr) Instance.Values ["action"]); }
+			get { return ObjectStore.GetString (Stored ("action", IntPtr.Zero)); }
 		}
 
 		public Android.Net.Uri Data {
-			get {
-				Instance.Values.TryGetValue ("data", out var data);
-				return GetObject<Android.Net.Uri> (data is IntPtr handle ? handle : IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
-			}
+			get { return StoredObject<Android.Net.Uri> ("data"); }
 		}
 
 		public Intent SetData (Android.Net.Uri data)
 		{
-			Instance.Values ["data"] = data == null ? IntPtr.Zero : data.Handle;
+			Store ("data", data);
 			return this;
 		}
 	}

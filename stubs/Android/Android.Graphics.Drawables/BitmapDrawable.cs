@@ -9,10 +9,7 @@ namespace Android.Graphics.Drawables
 		/// <summary>Where the drawable draws; an empty rectangle until set.</summary>
 		public Rect Bounds {
 			get {
-				object stored;
-				lock (Instance.Values)
-					Instance.Values.TryGetValue ("bounds", out stored);
-				var b = stored as object [] ?? new object [] { 0, 0, 0, 0 };
+				var b = Stored<object []> ("bounds") ?? new object [] { 0, 0, 0, 0 };
 				return new Rect ((int) b [0], (int) b [1], (int) b [2], (int) b [3]);
 			}
 			set { SetBounds (value.Left, value.Top, value.Right, value.Bottom); }
@@ -20,8 +17,7 @@ namespace Android.Graphics.Drawables
 
 		public void SetBounds (int left, int top, int right, int bottom)
 		{
-			lock (Instance.Values)
-				Instance.Values ["bounds"] = new object [] { left, top, right, bottom };
+			Store ("bounds", new object [] { left, top, right, bottom });
 		}
 
 		/// <summary>The drawable showing now: a plain drawable is its own.</summary>
@@ -35,7 +31,7 @@ namespace Android.Graphics.Drawables
 	{
 		public BitmapDrawable (Bitmap bitmap) : base (ObjectStore.New ("android/graphics/drawable/BitmapDrawable").Handle, JniHandleOwnership.TransferLocalRef)
 		{
-			Instance.Values ["bitmap"] = bitmap == null ? IntPtr.Zero : bitmap.Handle;
+			Store ("bitmap", bitmap);
 		}
 
 		protected BitmapDrawable (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
@@ -48,7 +44,7 @@ namespace Android.Graphics.Drawables
 	{
 		public ColorDrawable (Color color) : base (ObjectStore.New ("android/graphics/drawable/ColorDrawable").Handle, JniHandleOwnership.TransferLocalRef)
 		{
-			Instance.Values ["color"] = color.ToArgb ();
+			Store ("color", color.ToArgb ());
 		}
 
 		protected ColorDrawable (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
@@ -56,7 +52,7 @@ namespace Android.Graphics.Drawables
 		}
 
 		public Color Color {
-			get { return new Color ((int) Instance.Values ["color"]); }
+			get { return new Color (Stored ("color", 0)); }
 		}
 	}
 }

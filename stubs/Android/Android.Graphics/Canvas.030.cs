@@ -8,7 +8,7 @@ namespace Android.Graphics
 	{
 		public Canvas (Bitmap bitmap) : base (ObjectStore.New ("android/graphics/Canvas").Handle, JniHandleOwnership.TransferLocalRef)
 		{
-			Instance.Values ["bitmap"] = bitmap.Handle;
+			Store ("bitmap", bitmap.Handle);
 		}
 	}
 }

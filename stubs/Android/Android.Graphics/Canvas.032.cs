@@ -17,8 +17,8 @@ namespace Android.Graphics
 		}
 
 		float [] Translation {
-			get { lock (Instance.Values) return Instance.Values.TryGetValue ("translation", out var t) ? (float []) t : new float [2]; }
-			set { lock (Instance.Values) Instance.Values ["translation"] = value; }
+			get { return Stored<float []> ("translation") ?? new float [2]; }
+			set { Store ("translation", value); }
 		}
 
 		/// <summary>Keeps the current translation for Restore; returns how many are kept before this one.</summary>

@@ -9,8 +9,8 @@ namespace Android.Graphics
 	{
 		public DashPathEffect (float [] intervals, float phase) : base (ObjectStore.New ("android/graphics/DashPathEffect").Handle, JniHandleOwnership.TransferLocalRef)
 		{
-			Instance.Values ["intervals"] = (float []) intervals.Clone ();
-			Instance.Values ["phase"] = phase;
+			Store ("intervals", (float []) intervals.Clone ());
+			Store ("phase", phase);
 		}
 
 		protected DashPathEffect (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)

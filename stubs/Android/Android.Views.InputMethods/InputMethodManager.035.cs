@@ -6,18 +6,9 @@ namespace Android.Views.InputMethods
 {
 	public sealed partial class InputMethodManager
 	{
-		void Shown (bool shown)
-		{
-			lock (Instance.Values)
-				Instance.Values ["softInputShown"] = shown;
-		}
-
 		public void ToggleSoftInput (ShowFlags showFlags, HideSoftInputFlags hideFlags)
 		{
-			bool shown;
-			lock (Instance.Values)
-				shown = Instance.Values.TryGetValue ("softInputShown", out var value) && (bool) value;
-			Shown (!shown);
+			Store ("softInputShown", !Stored ("softInputShown", false));
 		}
 
 		/// <summary>Hides the keyboard of the window the token names; false where there is no window.</summary>
@@ -25,7 +16,7 @@ namespace Android.Views.InputMethods
 		{
 			if (windowToken == null)
 				return false;
-			Shown (false);
+			Store ("softInputShown", false);
 			return true;
 		}
 	}

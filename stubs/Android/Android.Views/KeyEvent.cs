@@ -10,17 +10,21 @@ namespace Android.Views
 		public KeyEvent (KeyEventActions action, Keycode code) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			SetHandle (JNIEnv.StartCreateInstance (GetType (), "(II)V"), JniHandleOwnership.TransferLocalRef);
-			Action = action;
-			KeyCode = code;
+			Store ("action", (int) action);
+			Store ("keyCode", (int) code);
 		}
 
 		protected KeyEvent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 
-		public KeyEventActions Action { get; private set; }
+		public KeyEventActions Action {
+			get { return (KeyEventActions) Stored ("action", (int) KeyEventActions.Down); }
+		}
 
-		public Keycode KeyCode { get; private set; }
+		public Keycode KeyCode {
+			get { return (Keycode) Stored ("keyCode", 0); }
+		}
 	}
 
 	public enum KeyEventActions

@@ -20,34 +20,13 @@ namespace Android.Views
 			}
 		}
 
-		/// <summary>The object's stored Java object (a handle), as a peer.</summary>
-		T Stored<T> (string name) where T : class, IJavaObject
-		{
-			object value;
-			lock (Instance.Values)
-				Instance.Values.TryGetValue (name, out value);
-			return GetObject<T> (value is IntPtr handle ? handle : IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
-		}
-
-		void Store (string name, object value)
-		{
-			lock (Instance.Values)
-				Instance.Values [name] = value is IJavaObject java ? java.Handle : value ?? IntPtr.Zero;
-		}
-
-		int StoredInt (string name)
-		{
-			lock (Instance.Values)
-				return Instance.Values.TryGetValue (name, out var value) ? (int) value : 0;
-		}
-
 		public Java.Lang.Object Tag {
-			get { return Stored<Java.Lang.Object> ("tag"); }
+			get { return StoredObject<Java.Lang.Object> ("tag"); }
 			set { Store ("tag", value); }
 		}
 
 		public bool Clickable {
-			get { lock (Instance.Values) return Instance.Values.TryGetValue ("clickable", out var value) && (bool) value; }
+			get { return Stored ("clickable", false); }
 			set { Store ("clickable", value); }
 		}
 
@@ -59,7 +38,7 @@ namespace Android.Views
 		/// <summary>A click (as a tap delivers it): the click listener is called; true when there is one.</summary>
 		public virtual bool PerformClick ()
 		{
-			var listener = Stored<IOnClickListener> ("onClickListener");
+			var listener = StoredObject<IOnClickListener> ("onClickListener");
 			listener?.OnClick (this);
 			return listener != null;
 		}
@@ -71,15 +50,15 @@ namespace Android.Views
 
 		/// <summary>The size the view was laid out at; 0 before layout.</summary>
 		public int Width {
-			get { return StoredInt ("width"); }
+			get { return Stored ("width", 0); }
 		}
 
 		public int Height {
-			get { return StoredInt ("height"); }
+			get { return Stored ("height", 0); }
 		}
 
 		public ViewGroup.LayoutParams LayoutParameters {
-			get { return Stored<ViewGroup.LayoutParams> ("layoutParams"); }
+			get { return StoredObject<ViewGroup.LayoutParams> ("layoutParams"); }
 			set { Store ("layoutParams", value); }
 		}
 
@@ -110,26 +89,14 @@ namespace Android.Views
 			{
 			}
 
-			protected int Field (string name)
-			{
-				lock (Instance.Values)
-					return Instance.Values.TryGetValue (name, out var value) ? (int) value : 0;
-			}
-
-			protected void Field (string name, int value)
-			{
-				lock (Instance.Values)
-					Instance.Values [name] = value;
-			}
-
 			public int Width {
-				get { return Field ("width"); }
-				set { Field ("width", value); }
+				get { return Stored ("width", 0); }
+				set { Store ("width", value); }
 			}
 
 			public int Height {
-				get { return Field ("height"); }
-				set { Field ("height", value); }
+				get { return Stored ("height", 0); }
+				set { Store ("height", value); }
 			}
 		}
 
@@ -145,13 +112,13 @@ namespace Android.Views
 			}
 
 			public int LeftMargin {
-				get { return Field ("leftMargin"); }
-				set { Field ("leftMargin", value); }
+				get { return Stored ("leftMargin", 0); }
+				set { Store ("leftMargin", value); }
 			}
 
 			public int TopMargin {
-				get { return Field ("topMargin"); }
-				set { Field ("topMargin", value); }
+				get { return Stored ("topMargin", 0); }
+				set { Store ("topMargin", value); }
 			}
 		}
 	}

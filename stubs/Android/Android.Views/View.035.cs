@@ -44,7 +44,7 @@ namespace Android.Views
 		}
 
 		public int MeasuredHeight {
-			get { return StoredInt ("measuredHeight"); }
+			get { return Stored ("measuredHeight", 0); }
 		}
 
 		public bool RequestFocus ()
@@ -76,13 +76,13 @@ namespace Android.Views
 		public partial class MarginLayoutParams
 		{
 			public int RightMargin {
-				get { return Field ("rightMargin"); }
-				set { Field ("rightMargin", value); }
+				get { return Stored ("rightMargin", 0); }
+				set { Store ("rightMargin", value); }
 			}
 
 			public int BottomMargin {
-				get { return Field ("bottomMargin"); }
-				set { Field ("bottomMargin", value); }
+				get { return Stored ("bottomMargin", 0); }
+				set { Store ("bottomMargin", value); }
 			}
 
 			public void SetMargins (int left, int top, int right, int bottom)

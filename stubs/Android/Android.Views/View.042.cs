@@ -6,7 +6,7 @@ namespace Android.Views
 	public partial class View
 	{
 		public bool Enabled {
-			get { lock (Instance.Values) return !Instance.Values.TryGetValue ("enabled", out var value) || (bool) value; }
+			get { return Stored ("enabled", true); }
 			set { Store ("enabled", value); }
 		}
 	}

@@ -6,7 +6,7 @@ namespace Android.Views
 	public partial class View
 	{
 		public ViewStates Visibility {
-			get { lock (Instance.Values) return Instance.Values.TryGetValue ("visibility", out var value) ? (ViewStates) (int) value : ViewStates.Visible; }
+			get { return (ViewStates) Stored ("visibility", (int) ViewStates.Visible); }
 			set { Store ("visibility", (int) value); }
 		}
 

@@ -12,10 +12,7 @@ namespace Android.Views
 		}
 
 		public Android.Content.Context Context {
-			get {
-				Instance.Values.TryGetValue ("context", out var context);
-				return GetObject<Android.Content.Context> (context is IntPtr handle ? handle : IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
-			}
+			get { return StoredObject<Android.Content.Context> ("context"); }
 		}
 	}
 

@@ -16,8 +16,8 @@ namespace Android.Widget
 		}
 
 		public bool Checked {
-			get { lock (Instance.Values) return Instance.Values.TryGetValue ("checked", out var value) && (bool) value; }
-			set { lock (Instance.Values) Instance.Values ["checked"] = value; }
+			get { return Stored ("checked", false); }
+			set { Store ("checked", value); }
 		}
 	}
 

@@ -15,20 +15,14 @@ namespace Android.Widget
 		{
 		}
 
-		void Show (Java.Lang.Object image)
-		{
-			lock (Instance.Values)
-				Instance.Values ["image"] = image == null ? IntPtr.Zero : image.Handle;
-		}
-
 		public void SetImageURI (Android.Net.Uri uri)
 		{
-			Show (uri);
+			Store ("image", uri);
 		}
 
 		public void SetImageBitmap (Android.Graphics.Bitmap bm)
 		{
-			Show (bm);
+			Store ("image", bm);
 		}
 	}
 }

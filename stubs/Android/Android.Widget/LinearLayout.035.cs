@@ -6,8 +6,8 @@ namespace Android.Widget
 	public partial class LinearLayout
 	{
 		public Orientation Orientation {
-			get { lock (Instance.Values) return Instance.Values.TryGetValue ("orientation", out var value) ? (Orientation) (int) value : Orientation.Horizontal; }
-			set { lock (Instance.Values) Instance.Values ["orientation"] = (int) value; }
+			get { return (Orientation) Stored ("orientation", (int) Orientation.Horizontal); }
+			set { Store ("orientation", (int) value); }
 		}
 	}
 

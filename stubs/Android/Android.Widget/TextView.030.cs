@@ -12,46 +12,25 @@ namespace Android.Widget
 		}
 
 		public string Text {
-			get {
-				lock (Instance.Values)
-					return Instance.Values.TryGetValue ("text", out var text) ? ObjectStore.GetString ((IntPtr) text) : "";
-			}
-			set {
-				lock (Instance.Values)
-					Instance.Values ["text"] = ObjectStore.NewString (value ?? "");
-			}
+			get { return Stored<object> ("text") is IntPtr text ? ObjectStore.GetString (text) : ""; }
+			set { Store ("text", ObjectStore.NewString (value ?? "")); }
 		}
 
 		public Android.Views.GravityFlags Gravity {
-			get {
-				lock (Instance.Values)
-					return Instance.Values.TryGetValue ("gravity", out var gravity) ? (Android.Views.GravityFlags) (int) gravity : Android.Views.GravityFlags.Top | Android.Views.GravityFlags.Start;
-			}
-			set {
-				lock (Instance.Values)
-					Instance.Values ["gravity"] = (int) value;
-			}
+			get { return (Android.Views.GravityFlags) Stored ("gravity", (int) (Android.Views.GravityFlags.Top | Android.Views.GravityFlags.Start)); }
+			set { Store ("gravity", (int) value); }
 		}
 
 		/// <summary>The drawables left, top, right and bottom of the text (null for none).</summary>
 		public void SetCompoundDrawables (Drawable left, Drawable top, Drawable right, Drawable bottom)
 		{
-			lock (Instance.Values)
-				Instance.Values ["compoundDrawables"] = new object [] { Handle (left), Handle (top), Handle (right), Handle (bottom) };
+			Store ("compoundDrawables", new object [] { ManagedDispatch.Handle (left), ManagedDispatch.Handle (top), ManagedDispatch.Handle (right), ManagedDispatch.Handle (bottom) });
 		}
 
 		public Drawable [] GetCompoundDrawables ()
 		{
-			object stored;
-			lock (Instance.Values)
-				Instance.Values.TryGetValue ("compoundDrawables", out stored);
-			var handles = stored as object [] ?? new object [] { IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero };
+			var handles = Stored<object []> ("compoundDrawables") ?? new object [] { IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero };
 			return Array.ConvertAll (handles, h => GetObject<Drawable> ((IntPtr) h, JniHandleOwnership.DoNotTransfer));
-		}
-
-		static IntPtr Handle (Drawable drawable)
-		{
-			return drawable == null ? IntPtr.Zero : drawable.Handle;
 		}
 	}
 

@@ -9,7 +9,7 @@ namespace Java.IO
 	{
 		public File (string pathname) : base (ObjectStore.New ("java/io/File").Handle, JniHandleOwnership.TransferLocalRef)
 		{
-			Instance.Values ["path"] = ObjectStore.NewString (pathname);
+			Store ("path", ObjectStore.NewString (pathname));
 		}
 
 		public File (string parent, string child) : this (System.IO.Path.Combine (parent, child))
@@ -21,7 +21,7 @@ namespace Java.IO
 		}
 
 		public string Path {
-			get { return ObjectStore.GetString ((IntPtr) Instance.Values ["path"]); }
+			get { return ObjectStore.GetString (Stored ("path", IntPtr.Zero)); }
 		}
 
 		public string AbsolutePath {

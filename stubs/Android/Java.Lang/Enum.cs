@@ -13,12 +13,12 @@ namespace Java.Lang
 
 		public string Name ()
 		{
-			return ObjectStore.GetString ((IntPtr) Instance.Values ["name"]);
+			return ObjectStore.GetString (Stored ("name", IntPtr.Zero));
 		}
 
 		public int Ordinal ()
 		{
-			return (int) Instance.Values ["ordinal"];
+			return Stored ("ordinal", 0);
 		}
 
 		public override string ToString ()

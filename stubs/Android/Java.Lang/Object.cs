@@ -66,6 +66,26 @@ namespace Java.Lang
 			get { return ObjectStore.Get (Handle); }
 		}
 
+		/// <summary>A value kept on the Java object (a field or bean value of the store), or none where it has none.</summary>
+		private protected T Stored<T> (string name, T none = default)
+		{
+			lock (Instance.Values)
+				return Instance.Values.TryGetValue (name, out var value) ? (T) value : none;
+		}
+
+		/// <summary>The peer of the Java object kept under the name; null where there is none.</summary>
+		private protected T StoredObject<T> (string name) where T : class, IJavaObject
+		{
+			return GetObject<T> (Stored<object> (name) is IntPtr handle ? handle : IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
+		}
+
+		/// <summary>Keeps a value on the Java object: a Java object as its handle, null as the null handle.</summary>
+		private protected void Store (string name, object value)
+		{
+			lock (Instance.Values)
+				Instance.Values [name] = value is IJavaObject java ? java.Handle : value ?? IntPtr.Zero;
+		}
+
 		/// <summary>A Java box (or string) for a .NET primitive, as the implicit conversions give.</summary>
 		internal static Object FromValue (object value)
 		{
