@@ -28,7 +28,6 @@ namespace Android.OS
 		public AsyncTask<TParams, TProgress, TResult> Execute (params TParams [] @params)
 		{
 			context = SynchronizationContext.Current;
-			OnPreExecute ();
 			Post (() => {
 				var result = RunInBackground (@params);
 				Post (() => OnPostExecute (result));
@@ -50,10 +49,6 @@ namespace Android.OS
 		}
 
 		protected abstract TResult RunInBackground (params TParams [] @params);
-
-		protected virtual void OnPreExecute ()
-		{
-		}
 
 		protected virtual void OnProgressUpdate (params TProgress [] values)
 		{

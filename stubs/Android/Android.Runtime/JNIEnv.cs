@@ -113,8 +113,6 @@ namespace Android.Runtime
 		public static unsafe double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { return ObjectStore.As<double> (Invoke (jobject, IntPtr.Zero, jmethod, parms, true)); }
 		public static double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { return ObjectStore.As<double> (Invoke (jobject, jclass, jmethod, null, false)); }
 		public static unsafe double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { return ObjectStore.As<double> (Invoke (jobject, jclass, jmethod, parms, false)); }
-		public static double CallStaticDoubleMethod (IntPtr jclass, IntPtr jmethod) { return ObjectStore.As<double> (Invoke (IntPtr.Zero, jclass, jmethod, null, false)); }
-		public static unsafe double CallStaticDoubleMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { return ObjectStore.As<double> (Invoke (IntPtr.Zero, jclass, jmethod, parms, false)); }
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) { return ObjectStore.As<IntPtr> (Invoke (jobject, IntPtr.Zero, jmethod, null, true)); }
 		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { return ObjectStore.As<IntPtr> (Invoke (jobject, IntPtr.Zero, jmethod, parms, true)); }
 		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { return ObjectStore.As<IntPtr> (Invoke (jobject, jclass, jmethod, null, false)); }

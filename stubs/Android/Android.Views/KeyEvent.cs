@@ -7,23 +7,12 @@ namespace Android.Views
 	[Register ("android/view/KeyEvent", DoNotGenerateAcw = true)]
 	public partial class KeyEvent : Java.Lang.Object
 	{
-		public KeyEvent (KeyEventActions action, Keycode code) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			SetHandle (JNIEnv.StartCreateInstance (GetType (), "(II)V"), JniHandleOwnership.TransferLocalRef);
-			Store ("action", (int) action);
-			Store ("keyCode", (int) code);
-		}
-
 		protected KeyEvent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 
 		public KeyEventActions Action {
 			get { return (KeyEventActions) Stored ("action", (int) KeyEventActions.Down); }
-		}
-
-		public Keycode KeyCode {
-			get { return (Keycode) Stored ("keyCode", 0); }
 		}
 	}
 

@@ -15,11 +15,4 @@ namespace Xamarin.Forms.Platform.Android
 
 		public TElement OldElement { get; private set; }
 	}
-
-	public class VisualElementChangedEventArgs : ElementChangedEventArgs<VisualElement>
-	{
-		public VisualElementChangedEventArgs (VisualElement oldElement, VisualElement newElement) : base (oldElement, newElement)
-		{
-		}
-	}
 }

@@ -1,4 +1,4 @@
-// Stands in for Xamarin.Forms' Android platform: the [assembly: Export...] attributes that register a renderer, cell renderer or image source handler for a Forms type.
+// Stands in for Xamarin.Forms' Android platform: the [assembly: ExportRenderer] attribute that registers a renderer for a Forms type.
 using System;
 
 namespace Xamarin.Forms
@@ -7,22 +7,6 @@ namespace Xamarin.Forms
 	public sealed class ExportRendererAttribute : HandlerAttribute
 	{
 		public ExportRendererAttribute (Type handler, Type target) : base (handler, target)
-		{
-		}
-	}
-
-	[AttributeUsage (AttributeTargets.Assembly, AllowMultiple = true)]
-	public sealed class ExportCellAttribute : HandlerAttribute
-	{
-		public ExportCellAttribute (Type handler, Type target) : base (handler, target)
-		{
-		}
-	}
-
-	[AttributeUsage (AttributeTargets.Assembly, AllowMultiple = true)]
-	public sealed class ExportImageSourceHandlerAttribute : HandlerAttribute
-	{
-		public ExportImageSourceHandlerAttribute (Type handler, Type target) : base (handler, target)
 		{
 		}
 	}

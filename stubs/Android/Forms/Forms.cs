@@ -12,8 +12,6 @@ namespace Xamarin.Forms
 		/// <summary>The activity Forms was initialised with.</summary>
 		public static Context Context { get; private set; }
 
-		public static bool IsInitialized { get; private set; }
-
 		/// <summary>Raised when the app asks Android to open a URI (Device.OpenUri).</summary>
 		internal static event Action<Uri> UriOpened;
 
@@ -24,7 +22,7 @@ namespace Xamarin.Forms
 
 		/// <summary>
 		/// Makes the calling thread the main thread, sets Device's platform services for Android and
-		/// registers the renderers, cells, image source handlers and dependencies the app's
+		/// registers the renderers and dependencies the app's
 		/// assemblies export, through Xamarin.Forms' own Registrar.
 		/// </summary>
 		public static void Init (Context activity, Bundle bundle)
@@ -35,12 +33,7 @@ namespace Xamarin.Forms
 			Device.Info = new AndroidDeviceInfo ();
 			Device.SetIdiom (TargetIdiom.Phone);
 			DependencyService.Register<ISystemResourcesProvider, ResourcesProvider> ();
-			Registrar.RegisterAll (new [] {
-				typeof (ExportRendererAttribute),
-				typeof (ExportCellAttribute),
-				typeof (ExportImageSourceHandlerAttribute),
-			});
-			IsInitialized = true;
+			Registrar.RegisterAll (new [] { typeof (ExportRendererAttribute) });
 		}
 	}
 }

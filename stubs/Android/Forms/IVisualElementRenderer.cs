@@ -14,8 +14,6 @@ namespace Xamarin.Forms.Platform.Android
 
 		global::Android.Views.View View { get; }
 
-		event EventHandler<VisualElementChangedEventArgs> ElementChanged;
-
 		/// <summary>The size the native view asks for, in pixels.</summary>
 		SizeRequest GetDesiredSize (int widthConstraint, int heightConstraint);
 

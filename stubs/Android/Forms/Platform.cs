@@ -53,9 +53,6 @@ namespace Xamarin.Forms.Platform.Android
 		/// <summary>The page on top of the screen: the last modal page pushed, else the app's page.</summary>
 		internal Page CurrentPage => modals.Count > 0 ? modals [modals.Count - 1] : Page;
 
-		/// <summary>The renderers the screen made for the elements of the page that have a registered renderer.</summary>
-		internal IReadOnlyDictionary<VisualElement, IVisualElementRenderer> Renderers => renderers;
-
 		internal void SetPage (Page page)
 		{
 			if (Page != null) {

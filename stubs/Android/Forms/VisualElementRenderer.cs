@@ -28,8 +28,6 @@ namespace Xamarin.Forms.Platform.Android
 
 		VisualElement IVisualElementRenderer.Element => Element;
 
-		public event EventHandler<VisualElementChangedEventArgs> ElementChanged;
-
 		void IVisualElementRenderer.SetElement (VisualElement element)
 		{
 			if (!(element is TElement))
@@ -51,7 +49,6 @@ namespace Xamarin.Forms.Platform.Android
 				Tracker = new VisualElementTracker (this);
 			OnElementChanged (new ElementChangedEventArgs<TElement> (oldElement, element));
 			Platform.SetRenderer (element, this);
-			ElementChanged?.Invoke (this, new VisualElementChangedEventArgs (oldElement, element));
 		}
 
 		void SendElementPropertyChanged (object sender, PropertyChangedEventArgs e)
