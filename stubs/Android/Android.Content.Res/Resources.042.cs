@@ -1,17 +1,11 @@
-// Stands in for the Android host: the colours of the theme's text and of the colour resources, as the gauge renderers read them.
+// Stands in for the Android host: the colour resources and the theme's attributes, resolved one by one as the renderers read them.
 using System;
-using System.Collections.Generic;
 using Android.Util;
 
 namespace Android.Content.Res
 {
 	public partial class Resources
 	{
-		/// <summary>The text colour attributes of the light theme and the colour resources they name.</summary>
-		static readonly Dictionary<int, int> themeTextColors = new Dictionary<int, int> {
-			{ Android.Resource.Attribute.TextColorPrimary, Black },
-		};
-
 		/// <summary>The colour of a colour resource; other ids are not found.</summary>
 		public Android.Graphics.Color GetColor (int id)
 		{
@@ -25,7 +19,7 @@ namespace Android.Content.Res
 			/// <summary>Puts the resource the theme gives the attribute into outValue; false when the theme has none.</summary>
 			public bool ResolveAttribute (int resid, TypedValue outValue, bool resolveRefs)
 			{
-				if (!themeColors.TryGetValue (resid, out var id) && !themeTextColors.TryGetValue (resid, out id))
+				if (!themeColors.TryGetValue (resid, out var id))
 					return false;
 				outValue.ResourceId = id;
 				return true;

@@ -14,16 +14,20 @@ namespace Android.Content.Res
 
 		const int BackgroundLight = 0x0106000e;
 		const int Black = 0x0106000c;
+		const int HighlightLight = 0x01060020;
 
-		/// <summary>The theme's attributes and the colour resources they name.</summary>
+		/// <summary>The theme's attributes (its background, foreground, text and activated-highlight colours) and the colour resources they name.</summary>
 		static readonly Dictionary<int, int> themeColors = new Dictionary<int, int> {
 			{ Android.Resource.Attribute.ColorBackground, BackgroundLight },
 			{ Android.Resource.Attribute.ColorForeground, Black },
+			{ Android.Resource.Attribute.TextColorPrimary, Black },
+			{ Android.Resource.Attribute.ColorActivatedHighlight, HighlightLight },
 		};
 
 		static readonly Dictionary<int, int> colors = new Dictionary<int, int> {
 			{ BackgroundLight, unchecked ((int) 0xffffffff) },
 			{ Black, unchecked ((int) 0xff000000) },
+			{ HighlightLight, unchecked ((int) 0x6633b5e5) },
 		};
 
 		internal readonly Theme AppTheme = new Theme (ObjectStore.New ("android/content/res/Resources$Theme").Handle, JniHandleOwnership.TransferLocalRef);
