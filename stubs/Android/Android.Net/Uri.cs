@@ -13,14 +13,7 @@ namespace Android.Net
 
 		public static Uri FromFile (Java.IO.File file)
 		{
-			return new FileUri (new System.Uri (file.AbsolutePath).AbsoluteUri);
-		}
-
-		sealed class FileUri : Uri
-		{
-			public FileUri (string text) : base (ObjectStore.New ("android/net/Uri", text).Handle, JniHandleOwnership.TransferLocalRef)
-			{
-			}
+			return Parse (new System.Uri (file.AbsolutePath).AbsoluteUri);
 		}
 	}
 }
