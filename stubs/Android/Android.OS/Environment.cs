@@ -6,12 +6,15 @@ namespace Android.OS
 {
 	public partial class Environment : Java.Lang.Object
 	{
+		/// <summary>The shared storage's root folder.</summary>
+		static string Root => Path.Combine (Path.GetTempPath (), "sdcard");
+
 		public static string DirectoryDcim => "DCIM";
 
 		/// <summary>The shared storage's folder of that type, made if missing (a device has them).</summary>
 		public static Java.IO.File GetExternalStoragePublicDirectory (string type)
 		{
-			var path = Path.Combine (Path.GetTempPath (), "sdcard", type);
+			var path = Path.Combine (Root, type);
 			Directory.CreateDirectory (path);
 			return new Java.IO.File (path);
 		}
