@@ -13,11 +13,7 @@ namespace Android.Runtime
 		}
 
 		internal List<object> Items {
-			get {
-				var instance = ObjectStore.Get (Handle);
-				lock (instance)
-					return instance.Items ?? (instance.Items = new List<object> ());
-			}
+			get { return Instance.Items; }
 		}
 
 		internal virtual Type ElementType {

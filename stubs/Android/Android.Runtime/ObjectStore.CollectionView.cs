@@ -19,7 +19,7 @@ namespace Android.Runtime
 			if (member.IsStatic || !JNIEnv.IsInstanceOf (target.Handle, Class (CollectionViewClass)))
 				return false;
 			lock (target) {
-				var items = target.Items ?? (target.Items = new List<object> ());
+				var items = target.Items;
 				switch (member.Name + member.Signature) {
 				case "add(ILjava/lang/Object;)V":
 					items.Insert ((int) args [0], args [1]);

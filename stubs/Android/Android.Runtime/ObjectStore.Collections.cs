@@ -1,6 +1,5 @@
 // Stands in for the Android host: the collections a library view makes for itself (a grid's columns and rows, a gauge's ranges).
 using System;
-using System.Collections.Generic;
 
 namespace Android.Runtime
 {
@@ -34,7 +33,7 @@ namespace Android.Runtime
 			if (member.IsStatic || member.Name != "add" || args.Length != 1 || !member.Signature.EndsWith (";)Z", StringComparison.Ordinal))
 				return false;
 			lock (target)
-				(target.Items ?? (target.Items = new List<object> ())).Add (args [0]);
+				target.Items.Add (args [0]);
 			result = true;
 			return true;
 		}

@@ -20,8 +20,12 @@ namespace Android.Runtime
 		public object Peer;
 		/// <summary>A string, a boxed primitive, a date's milliseconds, an array (object[] of Java values) or a class's name.</summary>
 		public object Value;
-		/// <summary>The elements (Java values) when the object is used as a java.util list.</summary>
-		public List<object> Items;
+		List<object> items;
+		/// <summary>The elements (Java values) when the object is used as a java.util list; an empty list until it is.</summary>
+		public List<object> Items {
+			get { lock (this) return items ?? (items = new List<object> ()); }
+			set { lock (this) items = value; }
+		}
 		public object [] CtorArgs;
 		/// <summary>Fields and bean properties by name ("setFoo"/"getFoo"/"isFoo" and field "foo" share "foo").</summary>
 		public readonly Dictionary<string, object> Values = new Dictionary<string, object> ();

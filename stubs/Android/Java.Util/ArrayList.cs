@@ -21,11 +21,7 @@ namespace Java.Util
 		}
 
 		List<object> Items {
-			get {
-				var instance = Instance;
-				lock (instance)
-					return instance.Items ?? (instance.Items = new List<object> ());
-			}
+			get { return Instance.Items; }
 		}
 
 		public virtual bool Add (Java.Lang.Object element) { Items.Add (JNIEnv.ToLocalJniHandle (element)); return true; }
