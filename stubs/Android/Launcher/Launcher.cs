@@ -89,7 +89,6 @@ namespace ObbemexExplorer.Launcher
 			}
 		}
 
-		/// <summary>Lets posted work, timers and animations run until the app is idle.</summary>
 		/// <summary>Runs the queued work until the app is quiet; an exception the app leaves unhandled is printed and the rest still runs.</summary>
 		void Pump ()
 		{
