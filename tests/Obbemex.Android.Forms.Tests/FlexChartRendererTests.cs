@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
-using Android.OS;
 using Android.Runtime;
 using Com.GrapeCity.Obbemex.Core;
 using Com.GrapeCity.Obbemex.FlexChart;
@@ -28,7 +27,7 @@ namespace Obbemex.Android.Forms.Tests
         [Fact]
         public void ThePlatformRendersTheChartWithItsSeriesAndItems()
         {
-            var app = ChartActivity.Show();
+            var app = AppActivity.Show<ChartApp>();
             var native = NativeOf(app.Chart);
 
             Assert.Equal("Name", native.BindingX);
@@ -43,7 +42,7 @@ namespace Obbemex.Android.Forms.Tests
         [Fact]
         public void ABoundChartTypeReachesTheNativeChart()
         {
-            var app = ChartActivity.Show();
+            var app = AppActivity.Show<ChartApp>();
 
             app.Model.ChartType = ChartType.Line;
 
@@ -53,7 +52,7 @@ namespace Obbemex.Android.Forms.Tests
         [Fact]
         public void ANativeSelectionReachesTheChartsSelectionChangedEvent()
         {
-            var app = ChartActivity.Show();
+            var app = AppActivity.Show<ChartApp>();
             var native = NativeOf(app.Chart);
             ChartSelectionChangedEventArgs selected = null;
             app.Chart.SelectionChanged += (sender, e) => selected = e;
@@ -67,26 +66,6 @@ namespace Obbemex.Android.Forms.Tests
             Assert.Equal(1, selected.HitTestInfo.DataPoint.PointIndex);
             Assert.Equal(20, selected.HitTestInfo.DataPoint.Value);
             Assert.Equal("Sales 2016", selected.HitTestInfo.DataPoint.SeriesName);
-        }
-    }
-
-    /// <summary>An activity started as 015's is: Forms.Init, then LoadApplication.</summary>
-    public class ChartActivity : FormsApplicationActivity
-    {
-        ChartApp app;
-
-        protected override void OnCreate(Bundle bundle)
-        {
-            base.OnCreate(bundle);
-            Xamarin.Forms.Forms.Init(this, bundle);
-            LoadApplication(app = new ChartApp());
-        }
-
-        public static ChartApp Show()
-        {
-            var activity = new ChartActivity();
-            activity.OnCreate(null);
-            return activity.app;
         }
     }
 

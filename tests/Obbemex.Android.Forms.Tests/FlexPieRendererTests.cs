@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
-using Android.OS;
 using Android.Runtime;
 using Com.GrapeCity.Obbemex.Core;
 using Com.GrapeCity.Obbemex.FlexPie;
@@ -27,7 +26,7 @@ namespace Obbemex.Android.Forms.Tests
         [Fact]
         public void ThePlatformRendersThePieWithItsBindingsAndItems()
         {
-            var app = PieActivity.Show();
+            var app = AppActivity.Show<PieApp>();
             var native = NativeOf(app.Pie);
 
             Assert.Equal("Name", native.BindingName);
@@ -39,7 +38,7 @@ namespace Obbemex.Android.Forms.Tests
         [Fact]
         public void ABoundInnerRadiusReachesTheNativePie()
         {
-            var app = PieActivity.Show();
+            var app = AppActivity.Show<PieApp>();
 
             app.Model.InnerRadius = 0.5;
 
@@ -49,7 +48,7 @@ namespace Obbemex.Android.Forms.Tests
         [Fact]
         public void ANativeSelectionReachesThePiesSelectedIndexAndSelectionChangedEvent()
         {
-            var app = PieActivity.Show();
+            var app = AppActivity.Show<PieApp>();
             var native = NativeOf(app.Pie);
             PieSelectionChangedEventArgs selected = null;
             app.Pie.SelectionChanged += (sender, e) => selected = e;
@@ -64,26 +63,6 @@ namespace Obbemex.Android.Forms.Tests
             Assert.Equal(1, app.Pie.SelectedIndex);
             Assert.Equal("Q2", selected.HitTestInfo.DataPoint.Name);
             Assert.Same(app.Items[1], selected.HitTestInfo.DataPoint.DataObject);
-        }
-    }
-
-    /// <summary>An activity started as 015's is: Forms.Init, then LoadApplication.</summary>
-    public class PieActivity : FormsApplicationActivity
-    {
-        PieApp app;
-
-        protected override void OnCreate(Bundle bundle)
-        {
-            base.OnCreate(bundle);
-            Xamarin.Forms.Forms.Init(this, bundle);
-            LoadApplication(app = new PieApp());
-        }
-
-        public static PieApp Show()
-        {
-            var activity = new PieActivity();
-            activity.OnCreate(null);
-            return activity.app;
         }
     }
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Threading;
-using Android.OS;
 using Android.Text;
 using Obbemex.Forms.Core;
 using Obbemex.Forms.Core.Platform.Android;
@@ -22,7 +21,7 @@ namespace Obbemex.Android.Forms.Tests
         [Fact]
         public void ThePlatformRendersTheCheckBoxAndToggleButtonWhichFollowTheirElementsBothWays()
         {
-            var app = CoreActivity.Show();
+            var app = AppActivity.Show<CoreApp>();
 
             var box = Assert.IsType<ObbemexCheckBoxRenderer>(Platform.GetRenderer(app.CheckBox)).Control;
             Assert.True(box.Checked);
@@ -42,7 +41,7 @@ namespace Obbemex.Android.Forms.Tests
         [Fact]
         public void TheLicenseCheckWithTheSampleKeyShowsTheInvalidKeyMessageThenFails()
         {
-            CoreActivity.Show();
+            AppActivity.Show<CoreApp>();
             var alerts = new List<string>();
             var previous = SynchronizationContext.Current;
             SynchronizationContext.SetSynchronizationContext(new LooperSynchronizationContext());
@@ -75,26 +74,6 @@ namespace Obbemex.Android.Forms.Tests
             Assert.Equal("005", DotNetObbemexValueFormatter.Format(new Java.Lang.Integer(5), "000"));
             Assert.Equal("2016-03-01", DotNetObbemexValueFormatter.Format(new DateTime(2016, 3, 1).ToAndroid(), "yyyy-MM-dd", "Date"));
             Assert.Equal("x", DotNetObbemexValueFormatter.Format(new Java.Lang.String("x"), "000"));
-        }
-    }
-
-    /// <summary>An activity started as 015's is: Forms.Init, then LoadApplication.</summary>
-    public class CoreActivity : FormsApplicationActivity
-    {
-        CoreApp app;
-
-        protected override void OnCreate(Bundle bundle)
-        {
-            base.OnCreate(bundle);
-            Xamarin.Forms.Forms.Init(this, bundle);
-            LoadApplication(app = new CoreApp());
-        }
-
-        public static CoreApp Show()
-        {
-            var activity = new CoreActivity();
-            activity.OnCreate(null);
-            return activity.app;
         }
     }
 

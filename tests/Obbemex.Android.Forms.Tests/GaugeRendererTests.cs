@@ -1,6 +1,5 @@
 using System;
 using System.Threading;
-using Android.OS;
 using Android.Runtime;
 using Obbemex.Forms.Gauge;
 using Obbemex.Forms.Gauge.Platform.Android;
@@ -61,21 +60,21 @@ namespace Obbemex.Android.Forms.Tests
     /// sample key. A renderer that starts the licence check has its alert answered; the looper runs
     /// until what the check does then is over, and the times it failed are returned.
     /// </summary>
-    public class RendererActivity : FormsApplicationActivity
+    public class RendererActivity : AppActivity
     {
-        View[] views;
-
-        protected override void OnCreate(Bundle bundle)
+        RendererActivity(View[] views) : base(() => AppOf(views))
         {
-            base.OnCreate(bundle);
-            Xamarin.Forms.Forms.Init(this, bundle);
+        }
+
+        static Xamarin.Forms.Application AppOf(View[] views)
+        {
             var app = new Xamarin.Forms.Application();
             Obbemex.Forms.Core.LicenseManager.Key = "YOUR_LICENSE_KEY";
             var layout = new StackLayout();
             foreach (var view in views)
                 layout.Children.Add(view);
             app.MainPage = new NavigationPage(new ContentPage { Title = "Renderers", Content = layout });
-            LoadApplication(app);
+            return app;
         }
 
         public static int Show(params View[] views)
@@ -86,7 +85,7 @@ namespace Obbemex.Android.Forms.Tests
             MessagingCenter.Subscribe<Page, AlertArguments>(subscriber, "Xamarin.SendAlert", (page, alert) => alert.SetResult(true));
             try
             {
-                new RendererActivity { views = views }.OnCreate(null);
+                new RendererActivity(views).Start();
                 int failures = 0;
                 while (true)
                 {

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using Android.App;
@@ -12,18 +13,41 @@ using Obbemex.Android.Forms.Tests;
 
 namespace Obbemex.Android.Forms.Tests
 {
-    /// <summary>The app's start as 015 has it: Forms.Init, then LoadApplication.</summary>
-    [Activity(Label = "Test", MainLauncher = true)]
-    public class TestActivity : FormsApplicationActivity
+    /// <summary>An activity started as 015's is: Forms.Init, then LoadApplication of the app it makes.</summary>
+    public class AppActivity : FormsApplicationActivity
     {
+        readonly Func<Xamarin.Forms.Application> makeApp;
+
+        public AppActivity(Func<Xamarin.Forms.Application> makeApp)
+        {
+            this.makeApp = makeApp;
+        }
+
         protected override void OnCreate(Bundle bundle)
         {
             base.OnCreate(bundle);
             Xamarin.Forms.Forms.Init(this, bundle);
-            LoadApplication(new TestApp());
+            LoadApplication(makeApp());
         }
 
         public void Start() => OnCreate(null);
+
+        /// <summary>Starts an activity of a new TApp and gives the app.</summary>
+        public static TApp Show<TApp>() where TApp : Xamarin.Forms.Application, new()
+        {
+            TApp app = null;
+            new AppActivity(() => app = new TApp()).Start();
+            return app;
+        }
+    }
+
+    /// <summary>The test assembly's main activity, which the launcher starts.</summary>
+    [Activity(Label = "Test", MainLauncher = true)]
+    public class TestActivity : AppActivity
+    {
+        public TestActivity() : base(() => new TestApp())
+        {
+        }
     }
 
     /// <summary>A start page with a bound test control, a list, an Add toolbar item and an Alert button.</summary>
