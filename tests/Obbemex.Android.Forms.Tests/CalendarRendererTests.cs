@@ -33,7 +33,7 @@ namespace Obbemex.Android.Forms.Tests
             var argsClass = JNIEnv.FindClass("com/grapecity/obbemex/calendar/CalendarSelectionChangedEventArgs");
             var args = JNIEnv.StartCreateInstance(argsClass, JNIEnv.GetMethodID(argsClass, "<init>", "()V"));
             JNIEnv.CallVoidMethod(args, JNIEnv.GetMethodID(argsClass, "setSelectedDates", "(Ljava/util/List;)V"), new JValue(JavaList<Java.Util.Date>.ToLocalJniHandle(new[] { picked[0].ToAndroid() })));
-            JNIEnv.CallVoidMethod(native.Handle, JNIEnv.GetMethodID(JNIEnv.GetObjectClass(native.Handle), "onSelectionChanged", "(Lcom/grapecity/obbemex/calendar/CalendarSelectionChangedEventArgs;)V"), new JValue(args));
+            RendererActivity.CallJava(native, "onSelectionChanged", "(Lcom/grapecity/obbemex/calendar/CalendarSelectionChangedEventArgs;)V", new JValue(args));
             Assert.Equal(picked, reported);
             Assert.Equal(picked, calendar.SelectedDates);
         }

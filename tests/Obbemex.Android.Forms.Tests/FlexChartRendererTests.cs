@@ -60,8 +60,7 @@ namespace Obbemex.Android.Forms.Tests
 
             // The library reports a selection by calling the chart's onSelectionChanged.
             var hitTest = new FlexChartHitTestInfo(native, new global::Android.Graphics.PointF(3, 4)) { DataPoint = point };
-            JNIEnv.CallVoidMethod(native.Handle, JNIEnv.GetMethodID(JNIEnv.GetObjectClass(native.Handle), "onSelectionChanged",
-                "(Lcom/grapecity/obbemex/flexchart/FlexChartHitTestInfo;)V"), new JValue(hitTest));
+            RendererActivity.CallJava(native, "onSelectionChanged", "(Lcom/grapecity/obbemex/flexchart/FlexChartHitTestInfo;)V", new JValue(hitTest));
 
             Assert.Equal(1, selected.HitTestInfo.DataPoint.PointIndex);
             Assert.Equal(20, selected.HitTestInfo.DataPoint.Value);

@@ -57,8 +57,7 @@ namespace Obbemex.Android.Forms.Tests
             // The library selects a slice, then reports it by calling the pie's onSelectionChanged.
             native.SelectedIndex = 1;
             var hitTest = new FlexPieHitTestInfo(native, new global::Android.Graphics.PointF(3, 4), point, null, null) { DataPoint = point };
-            JNIEnv.CallVoidMethod(native.Handle, JNIEnv.GetMethodID(JNIEnv.GetObjectClass(native.Handle), "onSelectionChanged",
-                "(Lcom/grapecity/obbemex/flexpie/FlexPieHitTestInfo;)V"), new JValue(hitTest));
+            RendererActivity.CallJava(native, "onSelectionChanged", "(Lcom/grapecity/obbemex/flexpie/FlexPieHitTestInfo;)V", new JValue(hitTest));
 
             Assert.Equal(1, app.Pie.SelectedIndex);
             Assert.Equal("Q2", selected.HitTestInfo.DataPoint.Name);

@@ -10,7 +10,7 @@ namespace Obbemex.Android.Tests
     public class CalendarBindingTests
     {
         [Fact]
-        public unsafe void CalendarKeepsViewModeAndSelectionAndRaisesSlotLoading()
+        public void CalendarKeepsViewModeAndSelectionAndRaisesSlotLoading()
         {
             var calendar = new ObbemexCalendar(global::Android.App.Application.Context);
             var days = new List<DateTime> { new DateTime(2016, 11, 3), new DateTime(2016, 11, 5) };
@@ -22,9 +22,7 @@ namespace Obbemex.Android.Tests
             calendar.DisplayDate = new DateTime(2016, 11, 1);
             // The Java calendar asks for each day slot through onDaySlotLoading.
             var args = new CalendarDaySlotLoadingEventArgs(new DateTime(2016, 11, 3).ToAndroid(), false, null, null);
-            JValue* jargs = stackalloc JValue[1];
-            jargs[0] = new JValue(args);
-            JNIEnv.CallVoidMethod(calendar.Handle, JNIEnv.GetMethodID(JNIEnv.GetObjectClass(calendar.Handle), "onDaySlotLoading", "(Lcom/grapecity/obbemex/calendar/CalendarDaySlotLoadingEventArgs;)V"), jargs);
+            FlexChartBindingTests.JavaCalls(calendar, "onDaySlotLoading", "(Lcom/grapecity/obbemex/calendar/CalendarDaySlotLoadingEventArgs;)V", new JValue(args));
 
             Assert.Same(CalendarViewMode.Year, calendar.ViewMode);
             Assert.Equal(days, calendar.SelectedDates);

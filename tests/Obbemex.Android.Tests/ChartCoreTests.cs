@@ -28,7 +28,7 @@ namespace Obbemex.Android.Tests
         }
 
         [Fact]
-        public unsafe void PlotAreaKeepsItsContextAndJavaReachesItsOverride()
+        public void PlotAreaKeepsItsContextAndJavaReachesItsOverride()
         {
             var context = global::Android.App.Application.Context;
             var area = new PlotArea(context);
@@ -36,9 +36,7 @@ namespace Obbemex.Android.Tests
 
             area.PlotRect = rect;
             // The Java chart lays the plot area out through setPlotAreaBounds, which the managed override receives.
-            JValue* args = stackalloc JValue[1];
-            args[0] = new JValue(rect);
-            JNIEnv.CallVoidMethod(area.Handle, JNIEnv.GetMethodID(JNIEnv.GetObjectClass(area.Handle), "setPlotAreaBounds", "(Landroid/graphics/RectF;)V"), args);
+            FlexChartBindingTests.JavaCalls(area, "setPlotAreaBounds", "(Landroid/graphics/RectF;)V", new JValue(rect));
 
             Assert.Same(context, area.Context);
             Assert.Same(rect, area.PlotRect);

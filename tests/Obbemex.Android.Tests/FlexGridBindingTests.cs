@@ -7,7 +7,7 @@ namespace Obbemex.Android.Tests
     public class FlexGridBindingTests
     {
         [Fact]
-        public unsafe void GridKeepsColumnsAndSettingsAndRaisesCellTapped()
+        public void GridKeepsColumnsAndSettingsAndRaisesCellTapped()
         {
             var grid = new FlexGrid(global::Android.App.Application.Context);
             var column = new GridColumn(grid) { Binding = "Name", Format = "N0", AllowSorting = true };
@@ -20,9 +20,7 @@ namespace Obbemex.Android.Tests
             grid.FrozenColumns = 1;
             // The Java grid reports a tap on a cell through onCellTapped.
             var args = new GridCellRangeEventArgs(null, new GridCellRange(2, 0));
-            JValue* jargs = stackalloc JValue[1];
-            jargs[0] = new JValue(args);
-            JNIEnv.CallVoidMethod(grid.Handle, JNIEnv.GetMethodID(JNIEnv.GetObjectClass(grid.Handle), "onCellTapped", "(Lcom/grapecity/obbemex/flexgrid/GridCellRangeEventArgs;)V"), jargs);
+            FlexChartBindingTests.JavaCalls(grid, "onCellTapped", "(Lcom/grapecity/obbemex/flexgrid/GridCellRangeEventArgs;)V", new JValue(args));
 
             Assert.Equal(1, grid.Columns.Size());
             Assert.Same(column, grid.Columns.Get(0));

@@ -9,7 +9,7 @@ namespace Obbemex.Android.Tests
     public class InputBindingTests
     {
         [Fact]
-        public unsafe void ComboBoxKeepsItsItemsAndSelectionAndRaisesItsEvents()
+        public void ComboBoxKeepsItsItemsAndSelectionAndRaisesItsEvents()
         {
             var combo = new ObbemexComboBox(global::Android.App.Application.Context);
             var first = new List<object> { "Apple", "Pear" };
@@ -24,11 +24,9 @@ namespace Obbemex.Android.Tests
             combo.DisplayMemberPath = "Name";
             combo.SelectedIndex = 0;
             // The Java combo box reports a new selection and an opening drop-down through its callbacks.
-            JNIEnv.CallVoidMethod(combo.Handle, JNIEnv.GetMethodID(JNIEnv.GetObjectClass(combo.Handle), "onSelectedIndexChanged", "()V"));
+            FlexChartBindingTests.JavaCalls(combo, "onSelectedIndexChanged", "()V");
             var args = new DropDownOpenChangeEventArgs(true);
-            JValue* jargs = stackalloc JValue[1];
-            jargs[0] = new JValue(args);
-            JNIEnv.CallVoidMethod(combo.Handle, JNIEnv.GetMethodID(JNIEnv.GetObjectClass(combo.Handle), "onDropDownOpenChanging", "(Lcom/grapecity/obbemex/input/dropdown/DropDownOpenChangeEventArgs;)V"), jargs);
+            FlexChartBindingTests.JavaCalls(combo, "onDropDownOpenChanging", "(Lcom/grapecity/obbemex/input/dropdown/DropDownOpenChangeEventArgs;)V", new JValue(args));
 
             Assert.Same(second, combo.ItemsSource);
             Assert.Equal("Name", combo.DisplayMemberPath);
