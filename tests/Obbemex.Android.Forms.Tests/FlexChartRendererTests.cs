@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Linq;
 using Android.Runtime;
 using Com.GrapeCity.Obbemex.Core;
@@ -44,7 +43,7 @@ namespace Obbemex.Android.Forms.Tests
         {
             var app = AppActivity.Show<ChartApp>();
 
-            app.Model.ChartType = ChartType.Line;
+            app.Model.Value = ChartType.Line;
 
             Assert.Same(Com.GrapeCity.Obbemex.FlexChart.ChartType.Line, NativeOf(app.Chart).ChartType);
         }
@@ -71,7 +70,7 @@ namespace Obbemex.Android.Forms.Tests
     /// <summary>The sample key, and a page with a chart of two sales items whose chart type is bound to a model.</summary>
     public class ChartApp : Xamarin.Forms.Application
     {
-        public readonly ChartModel Model = new ChartModel();
+        public readonly Model<ChartType> Model = new Model<ChartType>(ChartType.Column);
         public readonly FlexChart Chart = new FlexChart { BindingX = "Name" };
 
         public ChartApp()
@@ -80,7 +79,7 @@ namespace Obbemex.Android.Forms.Tests
             Chart.ItemsSource = new List<Sale> { new Sale { Name = "Q1", Sales = 10 }, new Sale { Name = "Q2", Sales = 20 } };
             Chart.Series.Add(new ChartSeries(Chart, "Sales 2016", "Sales"));
             Chart.BindingContext = Model;
-            Chart.SetBinding(FlexChart.ChartTypeProperty, nameof(ChartModel.ChartType));
+            Chart.SetBinding(FlexChart.ChartTypeProperty, nameof(Model<ChartType>.Value));
             MainPage = new NavigationPage(new ContentPage { Title = "Chart", Content = Chart });
         }
     }
@@ -89,17 +88,5 @@ namespace Obbemex.Android.Forms.Tests
     {
         public string Name { get; set; }
         public double Sales { get; set; }
-    }
-
-    public class ChartModel : INotifyPropertyChanged
-    {
-        ChartType chartType = ChartType.Column;
-        public event PropertyChangedEventHandler PropertyChanged;
-
-        public ChartType ChartType
-        {
-            get => chartType;
-            set { chartType = value; PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(ChartType))); }
-        }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.ObjectModel;
-using System.ComponentModel;
 using System.Linq;
 using System.Threading;
 using Obbemex.Forms.FlexGrid.Platform.Android;
@@ -18,7 +17,7 @@ namespace Obbemex.Android.Forms.Tests
         [Fact]
         public void TheGridsItemsBecomeTheNativeGridsColumnsAndRows()
         {
-            var grid = ShowGrid(new GridModel());
+            var grid = ShowGrid(new Model<bool>());
             var native = NativeGrid(grid);
 
             Assert.Equal(grid.Columns.Select(c => c.Binding), Enumerable.Range(0, native.Columns.Size()).Select(i => Column(native, i).Binding));
@@ -28,7 +27,7 @@ namespace Obbemex.Android.Forms.Tests
         [Fact]
         public void ANativeSortRequestSortsTheCollectionViewAndMarksTheColumn()
         {
-            var grid = ShowGrid(new GridModel());
+            var grid = ShowGrid(new Model<bool>());
             var native = NativeGrid(grid);
             // The native column's sort indicator follows the descriptions by its sort member path.
             grid.Columns[1].SortMemberPath = "Age";
@@ -52,7 +51,7 @@ namespace Obbemex.Android.Forms.Tests
         [Fact]
         public void ANativeSelectionChangeReachesTheFormsEvent()
         {
-            var grid = ShowGrid(new GridModel());
+            var grid = ShowGrid(new Model<bool>());
             var native = NativeGrid(grid);
             Obbemex.Forms.FlexGrid.GridCellRange selected = null;
             grid.SelectionChanged += (s, e) => selected = e.CellRange;
@@ -68,21 +67,21 @@ namespace Obbemex.Android.Forms.Tests
         [Fact]
         public void ABoundPropertyChangeReachesTheNativeGrid()
         {
-            var model = new GridModel();
+            var model = new Model<bool>();
             var native = NativeGrid(ShowGrid(model));
             Assert.False(native.ReadOnly);
 
-            model.ReadOnly = true;
+            model.Value = true;
 
             Assert.True(native.ReadOnly);
         }
 
         /// <summary>A grid over three people, its IsReadOnly bound to the model, shown by the platform.</summary>
-        static FlexGrid ShowGrid(GridModel model)
+        static FlexGrid ShowGrid(Model<bool> model)
         {
             var grid = new FlexGrid { ItemsSource = new ObservableCollection<Person> { new Person("Ann", 30), new Person("Bob", 20), new Person("Cid", 40) } };
             grid.BindingContext = model;
-            grid.SetBinding(FlexGrid.IsReadOnlyProperty, nameof(GridModel.ReadOnly));
+            grid.SetBinding(FlexGrid.IsReadOnlyProperty, nameof(Model<bool>.Value));
             RendererActivity.Show(grid);
             return grid;
         }
@@ -103,17 +102,5 @@ namespace Obbemex.Android.Forms.Tests
         public Person(string name, int age) { Name = name; Age = age; }
         public string Name { get; }
         public int Age { get; }
-    }
-
-    public class GridModel : INotifyPropertyChanged
-    {
-        bool readOnly;
-        public event PropertyChangedEventHandler PropertyChanged;
-
-        public bool ReadOnly
-        {
-            get => readOnly;
-            set { readOnly = value; PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(ReadOnly))); }
-        }
     }
 }

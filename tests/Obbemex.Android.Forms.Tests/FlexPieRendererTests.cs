@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Linq;
 using Android.Runtime;
 using Com.GrapeCity.Obbemex.Core;
@@ -40,7 +39,7 @@ namespace Obbemex.Android.Forms.Tests
         {
             var app = AppActivity.Show<PieApp>();
 
-            app.Model.InnerRadius = 0.5;
+            app.Model.Value = 0.5;
 
             Assert.Equal(0.5f, NativeOf(app.Pie).InnerRadius);
         }
@@ -68,7 +67,7 @@ namespace Obbemex.Android.Forms.Tests
     /// <summary>The sample key, and a page with a pie of two sales items whose inner radius is bound to a model.</summary>
     public class PieApp : Xamarin.Forms.Application
     {
-        public readonly PieModel Model = new PieModel();
+        public readonly Model<double> Model = new Model<double>();
         public readonly List<Sale> Items = new List<Sale> { new Sale { Name = "Q1", Sales = 10 }, new Sale { Name = "Q2", Sales = 20 } };
         public readonly FlexPie Pie = new FlexPie { BindingName = "Name", Binding = "Sales" };
 
@@ -77,20 +76,8 @@ namespace Obbemex.Android.Forms.Tests
             LicenseManager.Key = "YOUR_LICENSE_KEY";
             Pie.ItemsSource = Items;
             Pie.BindingContext = Model;
-            Pie.SetBinding(FlexPie.InnerRadiusProperty, nameof(PieModel.InnerRadius));
+            Pie.SetBinding(FlexPie.InnerRadiusProperty, nameof(Model<double>.Value));
             MainPage = new NavigationPage(new ContentPage { Title = "Pie", Content = Pie });
-        }
-    }
-
-    public class PieModel : INotifyPropertyChanged
-    {
-        double innerRadius;
-        public event PropertyChangedEventHandler PropertyChanged;
-
-        public double InnerRadius
-        {
-            get => innerRadius;
-            set { innerRadius = value; PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(InnerRadius))); }
         }
     }
 }

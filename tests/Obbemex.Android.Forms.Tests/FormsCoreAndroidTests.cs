@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Threading;
 using Android.Text;
 using Obbemex.Forms.Core;
@@ -25,10 +24,10 @@ namespace Obbemex.Android.Forms.Tests
 
             var box = Assert.IsType<ObbemexCheckBoxRenderer>(Platform.GetRenderer(app.CheckBox)).Control;
             Assert.True(box.Checked);
-            app.Model.Checked = false;
+            app.Model.Value = false;
             Assert.False(box.Checked);
             box.PerformClick();
-            Assert.True(app.Model.Checked);
+            Assert.True(app.Model.Value);
             Assert.True(box.Checked);
 
             var toggle = Assert.IsType<ObbemexToggleButtonRenderer>(Platform.GetRenderer(app.Toggle)).Control;
@@ -80,7 +79,7 @@ namespace Obbemex.Android.Forms.Tests
     /// <summary>The sample key, and a page with a check box bound to a model and a toggle button.</summary>
     public class CoreApp : Xamarin.Forms.Application
     {
-        public readonly CheckModel Model = new CheckModel();
+        public readonly Model<bool> Model = new Model<bool>(true);
         public readonly ObbemexCheckBox CheckBox = new ObbemexCheckBox();
         public readonly FormsToggleButton Toggle = new FormsToggleButton { CheckedText = "On", UncheckedText = "Off" };
 
@@ -88,20 +87,8 @@ namespace Obbemex.Android.Forms.Tests
         {
             LicenseManager.Key = "YOUR_LICENSE_KEY";
             CheckBox.BindingContext = Model;
-            CheckBox.SetBinding(ObbemexCheckBox.IsCheckedProperty, nameof(CheckModel.Checked));
+            CheckBox.SetBinding(ObbemexCheckBox.IsCheckedProperty, nameof(Model<bool>.Value));
             MainPage = new NavigationPage(new ContentPage { Title = "Core", Content = new StackLayout { Children = { CheckBox, Toggle } } });
-        }
-    }
-
-    public class CheckModel : INotifyPropertyChanged
-    {
-        bool value = true;
-        public event PropertyChangedEventHandler PropertyChanged;
-
-        public bool Checked
-        {
-            get => value;
-            set { this.value = value; PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(Checked))); }
         }
     }
 }

@@ -53,7 +53,7 @@ namespace Obbemex.Android.Forms.Tests
     /// <summary>A start page with a bound test control, a list, an Add toolbar item and an Alert button.</summary>
     public class TestApp : Xamarin.Forms.Application
     {
-        public readonly TestModel Model = new TestModel();
+        public readonly Model<string> Model = new Model<string>("a");
         public readonly TestControl Control = new TestControl();
 
         public TestApp()
@@ -66,17 +66,23 @@ namespace Obbemex.Android.Forms.Tests
             alert.Clicked += async (s, e) => await page.DisplayAlert("Hello", "World", "OK");
             page.ToolbarItems.Add(new ToolbarItem("Add", null, () => items.Add("Three")));
             Control.BindingContext = Model;
-            Control.SetBinding(TestControl.ValueProperty, nameof(TestModel.Value));
+            Control.SetBinding(TestControl.ValueProperty, nameof(Model<string>.Value));
             MainPage = new NavigationPage(page);
         }
     }
 
-    public class TestModel : INotifyPropertyChanged
+    /// <summary>A view model of one value, which tells its bindings when the value changes.</summary>
+    public class Model<T> : INotifyPropertyChanged
     {
-        string value = "a";
+        T value;
         public event PropertyChangedEventHandler PropertyChanged;
 
-        public string Value
+        public Model(T value = default)
+        {
+            this.value = value;
+        }
+
+        public T Value
         {
             get => value;
             set { this.value = value; PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(Value))); }
