@@ -1,7 +1,5 @@
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Linq;
-using Android.OS;
 using Android.Runtime;
 using Com.GrapeCity.Obbemex.Core;
 using Com.GrapeCity.Obbemex.FlexChart;
@@ -28,7 +26,7 @@ namespace Obbemex.Android.Forms.Tests
         [Fact]
         public void ThePlatformRendersTheChartWithItsSeriesAndItems()
         {
-            var app = ChartActivity.Show();
+            var app = AppActivity.Show<ChartApp>();
             var native = NativeOf(app.Chart);
 
             Assert.Equal("Name", native.BindingX);
@@ -43,9 +41,9 @@ namespace Obbemex.Android.Forms.Tests
         [Fact]
         public void ABoundChartTypeReachesTheNativeChart()
         {
-            var app = ChartActivity.Show();
+            var app = AppActivity.Show<ChartApp>();
 
-            app.Model.ChartType = ChartType.Line;
+            app.Model.Value = ChartType.Line;
 
             Assert.Same(Com.GrapeCity.Obbemex.FlexChart.ChartType.Line, NativeOf(app.Chart).ChartType);
         }
@@ -53,7 +51,7 @@ namespace Obbemex.Android.Forms.Tests
         [Fact]
         public void ANativeSelectionReachesTheChartsSelectionChangedEvent()
         {
-            var app = ChartActivity.Show();
+            var app = AppActivity.Show<ChartApp>();
             var native = NativeOf(app.Chart);
             ChartSelectionChangedEventArgs selected = null;
             app.Chart.SelectionChanged += (sender, e) => selected = e;
@@ -61,8 +59,7 @@ namespace Obbemex.Android.Forms.Tests
 
             // The library reports a selection by calling the chart's onSelectionChanged.
             var hitTest = new FlexChartHitTestInfo(native, new global::Android.Graphics.PointF(3, 4)) { DataPoint = point };
-            JNIEnv.CallVoidMethod(native.Handle, JNIEnv.GetMethodID(JNIEnv.GetObjectClass(native.Handle), "onSelectionChanged",
-                "(Lcom/grapecity/obbemex/flexchart/FlexChartHitTestInfo;)V"), new JValue(hitTest));
+            RendererActivity.CallJava(native, "onSelectionChanged", "(Lcom/grapecity/obbemex/flexchart/FlexChartHitTestInfo;)V", new JValue(hitTest));
 
             Assert.Equal(1, selected.HitTestInfo.DataPoint.PointIndex);
             Assert.Equal(20, selected.HitTestInfo.DataPoint.Value);
@@ -70,30 +67,10 @@ namespace Obbemex.Android.Forms.Tests
         }
     }
 
-    /// <summary>An activity started as 015's is: Forms.Init, then LoadApplication.</summary>
-    public class ChartActivity : FormsApplicationActivity
-    {
-        ChartApp app;
-
-        protected override void OnCreate(Bundle bundle)
-        {
-            base.OnCreate(bundle);
-            Xamarin.Forms.Forms.Init(this, bundle);
-            LoadApplication(app = new ChartApp());
-        }
-
-        public static ChartApp Show()
-        {
-            var activity = new ChartActivity();
-            activity.OnCreate(null);
-            return activity.app;
-        }
-    }
-
     /// <summary>The sample key, and a page with a chart of two sales items whose chart type is bound to a model.</summary>
     public class ChartApp : Xamarin.Forms.Application
     {
-        public readonly ChartModel Model = new ChartModel();
+        public readonly Model<ChartType> Model = new Model<ChartType>(ChartType.Column);
         public readonly FlexChart Chart = new FlexChart { BindingX = "Name" };
 
         public ChartApp()
@@ -102,7 +79,7 @@ namespace Obbemex.Android.Forms.Tests
             Chart.ItemsSource = new List<Sale> { new Sale { Name = "Q1", Sales = 10 }, new Sale { Name = "Q2", Sales = 20 } };
             Chart.Series.Add(new ChartSeries(Chart, "Sales 2016", "Sales"));
             Chart.BindingContext = Model;
-            Chart.SetBinding(FlexChart.ChartTypeProperty, nameof(ChartModel.ChartType));
+            Chart.SetBinding(FlexChart.ChartTypeProperty, nameof(Model<ChartType>.Value));
             MainPage = new NavigationPage(new ContentPage { Title = "Chart", Content = Chart });
         }
     }
@@ -111,17 +88,5 @@ namespace Obbemex.Android.Forms.Tests
     {
         public string Name { get; set; }
         public double Sales { get; set; }
-    }
-
-    public class ChartModel : INotifyPropertyChanged
-    {
-        ChartType chartType = ChartType.Column;
-        public event PropertyChangedEventHandler PropertyChanged;
-
-        public ChartType ChartType
-        {
-            get => chartType;
-            set { chartType = value; PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(ChartType))); }
-        }
     }
 }

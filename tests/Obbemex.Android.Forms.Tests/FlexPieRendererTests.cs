@@ -1,7 +1,5 @@
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Linq;
-using Android.OS;
 using Android.Runtime;
 using Com.GrapeCity.Obbemex.Core;
 using Com.GrapeCity.Obbemex.FlexPie;
@@ -27,7 +25,7 @@ namespace Obbemex.Android.Forms.Tests
         [Fact]
         public void ThePlatformRendersThePieWithItsBindingsAndItems()
         {
-            var app = PieActivity.Show();
+            var app = AppActivity.Show<PieApp>();
             var native = NativeOf(app.Pie);
 
             Assert.Equal("Name", native.BindingName);
@@ -39,9 +37,9 @@ namespace Obbemex.Android.Forms.Tests
         [Fact]
         public void ABoundInnerRadiusReachesTheNativePie()
         {
-            var app = PieActivity.Show();
+            var app = AppActivity.Show<PieApp>();
 
-            app.Model.InnerRadius = 0.5;
+            app.Model.Value = 0.5;
 
             Assert.Equal(0.5f, NativeOf(app.Pie).InnerRadius);
         }
@@ -49,7 +47,7 @@ namespace Obbemex.Android.Forms.Tests
         [Fact]
         public void ANativeSelectionReachesThePiesSelectedIndexAndSelectionChangedEvent()
         {
-            var app = PieActivity.Show();
+            var app = AppActivity.Show<PieApp>();
             var native = NativeOf(app.Pie);
             PieSelectionChangedEventArgs selected = null;
             app.Pie.SelectionChanged += (sender, e) => selected = e;
@@ -58,8 +56,7 @@ namespace Obbemex.Android.Forms.Tests
             // The library selects a slice, then reports it by calling the pie's onSelectionChanged.
             native.SelectedIndex = 1;
             var hitTest = new FlexPieHitTestInfo(native, new global::Android.Graphics.PointF(3, 4), point, null, null) { DataPoint = point };
-            JNIEnv.CallVoidMethod(native.Handle, JNIEnv.GetMethodID(JNIEnv.GetObjectClass(native.Handle), "onSelectionChanged",
-                "(Lcom/grapecity/obbemex/flexpie/FlexPieHitTestInfo;)V"), new JValue(hitTest));
+            RendererActivity.CallJava(native, "onSelectionChanged", "(Lcom/grapecity/obbemex/flexpie/FlexPieHitTestInfo;)V", new JValue(hitTest));
 
             Assert.Equal(1, app.Pie.SelectedIndex);
             Assert.Equal("Q2", selected.HitTestInfo.DataPoint.Name);
@@ -67,30 +64,10 @@ namespace Obbemex.Android.Forms.Tests
         }
     }
 
-    /// <summary>An activity started as 015's is: Forms.Init, then LoadApplication.</summary>
-    public class PieActivity : FormsApplicationActivity
-    {
-        PieApp app;
-
-        protected override void OnCreate(Bundle bundle)
-        {
-            base.OnCreate(bundle);
-            Xamarin.Forms.Forms.Init(this, bundle);
-            LoadApplication(app = new PieApp());
-        }
-
-        public static PieApp Show()
-        {
-            var activity = new PieActivity();
-            activity.OnCreate(null);
-            return activity.app;
-        }
-    }
-
     /// <summary>The sample key, and a page with a pie of two sales items whose inner radius is bound to a model.</summary>
     public class PieApp : Xamarin.Forms.Application
     {
-        public readonly PieModel Model = new PieModel();
+        public readonly Model<double> Model = new Model<double>();
         public readonly List<Sale> Items = new List<Sale> { new Sale { Name = "Q1", Sales = 10 }, new Sale { Name = "Q2", Sales = 20 } };
         public readonly FlexPie Pie = new FlexPie { BindingName = "Name", Binding = "Sales" };
 
@@ -99,20 +76,8 @@ namespace Obbemex.Android.Forms.Tests
             LicenseManager.Key = "YOUR_LICENSE_KEY";
             Pie.ItemsSource = Items;
             Pie.BindingContext = Model;
-            Pie.SetBinding(FlexPie.InnerRadiusProperty, nameof(PieModel.InnerRadius));
+            Pie.SetBinding(FlexPie.InnerRadiusProperty, nameof(Model<double>.Value));
             MainPage = new NavigationPage(new ContentPage { Title = "Pie", Content = Pie });
-        }
-    }
-
-    public class PieModel : INotifyPropertyChanged
-    {
-        double innerRadius;
-        public event PropertyChangedEventHandler PropertyChanged;
-
-        public double InnerRadius
-        {
-            get => innerRadius;
-            set { innerRadius = value; PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(InnerRadius))); }
         }
     }
 }

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Threading;
-using Android.OS;
 using Android.Text;
 using Obbemex.Forms.Core;
 using Obbemex.Forms.Core.Platform.Android;
@@ -22,14 +20,14 @@ namespace Obbemex.Android.Forms.Tests
         [Fact]
         public void ThePlatformRendersTheCheckBoxAndToggleButtonWhichFollowTheirElementsBothWays()
         {
-            var app = CoreActivity.Show();
+            var app = AppActivity.Show<CoreApp>();
 
             var box = Assert.IsType<ObbemexCheckBoxRenderer>(Platform.GetRenderer(app.CheckBox)).Control;
             Assert.True(box.Checked);
-            app.Model.Checked = false;
+            app.Model.Value = false;
             Assert.False(box.Checked);
             box.PerformClick();
-            Assert.True(app.Model.Checked);
+            Assert.True(app.Model.Value);
             Assert.True(box.Checked);
 
             var toggle = Assert.IsType<ObbemexToggleButtonRenderer>(Platform.GetRenderer(app.Toggle)).Control;
@@ -42,7 +40,7 @@ namespace Obbemex.Android.Forms.Tests
         [Fact]
         public void TheLicenseCheckWithTheSampleKeyShowsTheInvalidKeyMessageThenFails()
         {
-            CoreActivity.Show();
+            AppActivity.Show<CoreApp>();
             var alerts = new List<string>();
             var previous = SynchronizationContext.Current;
             SynchronizationContext.SetSynchronizationContext(new LooperSynchronizationContext());
@@ -78,30 +76,10 @@ namespace Obbemex.Android.Forms.Tests
         }
     }
 
-    /// <summary>An activity started as 015's is: Forms.Init, then LoadApplication.</summary>
-    public class CoreActivity : FormsApplicationActivity
-    {
-        CoreApp app;
-
-        protected override void OnCreate(Bundle bundle)
-        {
-            base.OnCreate(bundle);
-            Xamarin.Forms.Forms.Init(this, bundle);
-            LoadApplication(app = new CoreApp());
-        }
-
-        public static CoreApp Show()
-        {
-            var activity = new CoreActivity();
-            activity.OnCreate(null);
-            return activity.app;
-        }
-    }
-
     /// <summary>The sample key, and a page with a check box bound to a model and a toggle button.</summary>
     public class CoreApp : Xamarin.Forms.Application
     {
-        public readonly CheckModel Model = new CheckModel();
+        public readonly Model<bool> Model = new Model<bool>(true);
         public readonly ObbemexCheckBox CheckBox = new ObbemexCheckBox();
         public readonly FormsToggleButton Toggle = new FormsToggleButton { CheckedText = "On", UncheckedText = "Off" };
 
@@ -109,20 +87,8 @@ namespace Obbemex.Android.Forms.Tests
         {
             LicenseManager.Key = "YOUR_LICENSE_KEY";
             CheckBox.BindingContext = Model;
-            CheckBox.SetBinding(ObbemexCheckBox.IsCheckedProperty, nameof(CheckModel.Checked));
+            CheckBox.SetBinding(ObbemexCheckBox.IsCheckedProperty, nameof(Model<bool>.Value));
             MainPage = new NavigationPage(new ContentPage { Title = "Core", Content = new StackLayout { Children = { CheckBox, Toggle } } });
-        }
-    }
-
-    public class CheckModel : INotifyPropertyChanged
-    {
-        bool value = true;
-        public event PropertyChangedEventHandler PropertyChanged;
-
-        public bool Checked
-        {
-            get => value;
-            set { this.value = value; PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(Checked))); }
         }
     }
 }

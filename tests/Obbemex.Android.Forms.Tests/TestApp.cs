@@ -1,3 +1,4 @@
+using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using Android.App;
@@ -12,24 +13,47 @@ using Obbemex.Android.Forms.Tests;
 
 namespace Obbemex.Android.Forms.Tests
 {
-    /// <summary>The app's start as 015 has it: Forms.Init, then LoadApplication.</summary>
-    [Activity(Label = "Test", MainLauncher = true)]
-    public class TestActivity : FormsApplicationActivity
+    /// <summary>An activity started as 015's is: Forms.Init, then LoadApplication of the app it makes.</summary>
+    public class AppActivity : FormsApplicationActivity
     {
+        readonly Func<Xamarin.Forms.Application> makeApp;
+
+        public AppActivity(Func<Xamarin.Forms.Application> makeApp)
+        {
+            this.makeApp = makeApp;
+        }
+
         protected override void OnCreate(Bundle bundle)
         {
             base.OnCreate(bundle);
             Xamarin.Forms.Forms.Init(this, bundle);
-            LoadApplication(new TestApp());
+            LoadApplication(makeApp());
         }
 
         public void Start() => OnCreate(null);
+
+        /// <summary>Starts an activity of a new TApp and gives the app.</summary>
+        public static TApp Show<TApp>() where TApp : Xamarin.Forms.Application, new()
+        {
+            TApp app = null;
+            new AppActivity(() => app = new TApp()).Start();
+            return app;
+        }
+    }
+
+    /// <summary>The test assembly's main activity, which the launcher starts.</summary>
+    [Activity(Label = "Test", MainLauncher = true)]
+    public class TestActivity : AppActivity
+    {
+        public TestActivity() : base(() => new TestApp())
+        {
+        }
     }
 
     /// <summary>A start page with a bound test control, a list, an Add toolbar item and an Alert button.</summary>
     public class TestApp : Xamarin.Forms.Application
     {
-        public readonly TestModel Model = new TestModel();
+        public readonly Model<string> Model = new Model<string>("a");
         public readonly TestControl Control = new TestControl();
 
         public TestApp()
@@ -42,17 +66,23 @@ namespace Obbemex.Android.Forms.Tests
             alert.Clicked += async (s, e) => await page.DisplayAlert("Hello", "World", "OK");
             page.ToolbarItems.Add(new ToolbarItem("Add", null, () => items.Add("Three")));
             Control.BindingContext = Model;
-            Control.SetBinding(TestControl.ValueProperty, nameof(TestModel.Value));
+            Control.SetBinding(TestControl.ValueProperty, nameof(Model<string>.Value));
             MainPage = new NavigationPage(page);
         }
     }
 
-    public class TestModel : INotifyPropertyChanged
+    /// <summary>A view model of one value, which tells its bindings when the value changes.</summary>
+    public class Model<T> : INotifyPropertyChanged
     {
-        string value = "a";
+        T value;
         public event PropertyChangedEventHandler PropertyChanged;
 
-        public string Value
+        public Model(T value = default)
+        {
+            this.value = value;
+        }
+
+        public T Value
         {
             get => value;
             set { this.value = value; PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(Value))); }

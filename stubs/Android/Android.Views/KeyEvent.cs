@@ -7,20 +7,13 @@ namespace Android.Views
 	[Register ("android/view/KeyEvent", DoNotGenerateAcw = true)]
 	public partial class KeyEvent : Java.Lang.Object
 	{
-		public KeyEvent (KeyEventActions action, Keycode code) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			SetHandle (JNIEnv.StartCreateInstance (GetType (), "(II)V"), JniHandleOwnership.TransferLocalRef);
-			Action = action;
-			KeyCode = code;
-		}
-
 		protected KeyEvent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 
-		public KeyEventActions Action { get; private set; }
-
-		public Keycode KeyCode { get; private set; }
+		public KeyEventActions Action {
+			get { return (KeyEventActions) Stored ("action", (int) KeyEventActions.Down); }
+		}
 	}
 
 	public enum KeyEventActions
