@@ -153,32 +153,22 @@ namespace Com.GrapeCity.Obbemex.FlexGrid
 		// The colours as Android colours over the Java grid's packed ARGB values. Where the Java
 		// grid takes an Integer, null means "not set" (the grid's own colour), and reads as null.
 
-		static Color? FromJava (Java.Lang.Integer color)
-		{
-			return color == null ? (Color?) null : new Color (color.IntValue ());
-		}
-
-		static Java.Lang.Integer ToJava (Color? color)
-		{
-			return color == null ? null : new Java.Lang.Integer (color.Value.ToArgb ());
-		}
-
 		public Color? AlternatingRowBackgroundColor
 		{
-			get { return FromJava (getJavaAlternatingRowBackgroundColor ()); }
-			set { setJavaAlternatingRowBackgroundColor (ToJava (value)); }
+			get { return getJavaAlternatingRowBackgroundColor ()?.FromAndroidInteger (); }
+			set { setJavaAlternatingRowBackgroundColor (value?.ToAndroidInteger ()); }
 		}
 
 		public Color? ColumnHeaderBackgroundColor
 		{
-			get { return FromJava (getJavaColumnHeaderBackgroundColor ()); }
-			set { setJavaColumnHeaderBackgroundColor (ToJava (value)); }
+			get { return getJavaColumnHeaderBackgroundColor ()?.FromAndroidInteger (); }
+			set { setJavaColumnHeaderBackgroundColor (value?.ToAndroidInteger ()); }
 		}
 
 		public Color? ColumnHeaderFontColor
 		{
-			get { return FromJava (getJavaColumnHeaderFontColor ()); }
-			set { setJavaColumnHeaderFontColor (ToJava (value)); }
+			get { return getJavaColumnHeaderFontColor ()?.FromAndroidInteger (); }
+			set { setJavaColumnHeaderFontColor (value?.ToAndroidInteger ()); }
 		}
 
 		public Color FontColor
@@ -195,8 +185,8 @@ namespace Com.GrapeCity.Obbemex.FlexGrid
 
 		public Color? GroupRowFontColor
 		{
-			get { return FromJava (getJavaGroupRowFontColor ()); }
-			set { setJavaGroupRowFontColor (ToJava (value)); }
+			get { return getJavaGroupRowFontColor ()?.FromAndroidInteger (); }
+			set { setJavaGroupRowFontColor (value?.ToAndroidInteger ()); }
 		}
 
 		public Color HeaderGridLinesColor
@@ -207,32 +197,32 @@ namespace Com.GrapeCity.Obbemex.FlexGrid
 
 		public Color? RowHeaderBackgroundColor
 		{
-			get { return FromJava (getJavaRowHeaderBackgroundColor ()); }
-			set { setJavaRowHeaderBackgroundColor (ToJava (value)); }
+			get { return getJavaRowHeaderBackgroundColor ()?.FromAndroidInteger (); }
+			set { setJavaRowHeaderBackgroundColor (value?.ToAndroidInteger ()); }
 		}
 
 		public Color? RowHeaderFontColor
 		{
-			get { return FromJava (getJavaRowHeaderFontColor ()); }
-			set { setJavaRowHeaderFontColor (ToJava (value)); }
+			get { return getJavaRowHeaderFontColor ()?.FromAndroidInteger (); }
+			set { setJavaRowHeaderFontColor (value?.ToAndroidInteger ()); }
 		}
 
 		public Color? SelectionAdornerBorderColor
 		{
-			get { return FromJava (getJavaSelectionAdornerBorderColor ()); }
-			set { setJavaSelectionAdornerBorderColor (ToJava (value)); }
+			get { return getJavaSelectionAdornerBorderColor ()?.FromAndroidInteger (); }
+			set { setJavaSelectionAdornerBorderColor (value?.ToAndroidInteger ()); }
 		}
 
 		public Color? SelectionAdornerColor
 		{
-			get { return FromJava (getJavaSelectionAdornerColor ()); }
-			set { setJavaSelectionAdornerColor (ToJava (value)); }
+			get { return getJavaSelectionAdornerColor ()?.FromAndroidInteger (); }
+			set { setJavaSelectionAdornerColor (value?.ToAndroidInteger ()); }
 		}
 
 		public Color? SelectionBackgroundColor
 		{
-			get { return FromJava (getJavaSelectionBackgroundColor ()); }
-			set { setJavaSelectionBackgroundColor (ToJava (value)); }
+			get { return getJavaSelectionBackgroundColor ()?.FromAndroidInteger (); }
+			set { setJavaSelectionBackgroundColor (value?.ToAndroidInteger ()); }
 		}
 	}
 }
