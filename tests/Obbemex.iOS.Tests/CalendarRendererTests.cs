@@ -1,9 +1,5 @@
 using System;
-using System.IO;
-using System.Linq;
-using System.Reflection;
 using System.Runtime.CompilerServices;
-using System.Text.RegularExpressions;
 using Obbemex.Forms.Calendar;
 using Obbemex.Forms.Calendar.Platform.iOS;
 using Obbemex.Forms.Calendar.Platform.iOS.Extensions;
@@ -40,11 +36,9 @@ namespace Obbemex.iOS.Tests
 		[Fact]
 		public void NativeLoadingEventsReachTheCalendar ()
 		{
-			// The delegate's native init needs the Objective-C runtime; its managed peer is made
-			// without it, holding the calendar as the renderer gives it. So is the native label.
+			// The native label is made without the Objective-C runtime, as the delegate is.
 			var calendar = new ObbemexCalendar ();
-			var peer = (CalendarRendererDelegate)RuntimeHelpers.GetUninitializedObject (typeof (CalendarRendererDelegate));
-			typeof (CalendarRendererDelegate).GetField ("_model", BindingFlags.NonPublic | BindingFlags.Instance).SetValue (peer, calendar);
+			var peer = Renderers.Peer<CalendarRendererDelegate> (calendar);
 			var date = new DateTime (2016, 5, 1, 12, 0, 0, DateTimeKind.Utc);
 			CalendarHeaderLoadingEventArgs header = null;
 			calendar.HeaderLoading += (s, e) => { header = e; e.Header = "Spring 2016"; };
@@ -60,15 +54,10 @@ namespace Obbemex.iOS.Tests
 		[Fact]
 		public void RendererIsExportedForTheCalendarHavingItsProperties ()
 		{
-			Registrar.RegisterRenderers (typeof (CalendarRenderer).Assembly.GetCustomAttributes<ExportRendererAttribute> ().ToArray ());
+			Renderers.Register (typeof (CalendarRenderer).Assembly);
 			Assert.Equal (typeof (CalendarRenderer), Registrar.Registered.GetHandlerType (typeof (ObbemexCalendar)));
-			var source = AppContext.BaseDirectory;
-			while (!Directory.Exists (Path.Combine (source, "026_ObbemexFormsCalendarPlatformiOS")))
-				source = Path.GetDirectoryName (source);
-			var code = File.ReadAllText (Path.Combine (source, "026_ObbemexFormsCalendarPlatformiOS/src/CalendarRenderer.cs"));
-			var names = Regex.Matches (code, "(?:ObbemexCalendar|VisualElement)\\.(\\w+)Property\\)?\\.PropertyName").Select (m => m.Groups [1].Value).Distinct ().ToList ();
-			Assert.NotEmpty (names);
-			Assert.All (names, name => Assert.NotNull (typeof (ObbemexCalendar).GetField (name + "Property", BindingFlags.Public | BindingFlags.Static | BindingFlags.FlattenHierarchy)));
+			var code = Renderers.Source ("026_ObbemexFormsCalendarPlatformiOS/src/CalendarRenderer.cs");
+			Renderers.AssertBindable (typeof (ObbemexCalendar), Renderers.Names (code, "(?:ObbemexCalendar|VisualElement)\\.(\\w+)Property\\)?\\.PropertyName"));
 		}
 	}
 }

@@ -1,9 +1,7 @@
 using System;
-using System.IO;
+using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Runtime.CompilerServices;
-using System.Text.RegularExpressions;
 using Foundation;
 using Obbemex.Forms.ChartCore;
 using Obbemex.Forms.Core;
@@ -36,42 +34,27 @@ namespace Obbemex.iOS.Tests
 			public override double Y { get; set; }
 		}
 
-		static string Source (string path)
-		{
-			var root = AppContext.BaseDirectory;
-			while (!Directory.Exists (Path.Combine (root, "033_ObbemexFormsFlexChartPlatformiOS")))
-				root = Path.GetDirectoryName (root);
-			return File.ReadAllText (Path.Combine (root, path));
-		}
-
 		// The property names a handler of the renderer compares e.PropertyName with.
-		static string [] Mapped (string code, string handler, string pattern)
+		static List<string> Mapped (string code, string handler, string pattern)
 		{
 			var body = code.Substring (code.IndexOf ("void " + handler + "("));
-			body = body.Substring (0, body.IndexOf ("\n        }\n") + 1);
-			return Regex.Matches (body, pattern).Select (m => m.Groups [1].Value).Distinct ().ToArray ();
-		}
-
-		static void AssertProperties (Type control, string [] names)
-		{
-			Assert.NotEmpty (names);
-			Assert.All (names, name => Assert.NotNull (control.GetField (name + "Property", BindingFlags.Public | BindingFlags.Static | BindingFlags.FlattenHierarchy)));
+			return Renderers.Names (body.Substring (0, body.IndexOf ("\n        }\n") + 1), pattern);
 		}
 
 		[Fact]
 		public void RenderersAreExportedForControlsHavingTheirProperties ()
 		{
 			foreach (var renderer in new [] { typeof (FormsChart.Platform.iOS.FlexChartRenderer), typeof (FormsPie.Platform.iOS.FlexPieRenderer) })
-				Registrar.RegisterRenderers (renderer.Assembly.GetCustomAttributes<ExportRendererAttribute> ().ToArray ());
+				Renderers.Register (renderer.Assembly);
 			Assert.Equal (typeof (FormsChart.Platform.iOS.FlexChartRenderer), Registrar.Registered.GetHandlerType (typeof (FormsChart.FlexChart)));
 			Assert.Equal (typeof (FormsPie.Platform.iOS.FlexPieRenderer), Registrar.Registered.GetHandlerType (typeof (FormsPie.FlexPie)));
 
-			var chart = Source ("033_ObbemexFormsFlexChartPlatformiOS/src/FlexChartRenderer.cs");
+			var chart = Renderers.Source ("033_ObbemexFormsFlexChartPlatformiOS/src/FlexChartRenderer.cs");
 			const string compared = "\"(\\w+)\" == e.PropertyName";
-			AssertProperties (typeof (FormsChart.ChartSeries), Mapped (chart, "OnSeriesPropertyChanged", compared));
-			AssertProperties (typeof (ObbemexAnimation), Mapped (chart, "OnAnimationPropertyChanged", compared));
-			var pie = Source ("009_ObbemexForms/src/FlexPie/Platform/iOS/FlexPieRenderer.cs").Replace ("\r", "").Replace ("\n\t\t}\n", "\n        }\n");
-			AssertProperties (typeof (FormsPie.FlexPie), Mapped (pie, "OnElementPropertyChanged ", "case \"(\\w+)\":"));
+			Renderers.AssertBindable (typeof (FormsChart.ChartSeries), Mapped (chart, "OnSeriesPropertyChanged", compared));
+			Renderers.AssertBindable (typeof (ObbemexAnimation), Mapped (chart, "OnAnimationPropertyChanged", compared));
+			var pie = Renderers.Source ("009_ObbemexForms/src/FlexPie/Platform/iOS/FlexPieRenderer.cs").Replace ("\r", "").Replace ("\n\t\t}\n", "\n        }\n");
+			Renderers.AssertBindable (typeof (FormsPie.FlexPie), Mapped (pie, "OnElementPropertyChanged ", "case \"(\\w+)\":"));
 		}
 
 		[Fact]
@@ -125,22 +108,18 @@ namespace Obbemex.iOS.Tests
 		[Fact]
 		public void DelegatesPassNativeTapsAndRenderingToTheControls ()
 		{
-			// The delegates' native init needs the Objective-C runtime: they are made without it and
-			// given their control as their constructors would.
 			Xamarin.Forms.Forms.Init ();
 			var chart = new FormsChart.FlexChart ();
 			var pie = new FormsPie.FlexPie ();
-			var chartDelegate = (FormsChart.Platform.iOS.FlexChartRendererDelegate)RuntimeHelpers.GetUninitializedObject (typeof (FormsChart.Platform.iOS.FlexChartRendererDelegate));
-			var pieDelegate = (FormsPie.Platform.iOS.FlexPieRendererDelegate)RuntimeHelpers.GetUninitializedObject (typeof (FormsPie.Platform.iOS.FlexPieRendererDelegate));
-			typeof (FormsChart.Platform.iOS.FlexChartRendererDelegate).GetField ("_model", BindingFlags.NonPublic | BindingFlags.Instance).SetValue (chartDelegate, chart);
-			typeof (FormsPie.Platform.iOS.FlexPieRendererDelegate).GetField ("_model", BindingFlags.NonPublic | BindingFlags.Instance).SetValue (pieDelegate, pie);
+			var chartDelegate = Renderers.Peer<FormsChart.Platform.iOS.FlexChartRendererDelegate> (chart);
+			var pieDelegate = Renderers.Peer<FormsPie.Platform.iOS.FlexPieRendererDelegate> (pie);
 
 			// The renderers override the tapped:point: member that takes the view, as the native sends it.
 			var view = (Obbemex.iOS.Core.ObbemexView)null;
 			var point = new ManagedPoint { X = 10.7, Y = 20.2 };
 			// With no handler the tap is not handled, and the native control keeps its own handling.
 			Assert.False (chartDelegate.Tapped (view, point));
-			var taps = new System.Collections.Generic.List<Point> ();
+			var taps = new List<Point> ();
 			chart.Tapped += (s, e) => { taps.Add (e.HitPoint); e.Handled = true; };
 			pie.Tapped += (s, e) => taps.Add (e.HitPoint);
 			var rendering = 0;

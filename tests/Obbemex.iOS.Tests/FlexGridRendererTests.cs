@@ -1,9 +1,6 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.CompilerServices;
-using System.Text.RegularExpressions;
 using Obbemex.Forms.FlexGrid.Platform.iOS;
 using Obbemex.Forms.FlexGrid.Platform.iOS.Extensions;
 using UIKit;
@@ -45,11 +42,8 @@ namespace Obbemex.iOS.Tests
 		[Fact]
 		public void GroupCollapsingWithoutPanelRaisesTheFormsEventAndReturnsItsCancel ()
 		{
-			// The delegate's native init needs the Objective-C runtime; its managed peer is made
-			// without it and given the model its constructor would keep.
 			var grid = new FormsGrid.FlexGrid ();
-			var callbacks = (NativeDelegate)RuntimeHelpers.GetUninitializedObject (typeof (NativeDelegate));
-			typeof (NativeDelegate).GetField ("_model", BindingFlags.Instance | BindingFlags.NonPublic).SetValue (callbacks, grid);
+			var callbacks = Renderers.Peer<NativeDelegate> (grid);
 			FormsGrid.GridCellRangeEventArgs raised = null;
 			grid.GroupCollapsedChanging += (sender, e) => {
 				raised = e;
@@ -64,17 +58,14 @@ namespace Obbemex.iOS.Tests
 		public void RendererIsExportedForFlexGridAndMapsPropertiesItHas ()
 		{
 			var assembly = typeof (FlexGridRenderer).Assembly;
-			Registrar.RegisterRenderers (assembly.GetCustomAttributes<ExportRendererAttribute> ().ToArray ());
+			Renderers.Register (assembly);
 			Assert.Equal (typeof (FlexGridRenderer), Registrar.Registered.GetHandlerType (typeof (FormsGrid.FlexGrid)));
-			var source = AppContext.BaseDirectory;
-			while (!Directory.Exists (Path.Combine (source, "036_ObbemexFormsFlexGridPlatformiOS")))
-				source = Path.GetDirectoryName (source);
 			foreach (var mapped in new [] { Tuple.Create ("FlexGridRenderer.cs", typeof (FormsGrid.FlexGrid)), Tuple.Create ("Extensions/GridColumnExtensions.cs", typeof (FormsGrid.GridColumn)) }) {
-				var code = File.ReadAllText (Path.Combine (source, "036_ObbemexFormsFlexGridPlatformiOS/src", mapped.Item1));
+				var code = Renderers.Source ("036_ObbemexFormsFlexGridPlatformiOS/src/" + mapped.Item1);
 				var control = mapped.Item2;
-				var names = Regex.Matches (code, control.Name + "\\.(\\w+Property)\\.PropertyName")
-					.Select (m => ((BindableProperty)control.GetField (m.Groups [1].Value, BindingFlags.Public | BindingFlags.Static | BindingFlags.FlattenHierarchy).GetValue (null)).PropertyName)
-					.Concat (Regex.Matches (code, "name == \"(\\w+)\"").Select (m => m.Groups [1].Value)).Distinct ().ToList ();
+				var names = Renderers.Names (code, control.Name + "\\.(\\w+Property)\\.PropertyName")
+					.Select (field => ((BindableProperty)control.GetField (field, BindingFlags.Public | BindingFlags.Static | BindingFlags.FlattenHierarchy).GetValue (null)).PropertyName)
+					.Concat (Renderers.Names (code, "name == \"(\\w+)\"")).Distinct ().ToList ();
 				Assert.NotEmpty (names);
 				Assert.All (names, name => Assert.NotNull (control.GetProperty (name)));
 			}

@@ -1,9 +1,6 @@
 using System;
-using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Runtime.CompilerServices;
-using System.Text.RegularExpressions;
 using Foundation;
 using Obbemex.Forms.Core;
 using Obbemex.Forms.Core.Platform.iOS;
@@ -68,17 +65,12 @@ namespace Obbemex.iOS.Tests
 		public void RenderersAreExportedForControlsHavingTheirProperties ()
 		{
 			var assembly = typeof (ObbemexCheckBoxRenderer).Assembly;
-			Registrar.RegisterRenderers (assembly.GetCustomAttributes<ExportRendererAttribute> ().ToArray ());
-			var source = AppContext.BaseDirectory;
-			while (!Directory.Exists (Path.Combine (source, "005_ObbemexFormsCore")))
-				source = Path.GetDirectoryName (source);
+			Renderers.Register (assembly);
 			foreach (var control in new [] { typeof (ObbemexCheckBox), typeof (ObbemexToggleButton) }) {
 				var renderer = Registrar.Registered.GetHandlerType (control);
 				Assert.Equal (control.Name + "Renderer", renderer.Name);
-				var code = File.ReadAllText (Path.Combine (source, "005_ObbemexFormsCore/src/Platform/iOS", renderer.Name + ".cs"));
-				var names = Regex.Matches (code, "PropertyName == \"(\\w+)\"").Select (m => m.Groups [1].Value).Distinct ().ToList ();
-				Assert.NotEmpty (names);
-				Assert.All (names, name => Assert.NotNull (control.GetField (name + "Property")));
+				var code = Renderers.Source ("005_ObbemexFormsCore/src/Platform/iOS/" + renderer.Name + ".cs");
+				Renderers.AssertBindable (control, Renderers.Names (code, "PropertyName == \"(\\w+)\""));
 			}
 		}
 	}

@@ -1,9 +1,5 @@
 using System;
-using System.IO;
-using System.Linq;
-using System.Reflection;
 using System.Runtime.CompilerServices;
-using System.Text.RegularExpressions;
 using Obbemex.Forms.Input;
 using Obbemex.Forms.Input.Platform.iOS;
 using Obbemex.Forms.Input.Platform.iOS.Extensions;
@@ -20,15 +16,6 @@ namespace Obbemex.iOS.Tests
 	// Objective-C runtime, which is not here.
 	public class InputRendererTests
 	{
-		// The delegates' native init needs the runtime; their managed peers are made without it,
-		// holding the control their constructor is given.
-		static T Peer<T> (object control)
-		{
-			var peer = (T)RuntimeHelpers.GetUninitializedObject (typeof (T));
-			typeof (T).GetFields (BindingFlags.Instance | BindingFlags.NonPublic).First (f => f.FieldType.IsInstanceOfType (control)).SetValue (peer, control);
-			return peer;
-		}
-
 		[Fact]
 		public void FormsValuesConvertToNative ()
 		{
@@ -48,13 +35,13 @@ namespace Obbemex.iOS.Tests
 			var dropDown = new ObbemexDropDown ();
 			int changing = 0;
 			dropDown.IsDropDownOpenChanging += (s, e) => changing++;
-			Peer<DropDownRendererDelegate> (dropDown).IsDropDownOpenChanging (null, null);
+			Renderers.Peer<DropDownRendererDelegate> (dropDown).IsDropDownOpenChanging (null, null);
 			Assert.Equal (1, changing);
 			// The masked entry takes the field's text, whatever the event says.
 			var entry = new ObbemexMaskedEntry ();
 			var field = (Native.ObbemexMaskedTextField)RuntimeHelpers.GetUninitializedObject (typeof (Native.ObbemexMaskedTextField));
 			field.Text = "(12) 3";
-			Peer<MaskedTextFieldRendererDelegate> (entry).TextChanged (field, "", "(12)");
+			Renderers.Peer<MaskedTextFieldRendererDelegate> (entry).TextChanged (field, "", "(12)");
 			Assert.Equal ("(12) 3", entry.Text);
 		}
 
@@ -62,18 +49,13 @@ namespace Obbemex.iOS.Tests
 		public void RenderersAreExportedForControlsHavingTheirProperties ()
 		{
 			var assembly = typeof (DropDownRenderer).Assembly;
-			Registrar.RegisterRenderers (assembly.GetCustomAttributes<ExportRendererAttribute> ().ToArray ());
-			var source = AppContext.BaseDirectory;
-			while (!Directory.Exists (Path.Combine (source, "046_ObbemexFormsInputPlatformiOS")))
-				source = Path.GetDirectoryName (source);
-			Func<string, string> code = name => File.ReadAllText (Path.Combine (source, "046_ObbemexFormsInputPlatformiOS/src", name + ".cs"));
+			Renderers.Register (assembly);
+			Func<string, string> code = name => Renderers.Source ("046_ObbemexFormsInputPlatformiOS/src/" + name + ".cs");
 			foreach (var control in new [] { typeof (ObbemexDropDown), typeof (ObbemexComboBox), typeof (ObbemexAutoComplete), typeof (ObbemexMaskedEntry) }) {
 				var renderer = Registrar.Registered.GetHandlerType (control);
 				Assert.Equal (assembly, renderer.Assembly);
 				var text = code (renderer.Name) + (control == typeof (ObbemexMaskedEntry) ? "" : code ("DropDownBaseRenderer"));
-				var names = Regex.Matches (text, "(?:case|PropertyName ==) \"(\\w+)\"").Select (m => m.Groups [1].Value).Distinct ().ToList ();
-				Assert.NotEmpty (names);
-				Assert.All (names, name => Assert.NotNull (control.GetField (name + "Property", BindingFlags.Public | BindingFlags.Static | BindingFlags.FlattenHierarchy)));
+				Renderers.AssertBindable (control, Renderers.Names (text, "(?:case|PropertyName ==) \"(\\w+)\""));
 			}
 		}
 	}
