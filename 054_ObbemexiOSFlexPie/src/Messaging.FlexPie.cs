@@ -5,16 +5,10 @@ namespace ApiDefinition
 {
 	/// <summary>
 	/// The call shapes only the FlexPie binding sends (its data label renderer and delegate),
-	/// beside the shared ones in the ChartCore messaging class.
+	/// beside the shared ones in the ChartCore messaging files.
 	/// </summary>
 	public partial class Messaging
 	{
-		[DllImport (LIBOBJC_DYLIB, EntryPoint="objc_msgSend")]
-		public static extern IntPtr IntPtr_objc_msgSend_IntPtr_IntPtr (IntPtr receiver, IntPtr selector, IntPtr arg1, IntPtr arg2);
-
-		[DllImport (LIBOBJC_DYLIB, EntryPoint="objc_msgSendSuper")]
-		public static extern IntPtr IntPtr_objc_msgSendSuper_IntPtr_IntPtr (IntPtr receiver, IntPtr selector, IntPtr arg1, IntPtr arg2);
-
 		[DllImport (LIBOBJC_DYLIB, EntryPoint="objc_msgSend")]
 		public static extern IntPtr IntPtr_objc_msgSend_IntPtr_int_Double_IntPtr (IntPtr receiver, IntPtr selector, IntPtr arg1, int arg2, double arg3, IntPtr arg4);
 

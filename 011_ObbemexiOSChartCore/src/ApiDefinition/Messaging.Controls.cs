@@ -6,7 +6,7 @@ using UIKit;
 namespace ApiDefinition 
 {
 	/// <summary>
-	/// The further objc_msgSend signatures the grid, gauge, input and calendar bindings send.
+	/// The further objc_msgSend signatures the grid, gauge, input, calendar and pie bindings send.
 	/// </summary>
 	public partial class Messaging 
 	{
