@@ -15,13 +15,10 @@ namespace Xamarin.Forms
 {
 	public static class Forms
 	{
-		public static bool IsInitialized { get; private set; }
-
 		public static void Init ()
 		{
 			Device.PlatformServices = new PlatformServices ();
 			DependencyService.Register<ISystemResourcesProvider, PlatformServices> ();
-			IsInitialized = true;
 		}
 
 		class PlatformServices : IPlatformServices, ISystemResourcesProvider

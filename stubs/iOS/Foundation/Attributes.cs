@@ -22,11 +22,6 @@ namespace Foundation
 		{
 		}
 
-		public RegisterAttribute (string name)
-		{
-			Name = name;
-		}
-
 		public RegisterAttribute (string name, bool isWrapper)
 		{
 			Name = name;

@@ -7,26 +7,11 @@ namespace Foundation
 	public partial class NSDictionary
 	{
 		internal readonly Dictionary<NSObject, NSObject> entries = new Dictionary<NSObject, NSObject> ();
-
-		public nuint Count {
-			get { return (nuint)entries.Count; }
-		}
-
-		/// <summary>
-		/// A key with no entry gives null.
-		/// </summary>
-		public NSObject this [NSObject key] {
-			get {
-				NSObject value;
-				return entries.TryGetValue (key, out value) ? value : null;
-			}
-		}
 	}
 
 	public partial class NSMutableDictionary
 	{
-		public new NSObject this [NSObject key] {
-			get { return base [key]; }
+		public NSObject this [NSObject key] {
 			set { entries [key] = value; }
 		}
 

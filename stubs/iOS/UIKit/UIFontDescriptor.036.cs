@@ -17,10 +17,6 @@ namespace UIKit
 	{
 		readonly NSDictionary attributes;
 
-		public UIFontDescriptor ()
-		{
-		}
-
 		public UIFontDescriptor (NSDictionary attributes)
 		{
 			this.attributes = attributes;

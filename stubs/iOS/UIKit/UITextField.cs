@@ -15,10 +15,6 @@ namespace UIKit
 
 	public partial class UITextField : UIControl
 	{
-		public UITextField ()
-		{
-		}
-
 		protected UITextField (NSObjectFlag t) : base (t)
 		{
 		}
