@@ -1,6 +1,5 @@
 // Stands in for the Windows Phone host: Xamarin.Forms.Platform.WinPhone's renderer base, a panel
 // that holds the one native control made for its element.
-using System.ComponentModel;
 using System.Windows;
 using System.Windows.Controls;
 
@@ -27,21 +26,11 @@ namespace Xamarin.Forms.Platform.WinPhone
 		public void SetElement(VisualElement element)
 		{
 			TElement oldElement = Element;
-			if (oldElement != null)
-				oldElement.PropertyChanged -= OnElementPropertyChanged;
-
 			Element = (TElement)element;
-			if (Element != null)
-				Element.PropertyChanged += OnElementPropertyChanged;
-
 			OnElementChanged(new ElementChangedEventArgs<TElement>(oldElement, Element));
 		}
 
 		protected virtual void OnElementChanged(ElementChangedEventArgs<TElement> e)
-		{
-		}
-
-		protected virtual void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e)
 		{
 		}
 
