@@ -1,17 +1,13 @@
 // Stands in for the iOS host: CoreGraphics' CGContext, the drawing context handed to the grid's cell
-// factories and the one the chart renderers draw label views into. Nothing draws here: the context
-// keeps its translation and saved states.
+// factories and the one the chart renderers draw label views into. Nothing draws here, so the
+// context keeps no state.
 using System;
-using System.Collections.Generic;
 using ObjCRuntime;
 
 namespace CoreGraphics
 {
 	public partial class CGContext : INativeObject
 	{
-		readonly Stack<CGPoint> saved = new Stack<CGPoint> ();
-		CGPoint translation;
-
 		public CGContext (IntPtr handle)
 		{
 			Handle = handle;
@@ -21,17 +17,14 @@ namespace CoreGraphics
 
 		public void SaveState ()
 		{
-			saved.Push (translation);
 		}
 
 		public void RestoreState ()
 		{
-			translation = saved.Pop ();
 		}
 
 		public void TranslateCTM (nfloat tx, nfloat ty)
 		{
-			translation = new CGPoint (translation.X + tx, translation.Y + ty);
 		}
 	}
 }
