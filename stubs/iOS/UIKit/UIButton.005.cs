@@ -1,14 +1,9 @@
-// Stands in for the iOS host: the UIButton members the Forms core renderers call. Titles, their
-// colours and images are kept per control state.
-using System.Collections.Generic;
-
+// Stands in for the iOS host: the UIButton members the Forms core renderers call. Nothing is drawn
+// here, so the titles, their colours and the images set per control state are not kept.
 namespace UIKit
 {
 	public partial class UIButton
 	{
-		readonly Dictionary<UIControlState, string> titles = new Dictionary<UIControlState, string> ();
-		readonly Dictionary<UIControlState, UIColor> titleColors = new Dictionary<UIControlState, UIColor> ();
-		readonly Dictionary<UIControlState, UIImage> images = new Dictionary<UIControlState, UIImage> ();
 		UIImageView imageView;
 
 		public virtual UIEdgeInsets ImageEdgeInsets { get; set; }
@@ -19,17 +14,14 @@ namespace UIKit
 
 		public virtual void SetTitle (string title, UIControlState forState)
 		{
-			titles [forState] = title;
 		}
 
 		public virtual void SetTitleColor (UIColor color, UIControlState forState)
 		{
-			titleColors [forState] = color;
 		}
 
 		public virtual void SetImage (UIImage image, UIControlState forState)
 		{
-			images [forState] = image;
 		}
 	}
 }

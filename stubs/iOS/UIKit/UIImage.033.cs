@@ -6,7 +6,7 @@ namespace UIKit
 {
 	public partial class UIImage
 	{
-		public UIImage (NSData data) : this (data, 1)
+		public UIImage (NSData data)
 		{
 		}
 	}
