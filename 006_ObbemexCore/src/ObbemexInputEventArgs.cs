@@ -66,17 +66,17 @@ namespace Obbemex.Core
                 var e = args as ManipulationDeltaEventArgs;
                 // ManipulationOrigin is relative to ManipulationContainer, so it is mapped into
                 // relativeTo's coordinates before being returned.
-                return UIElementEx.C1TransformToVisual(e.ManipulationContainer, relativeTo).Transform(e.ManipulationOrigin);
+                return UIElementEx.C1TransformToVisual((UIElement)e.ManipulationContainer, relativeTo).Transform(e.ManipulationOrigin);
             }
             if (args is ManipulationStartedEventArgs)
             {
                 var e = args as ManipulationStartedEventArgs;
-                return UIElementEx.C1TransformToVisual(e.ManipulationContainer, relativeTo).Transform(e.ManipulationOrigin);
+                return UIElementEx.C1TransformToVisual((UIElement)e.ManipulationContainer, relativeTo).Transform(e.ManipulationOrigin);
             }
             if (args is ManipulationCompletedEventArgs)
             {
                 var e = args as ManipulationCompletedEventArgs;
-                return UIElementEx.C1TransformToVisual(e.ManipulationContainer, relativeTo).Transform(e.ManipulationOrigin);
+                return UIElementEx.C1TransformToVisual((UIElement)e.ManipulationContainer, relativeTo).Transform(e.ManipulationOrigin);
             }
             return new Point();
         }
@@ -120,7 +120,7 @@ namespace Obbemex.Core
             System.Windows.Point value = new System.Windows.Point();
             if (e is System.Windows.Input.ManipulationDeltaEventArgs)
             {
-                value = ((System.Windows.Input.ManipulationDeltaEventArgs)e).DeltaManipulation.Translation;
+                value = (System.Windows.Point)((System.Windows.Input.ManipulationDeltaEventArgs)e).DeltaManipulation.Translation;
             }
             return value;
         }

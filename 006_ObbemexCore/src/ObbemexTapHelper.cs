@@ -57,12 +57,12 @@ namespace Obbemex.Core
 
         private void InitializeTapped()
         {
-            _element.Tap += OnTapped;
+            Gestures.AddTapHandler(_element, OnTapped);
         }
 
         private void FinalizeTapped()
         {
-            _element.Tap -= OnTapped;
+            Gestures.RemoveTapHandler(_element, OnTapped);
         }
 
         private void OnTapped(object sender, GestureEventArgs e)
@@ -91,12 +91,12 @@ namespace Obbemex.Core
 
         private void InitializeDoubleTapped()
         {
-            _element.DoubleTap += OnDoubleTapped;
+            Gestures.AddDoubleTapHandler(_element, OnDoubleTapped);
         }
 
         private void FinalizeDoubleTapped()
         {
-            _element.DoubleTap -= OnDoubleTapped;
+            Gestures.RemoveDoubleTapHandler(_element, OnDoubleTapped);
         }
         
         private void OnDoubleTapped(object sender, GestureEventArgs e)
@@ -113,12 +113,12 @@ namespace Obbemex.Core
         
         private void InitializeHolding()
         {
-            _element.Hold += OnHolding;
+            Gestures.AddHoldHandler(_element, OnHolding);
         }
 
         private void FinalizeHolding()
         {
-            _element.Hold -= OnHolding;
+            Gestures.RemoveHoldHandler(_element, OnHolding);
         }
 
         void OnHolding(object sender, GestureEventArgs e)
