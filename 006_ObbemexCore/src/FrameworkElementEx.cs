@@ -167,12 +167,11 @@ namespace Obbemex.Core
 
         /// <summary>
         /// Returns 0, not the identity scale of 1, when the RenderTransform is not a
-        /// CompositeTransform. The casts go through object because WPF's Transform, which stands in
-        /// for the phone's here, is no base of CompositeTransform.
+        /// CompositeTransform.
         /// </summary>
         public static double GetRenderScaleX(this FrameworkElement elem)
         {
-            var transform = (object)elem.RenderTransform as CompositeTransform;
+            var transform = (CompositeTransform)elem.RenderTransform;
             if (transform != null)
             {
                 return transform.ScaleX;
@@ -182,7 +181,7 @@ namespace Obbemex.Core
 
         public static double GetRenderScaleY(this FrameworkElement elem)
         {
-            var transform = (object)elem.RenderTransform as CompositeTransform;
+            var transform = (CompositeTransform)elem.RenderTransform;
             if (transform != null)
             {
                 return transform.ScaleY;
@@ -196,7 +195,7 @@ namespace Obbemex.Core
         /// </summary>
         public static void SetRenderScaleX(this FrameworkElement elem, double scaleX)
         {
-            var transform = (object)elem.RenderTransform as CompositeTransform;
+            var transform = (CompositeTransform)elem.RenderTransform;
             if (transform != null)
             {
                 transform.ScaleX = scaleX;
@@ -205,7 +204,7 @@ namespace Obbemex.Core
 
         public static void SetRenderScaleY(this FrameworkElement elem, double scaleY)
         {
-            var transform = (object)elem.RenderTransform as CompositeTransform;
+            var transform = (CompositeTransform)elem.RenderTransform;
             if (transform != null)
             {
                 transform.ScaleY = scaleY;
@@ -214,7 +213,7 @@ namespace Obbemex.Core
 
         public static void SetRenderScale(this FrameworkElement elem, double scaleX, double scaleY)
         {
-            var transform = (object)elem.RenderTransform as CompositeTransform;
+            var transform = (CompositeTransform)elem.RenderTransform;
             if (transform != null)
             {
                 transform.ScaleX = scaleX;
@@ -224,7 +223,7 @@ namespace Obbemex.Core
 
         public static double GetRenderTranslateX(this FrameworkElement elem)
         {
-            var transform = (object)elem.RenderTransform as CompositeTransform;
+            var transform = (CompositeTransform)elem.RenderTransform;
             if (transform != null)
             {
                 return transform.TranslateX;
@@ -234,7 +233,7 @@ namespace Obbemex.Core
 
         public static double GetRenderTranslateY(this FrameworkElement elem)
         {
-            var transform = (object)elem.RenderTransform as CompositeTransform;
+            var transform = (CompositeTransform)elem.RenderTransform;
             if (transform != null)
             {
                 return transform.TranslateY;
@@ -244,7 +243,7 @@ namespace Obbemex.Core
 
         public static void SetRenderTranslateX(this FrameworkElement elem, double translateX)
         {
-            var transform = (object)elem.RenderTransform as CompositeTransform;
+            var transform = (CompositeTransform)elem.RenderTransform;
             if (transform != null)
             {
                 transform.TranslateX = translateX;
@@ -253,7 +252,7 @@ namespace Obbemex.Core
 
         public static void SetRenderTranslateY(this FrameworkElement elem, double translateY)
         {
-            var transform = (object)elem.RenderTransform as CompositeTransform;
+            var transform = (CompositeTransform)elem.RenderTransform;
             if (transform != null)
             {
                 transform.TranslateY = translateY;
@@ -262,7 +261,7 @@ namespace Obbemex.Core
 
         public static void SetRenderTranslate(this FrameworkElement elem, double translateX, double translateY)
         {
-            var transform = (object)elem.RenderTransform as CompositeTransform;
+            var transform = (CompositeTransform)elem.RenderTransform;
             if (transform != null)
             {
                 transform.TranslateX = translateX;
