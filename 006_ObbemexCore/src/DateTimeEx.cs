@@ -14,6 +14,16 @@ namespace Obbemex.Core
             return date.ToOADate();
         }
 
+        public static DateTime Min(this DateTime date, DateTime other)
+        {
+            return other < date ? other : date;
+        }
+
+        public static DateTime Max(this DateTime date, DateTime other)
+        {
+            return other > date ? other : date;
+        }
+
         public static DateTime GetFirstDayOfMonth(this DateTime date)
         {
             return new DateTime(date.Year, date.Month, 1);

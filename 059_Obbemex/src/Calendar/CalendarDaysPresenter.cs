@@ -47,8 +47,8 @@ namespace Obbemex.Calendar
       // Fresh transforms each time the template applies, so sliding starts from zero offset.
       _daysOfWeekPanel.RenderTransform = new CompositeTransform();
       _daysPanel.RenderTransform = new CompositeTransform();
-      ClipToBounds.SetClipToBounds(_daysOfWeekFrame, true);
-      ClipToBounds.SetClipToBounds(_daysFrame, true);
+      _daysOfWeekFrame.SetClipToBounds(true);
+      _daysFrame.SetClipToBounds(true);
 
       // False drops any earlier slot content at first build; later selection refreshes pass true
       // to keep it.
@@ -87,7 +87,7 @@ namespace Obbemex.Calendar
     }
     internal double GetTranslate()
     {
-      var transform = _daysPanel.RenderTransform as CompositeTransform;
+      var transform = (CompositeTransform)_daysPanel.RenderTransform;
       return GetTranslate(transform);
     }
 
@@ -97,11 +97,11 @@ namespace Obbemex.Calendar
       // headers while the days scroll.
       if (this.Calendar.Orientation == CalendarOrientation.Horizontal) // DaysOfWeek stay still if the orientation is vertical
       {
-        var dayOfWeekTransform = _daysOfWeekPanel.RenderTransform as CompositeTransform;
+        var dayOfWeekTransform = (CompositeTransform)_daysOfWeekPanel.RenderTransform;
         SetTranslate(dayOfWeekTransform, translate);
       }
 
-      var daysTransform = _daysPanel.RenderTransform as CompositeTransform;
+      var daysTransform = (CompositeTransform)_daysPanel.RenderTransform;
       SetTranslate(daysTransform, translate);
     }
 

@@ -37,7 +37,7 @@ namespace Obbemex.Calendar
         /// Changing orientation rebuilds the headers so the button glyphs and the offset axis
         /// follow the new value.
         /// </summary>
-        public static readonly DependencyProperty OrientationProperty = DependencyPropertyEx.Register<CalendarHeaderPresenter, CalendarOrientation>(c => c.Orientation, CalendarOrientation.Horizontal, (c, a) =>
+        public static readonly DependencyProperty OrientationProperty = DependencyPropertyEx.Register<CalendarHeaderPresenter, CalendarOrientation>(c => c.Orientation, CalendarOrientation.Horizontal, null, (c, oldValue, newValue) =>
         {
             c.Refresh();
         });
@@ -63,7 +63,7 @@ namespace Obbemex.Calendar
             _nextButton.Click += OnNextClick;
             // Clipping hides the previous and next headers, which sit one full width or height
             // outside the visible area.
-            ClipToBounds.SetClipToBounds(this, true);
+            this.SetClipToBounds(true);
             // Bitmap caching lets the panel be translated during a slide without re-rendering its
             // text each frame.
             _headerPanel.CacheMode = new BitmapCache();
@@ -275,13 +275,13 @@ namespace Obbemex.Calendar
 
             if (Calendar.Orientation == CalendarOrientation.Horizontal)
             {
-                (_prevHeader.RenderTransform as CompositeTransform).TranslateX = -finalSize.Width;
-                (_nextHeader.RenderTransform as CompositeTransform).TranslateX = finalSize.Width;
+                ((CompositeTransform)_prevHeader.RenderTransform).TranslateX = -finalSize.Width;
+                ((CompositeTransform)_nextHeader.RenderTransform).TranslateX = finalSize.Width;
             }
             else
             {
-                (_prevHeader.RenderTransform as CompositeTransform).TranslateY = -finalSize.Height;
-                (_nextHeader.RenderTransform as CompositeTransform).TranslateY = finalSize.Height;
+                ((CompositeTransform)_prevHeader.RenderTransform).TranslateY = -finalSize.Height;
+                ((CompositeTransform)_nextHeader.RenderTransform).TranslateY = finalSize.Height;
             }
 
             return size;
@@ -295,7 +295,7 @@ namespace Obbemex.Calendar
         {
             if (_headerPanel != null)
             {
-                var transform = _headerPanel.RenderTransform as CompositeTransform;
+                var transform = (CompositeTransform)_headerPanel.RenderTransform;
                 if (Calendar.Orientation == CalendarOrientation.Horizontal)
                     transform.TranslateX = _headerPanel.ActualWidth * percentage;
                 else

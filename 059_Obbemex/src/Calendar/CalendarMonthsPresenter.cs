@@ -36,7 +36,7 @@ namespace Obbemex.Calendar
             _monthsPanel.RenderTransform = new CompositeTransform();
             // Clipping hides the neighbouring content that overflows past the control's edges
             // while sliding.
-            ClipToBounds.SetClipToBounds(this, true);
+            this.SetClipToBounds(true);
 
             _monthsPanel.Refresh(false);
 
@@ -71,13 +71,13 @@ namespace Obbemex.Calendar
             if (_monthsPanel == null)
                 return 0;
 
-            return GetTranslate(_monthsPanel.RenderTransform as CompositeTransform);
+            return GetTranslate((CompositeTransform)_monthsPanel.RenderTransform);
         }
 
         internal void TranslateTo(Double translate)
         {
             if (_monthsPanel != null)
-                SetTranslate(_monthsPanel.RenderTransform as CompositeTransform, translate);
+                SetTranslate((CompositeTransform)_monthsPanel.RenderTransform, translate);
         }
 
         /// <summary>

@@ -33,7 +33,7 @@ namespace Obbemex.Calendar
             _yearsPanel.CacheMode = new BitmapCache();
             _yearsPanel.RenderTransform = new CompositeTransform();
 
-            ClipToBounds.SetClipToBounds(this, true);
+            this.SetClipToBounds(true);
             _yearsPanel.Refresh(false);
 
             // Pulls the right edge out by DayBorderWidth, e.g. a width of 2 gives a right margin
@@ -61,13 +61,13 @@ namespace Obbemex.Calendar
             if (_yearsPanel == null)
                 return 0;
 
-            return GetTranslate(_yearsPanel.RenderTransform as CompositeTransform);
+            return GetTranslate((CompositeTransform)_yearsPanel.RenderTransform);
         }
 
         internal void TranslateTo(Double translate)
         {
             if (_yearsPanel != null)
-                SetTranslate(_yearsPanel.RenderTransform as CompositeTransform, translate);
+                SetTranslate((CompositeTransform)_yearsPanel.RenderTransform, translate);
         }
 
         private Double GetTranslate(CompositeTransform transform)
