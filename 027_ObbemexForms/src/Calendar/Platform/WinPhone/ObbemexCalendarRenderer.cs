@@ -18,6 +18,7 @@ using RowDefinition = System.Windows.Controls.RowDefinition;
 using GridLength = System.Windows.GridLength;
 using GridUnitType = System.Windows.GridUnitType;
 using BindingMode = System.Windows.Data.BindingMode;
+using LicenseManager = Obbemex.Forms.Core.LicenseManager;
 
 [assembly: ExportRenderer(typeof(Obbemex.Forms.Calendar.ObbemexCalendar), typeof(Obbemex.Forms.Calendar.Platform.WinPhone.ObbemexCalendarRenderer))]
 
@@ -90,14 +91,14 @@ namespace Obbemex.Forms.Calendar.Platform.WinPhone
 			this.NativeCalendar.SetBinding<ObbemexCalendar>(FrameworkElement.HeightProperty, this.ObbemexCalendar, x => x.HeightRequest, converter: new DelegateConverter(value => (double)value >= 0 ? value : double.NaN));
 			this.NativeCalendar.SetBinding<ObbemexCalendar>(FrameworkElement.HorizontalAlignmentProperty, this.ObbemexCalendar, x => x.HorizontalOptions, converter: new DelegateConverter(value => XAlignment.ToHorizontalAlignment((LayoutOptions)value)));
 			this.NativeCalendar.SetBinding<ObbemexCalendar>(FrameworkElement.VerticalAlignmentProperty, this.ObbemexCalendar, x => x.VerticalOptions, converter: new DelegateConverter(value => XAlignment.ToVerticalAlignment((LayoutOptions)value)));
-			this.NativeCalendar.SetBinding<ObbemexCalendar>(Control.BackgroundProperty, this.ObbemexCalendar, x => x.BackgroundColor, converter: new DelegateConverter(value => GetBackgroundColor((Color)value).ToBrush()));
-			this.NativeCalendar.SetBinding<ObbemexCalendar>(Control.ForegroundProperty, this.ObbemexCalendar, x => x.TextColor, converter: new DelegateConverter(value => GetForegroundColor((Color)value).ToBrush()));
+			this.NativeCalendar.SetBinding<ObbemexCalendar>(System.Windows.Controls.Control.BackgroundProperty, this.ObbemexCalendar, x => x.BackgroundColor, converter: new DelegateConverter(value => GetBackgroundColor((Color)value).ToBrush()));
+			this.NativeCalendar.SetBinding<ObbemexCalendar>(System.Windows.Controls.Control.ForegroundProperty, this.ObbemexCalendar, x => x.TextColor, converter: new DelegateConverter(value => GetForegroundColor((Color)value).ToBrush()));
 			this.NativeCalendar.SetBinding<ObbemexCalendar>(Calendar.ObbemexCalendar.OrientationProperty, this.ObbemexCalendar, x => x.Orientation, converter: new DelegateConverter(value => (CalendarOrientation)value == CalendarOrientation.Horizontal ? Obbemex.Calendar.CalendarOrientation.Horizontal : Obbemex.Calendar.CalendarOrientation.Vertical));
-			this.NativeCalendar.SetBinding<ObbemexCalendar>(Control.IsEnabledProperty, this.ObbemexCalendar, x => x.IsEnabled);
+			this.NativeCalendar.SetBinding<ObbemexCalendar>(System.Windows.Controls.Control.IsEnabledProperty, this.ObbemexCalendar, x => x.IsEnabled);
 			this.NativeCalendar.SetBinding<ObbemexCalendar>(Calendar.ObbemexCalendar.AdjacentDayForegroundProperty, this.ObbemexCalendar, x => x.AdjacentDayTextColor, converter: new DelegateConverter(value => GetAdjacentDaysTextColor((Color)value).ToBrush()));
 
-			this.NativeCalendar.SetBinding<ObbemexCalendar>(Control.BorderBrushProperty, this.ObbemexCalendar, x => x.BorderColor, converter: new DelegateConverter(value => GetBorderColor((Color)value).ToBrush()));
-			this.NativeCalendar.SetBinding<ObbemexCalendar>(Control.BorderThicknessProperty, this.ObbemexCalendar, x => x.BorderWidth, converter: new DelegateConverter(value => GetBorderThickness((double)value).ToThickness()));
+			this.NativeCalendar.SetBinding<ObbemexCalendar>(System.Windows.Controls.Control.BorderBrushProperty, this.ObbemexCalendar, x => x.BorderColor, converter: new DelegateConverter(value => GetBorderColor((Color)value).ToBrush()));
+			this.NativeCalendar.SetBinding<ObbemexCalendar>(System.Windows.Controls.Control.BorderThicknessProperty, this.ObbemexCalendar, x => x.BorderWidth, converter: new DelegateConverter(value => GetBorderThickness((double)value).ToThickness()));
 			this.NativeCalendar.SetBinding<ObbemexCalendar>(Calendar.ObbemexCalendar.DayBorderBrushProperty, this.ObbemexCalendar, x => x.DayBorderColor, converter: new DelegateConverter(value => GetBorderColor((Color)value).ToBrush()));
 			// A NaN day border width becomes 0, so the native property never receives NaN.
 			this.NativeCalendar.SetBinding<ObbemexCalendar>(Calendar.ObbemexCalendar.DayBorderWidthProperty, this.ObbemexCalendar, x => x.DayBorderWidth, converter: new DelegateConverter(value => double.IsNaN((double)value) ? 0 : (double)value));
@@ -163,12 +164,12 @@ namespace Obbemex.Forms.Calendar.Platform.WinPhone
 			this.NativeCalendar.SetBinding<ObbemexCalendar>(Calendar.ObbemexCalendar.FirstDayOfWeekProperty, this.ObbemexCalendar, x => x.ActualFirstDayOfWeek, null, true);
 
 			this.NativeCalendar.SetBinding<ObbemexCalendar>(
-				Control.FontSizeProperty,
+				System.Windows.Controls.Control.FontSizeProperty,
 				this.ObbemexCalendar,
 				x => x.FontSize,
 				converter: new DelegateConverter(value => GetActualFontSize((double)value, NamedSize.Medium)));
 			this.NativeCalendar.SetBinding<ObbemexCalendar>(
-				Control.FontFamilyProperty,
+				System.Windows.Controls.Control.FontFamilyProperty,
 				this.ObbemexCalendar,
 				x => x.FontFamily,
 				converter: new DelegateConverter(value => GetFontFamily((string)value)));
