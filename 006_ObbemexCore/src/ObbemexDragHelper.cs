@@ -16,7 +16,8 @@ namespace Obbemex.Core
     }
 
     /// <summary>
-    /// Each member is one bit, so modes can be combined; TranslateXY is both translate bits.
+    /// The first members are one bit each, so modes can be combined; TranslateXY and the members
+    /// after TranslateRailY are such combinations.
     /// </summary>
     internal enum ObbemexDragHelperMode : byte
     {
