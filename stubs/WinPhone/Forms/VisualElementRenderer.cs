@@ -1,5 +1,6 @@
 // Stands in for the Windows Phone host: Xamarin.Forms.Platform.WinPhone's renderer base, a panel
-// that holds the one native control made for its element.
+// that holds the one native control made for its element and hears its element's property changes.
+using System.ComponentModel;
 using System.Windows;
 using System.Windows.Controls;
 
@@ -26,11 +27,19 @@ namespace Xamarin.Forms.Platform.WinPhone
 		public void SetElement(VisualElement element)
 		{
 			TElement oldElement = Element;
+			if (oldElement != null)
+				oldElement.PropertyChanged -= OnElementPropertyChanged;
 			Element = (TElement)element;
 			OnElementChanged(new ElementChangedEventArgs<TElement>(oldElement, Element));
+			if (Element != null)
+				Element.PropertyChanged += OnElementPropertyChanged;
 		}
 
 		protected virtual void OnElementChanged(ElementChangedEventArgs<TElement> e)
+		{
+		}
+
+		protected virtual void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e)
 		{
 		}
 
