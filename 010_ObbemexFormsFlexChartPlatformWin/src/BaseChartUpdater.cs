@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Xamarin.Forms;
+using Xamarin.Forms.Platform.WinPhone;
 using System.Windows.Controls;
 using System.Windows.Media;
 using System.Windows.Data;
@@ -516,7 +517,7 @@ namespace Obbemex.Forms.FlexChart.Platform.WinPhone.Extension
             animation.StartDelay = TimeSpan.FromMilliseconds(loadAnima.StartDelay);
             animation.Duration = new Duration(TimeSpan.FromMilliseconds(loadAnima.Duration));
             animation.EasingFunction = loadAnima.Easing.ToMediaEasing();
-            animation.AnimationMode = loadAnima.AnimationMode;
+            animation.AnimationMode = (AnimationMode)loadAnima.AnimationMode;
         }
         /// <summary>
         /// Copies only the changed field; names not listed here are ignored.
@@ -539,7 +540,7 @@ namespace Obbemex.Forms.FlexChart.Platform.WinPhone.Extension
             }
             else if (e.PropertyName == Obbemex.Forms.ChartCore.ChartLoadAnimation.AnimationModeProperty.PropertyName)
             {
-                animation.AnimationMode = formsAni.AnimationMode;
+                animation.AnimationMode = (AnimationMode)formsAni.AnimationMode;
             }
         }
         #endregion
