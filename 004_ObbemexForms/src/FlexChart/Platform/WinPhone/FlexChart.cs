@@ -71,7 +71,7 @@ namespace Obbemex.Forms.FlexChart.Platform.WinPhone
 
             ((Xamarin.Forms.BindableObject)this.chartAxis).PropertyChanged += this.chartAxis_PropertyChanged;
             // Scrolling requested on the shared axis is forwarded unchanged to the native axis.
-            this.chartAxis.ScrollToAction = (datavalue, pos) => axis.ScrollTo(datavalue, pos);
+            this.chartAxis.ScrollToAction = (datavalue, pos) => axis.ScrollTo(datavalue, (ScrollPosition)pos);
 
             ((Obbemex.WinPhone.FlexChart.AxisCanvas)this.Axis).RangeChanged += Axis_RangeChanged;
             this.axis.LabelLoading += axis_LabelLoading;
@@ -176,7 +176,7 @@ namespace Obbemex.Forms.FlexChart.Platform.WinPhone
             binding.Binding(
                 Obbemex.WinPhone.FlexChart.Axis.LabelsVisibleProperty
                 , Forms.FlexChart.ChartAxis.LabelsVisibleProperty.PropertyName
-                , mode: System.Windows.Data.BindingMode.TwoWay);
+                , bindingMode: System.Windows.Data.BindingMode.TwoWay);
             binding.Binding(
                 Obbemex.WinPhone.FlexChart.Axis.MajorGridVisibleProperty
                 , Forms.FlexChart.ChartAxis.MajorGridVisibleProperty.PropertyName);
@@ -191,19 +191,19 @@ namespace Obbemex.Forms.FlexChart.Platform.WinPhone
             binding.Binding(
                 Obbemex.WinPhone.FlexChart.Axis.ScaleProperty
                 , Forms.FlexChart.ChartAxis.ScaleProperty.PropertyName
-                , mode: System.Windows.Data.BindingMode.TwoWay);
+                , bindingMode: System.Windows.Data.BindingMode.TwoWay);
             // The native Value property carries the scroll position.
             binding.Binding(
                 Obbemex.WinPhone.FlexChart.Axis.ValueProperty
                 , Forms.FlexChart.ChartAxis.ScrollPositionProperty.PropertyName
-                , mode: System.Windows.Data.BindingMode.TwoWay);
+                , bindingMode: System.Windows.Data.BindingMode.TwoWay);
             binding.Binding(
                 Obbemex.WinPhone.FlexChart.Axis.MajorUnitProperty
                 , Forms.FlexChart.ChartAxis.MajorUnitProperty.PropertyName);
             binding.Binding(
                 Obbemex.WinPhone.FlexChart.Axis.DisplayedRangeProperty
                 , Forms.FlexChart.ChartAxis.DisplayedRangeProperty.PropertyName
-                , mode: System.Windows.Data.BindingMode.TwoWay);
+                , bindingMode: System.Windows.Data.BindingMode.TwoWay);
             binding.Binding(
                 Obbemex.WinPhone.FlexChart.Axis.OriginProperty
                 , Forms.FlexChart.ChartAxis.OriginProperty.PropertyName);
@@ -400,11 +400,11 @@ namespace Obbemex.Forms.FlexChart.Platform.WinPhone
                     return Obbemex.WinPhone.FlexChart.ChartType.Bar;
                 case Forms.FlexChart.ChartType.Bubble:
                     return Obbemex.WinPhone.FlexChart.ChartType.Bubble;
-                case Forms.FlexChart.ChartType.Candlestick:
+                case Forms.FlexChart.ChartType.Candle:
                     return Obbemex.WinPhone.FlexChart.ChartType.Candlestick;
                 case Forms.FlexChart.ChartType.Column:
                     return Obbemex.WinPhone.FlexChart.ChartType.Column;
-                case Forms.FlexChart.ChartType.HighLowOpenClose:
+                case Forms.FlexChart.ChartType.Hloc:
                     return Obbemex.WinPhone.FlexChart.ChartType.HighLowOpenClose;
                 case Forms.FlexChart.ChartType.Line:
                     return Obbemex.WinPhone.FlexChart.ChartType.Line;
@@ -435,7 +435,7 @@ namespace Obbemex.Forms.FlexChart.Platform.WinPhone
             {
                 case Forms.FlexChart.ChartStackingType.Stacked:
                     return Obbemex.WinPhone.FlexChart.Stacking.Stacked;
-                case Forms.FlexChart.ChartStackingType.Stacked100Pct:
+                case Forms.FlexChart.ChartStackingType.Stacked100pc:
                     return Obbemex.WinPhone.FlexChart.Stacking.Stacked100Pct;
                 default:
                     return Obbemex.WinPhone.FlexChart.Stacking.None;

@@ -15,6 +15,7 @@ using Obbemex.Forms.Core;
 using Obbemex.Forms.ChartCore;
 using Obbemex.WinPhone.FlexChart;
 using XPoint = Obbemex.Forms.Core.Platform.WinPhone.XPoint;
+using LicenseManager = Obbemex.Forms.Core.LicenseManager;
 using Obbemex.Forms.FlexChart.Platform.WinPhone.Extension;
 
 [assembly: ExportRenderer(typeof(Obbemex.Forms.FlexChart.FlexChart), typeof(Obbemex.Forms.FlexChart.Platform.WinPhone.FlexChartRenderer))]
@@ -35,7 +36,7 @@ namespace Obbemex.Forms.FlexChart.Platform.WinPhone
 
         private SeriesManager _seriesManager;
 
-        private List<AxisManager> axesManager;
+        private List<AxisManager> axesManager = new List<AxisManager>();
 
         public static void Init()
         {
@@ -218,13 +219,15 @@ namespace Obbemex.Forms.FlexChart.Platform.WinPhone
 
             // The transform is always replaced; with default view values it has no rotation, scale
             // 1 and no offset.
-            plotElement.RenderTransform = new CompositeTransform
+            // WPF has no CompositeTransform: its scale, rotation and offset, in that order.
+            plotElement.RenderTransform = new TransformGroup
             {
-                Rotation = xPlotElement.Rotation,
-                ScaleX = xPlotElement.Scale,
-                ScaleY = xPlotElement.Scale,
-                TranslateX = xPlotElement.TranslationX,
-                TranslateY = xPlotElement.TranslationY
+                Children =
+                {
+                    new ScaleTransform(xPlotElement.Scale, xPlotElement.Scale),
+                    new RotateTransform(xPlotElement.Rotation),
+                    new TranslateTransform(xPlotElement.TranslationX, xPlotElement.TranslationY)
+                }
             };
 
             plotElement.Opacity = XChartPlotElement.Opacity;
@@ -268,7 +271,7 @@ namespace Obbemex.Forms.FlexChart.Platform.WinPhone
 
         internal void SetToolTipInfo(Obbemex.WinPhone.FlexChart.InnerDataPoint dataPoint, System.Windows.Rect plotElementArea)
         {
-            Rect plotElementRect = plotElementArea;
+            System.Windows.Rect plotElementRect = plotElementArea;
 
             var tooltip = this.FlexChart.Tooltip as FlexChartTooltip;
 
@@ -374,7 +377,7 @@ namespace Obbemex.Forms.FlexChart.Platform.WinPhone
 
             Chart.DataLabel = new Obbemex.WinPhone.FlexChart.ChartDataLabel();
 
-            Chart.DataLabel.Position = FlexChart.DataLabel.Position;
+            Chart.DataLabel.Position = (LabelPosition)FlexChart.DataLabel.Position;
 
             // Labels are visible only when a DataLabel exists, has a ContentTemplate and its
             // Position is not None.
@@ -410,7 +413,7 @@ namespace Obbemex.Forms.FlexChart.Platform.WinPhone
 
         private void DataLabel_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
-            Chart.DataLabel.Position = FlexChart.DataLabel.Position;
+            Chart.DataLabel.Position = (LabelPosition)FlexChart.DataLabel.Position;
         }
 
         private void Series_CollectionChanged(object sender, System.Collections.Specialized.NotifyCollectionChangedEventArgs e)

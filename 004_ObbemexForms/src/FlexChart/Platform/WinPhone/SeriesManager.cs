@@ -5,10 +5,12 @@ using System.Windows;
 using System.Windows.Data;
 using System.Windows.Media;
 using Xamarin.Forms;
+using Xamarin.Forms.Platform.WinPhone;
 using Obbemex.WinPhone.FlexChart;
 using Obbemex.Forms.Core;
 using Obbemex.Forms.Core.Platform.WinPhone;
-using XColor = Obbemex.Forms.Core.XColor;
+using XColor = Obbemex.Forms.Core.Platform.WinPhone.XColor;
+using Brush = System.Windows.Media.Brush;
 using Obbemex.Forms.FlexChart.Platform.WinPhone.Extension;
 using System.ComponentModel;
 
@@ -123,7 +125,7 @@ namespace Obbemex.Forms.FlexChart.Platform.WinPhone
             helper.Binding(Series.ChartTypeProperty, "ChartType", XChartTypeConverter.Instance);
             // TwoWay, so when the native chart changes visibility (for example through a legend
             // tap) the change flows back to the cross-platform series.
-            helper.Binding(Series.VisibilityProperty, "Visibility", XSeriesVisibilityConverter.Instance, mode: System.Windows.Data.BindingMode.TwoWay);
+            helper.Binding(Series.VisibilityProperty, "Visibility", XSeriesVisibilityConverter.Instance, bindingMode: System.Windows.Data.BindingMode.TwoWay);
             helper.Binding(Series.ItemsSourceProperty, ChartSeries.ItemsSourceProperty.PropertyName, null);
             helper.Binding(Series.BindingXProperty, ChartSeries.BindingXProperty.PropertyName, XStringBindingConverter.Instance);
             helper.Binding(Series.OpacityProperty, ChartSeries.OpacityProperty.PropertyName, null);
@@ -279,7 +281,7 @@ namespace Obbemex.Forms.FlexChart.Platform.WinPhone
             ChartType chartType = this.GetCurrentChartType(xSeries);
             if (xSeries.GetValue(ChartSeries.SymbolBorderColorProperty) != ChartSeries.SymbolBorderColorProperty.DefaultValue)
             {
-                if (chartType == ChartType.SplineSymbols || chartType == ChartType.LineSymbols || chartType == ChartType.Candlestick || chartType == ChartType.HighLowOpenClose || chartType == ChartType.Scatter || chartType == ChartType.Bubble)
+                if (chartType == ChartType.SplineSymbols || chartType == ChartType.LineSymbols || chartType == ChartType.Candle || chartType == ChartType.Hloc || chartType == ChartType.Scatter || chartType == ChartType.Bubble)
                 {
                     series.SymbolStroke = xSeries.SymbolBorderColor.ToBrush();
                 }
@@ -292,7 +294,7 @@ namespace Obbemex.Forms.FlexChart.Platform.WinPhone
             {
                 ChartType chartType = this.GetCurrentChartType(xSeries);
                 if (chartType == ChartType.LineSymbols || chartType == ChartType.SplineSymbols || chartType == ChartType.Bubble
-                    || chartType == ChartType.Scatter || chartType == ChartType.Candlestick || chartType == ChartType.HighLowOpenClose)
+                    || chartType == ChartType.Scatter || chartType == ChartType.Candle || chartType == ChartType.Hloc)
                 {
                     series.SymbolStrokeThickness = xSeries.SymbolBorderWidth;
                 }
