@@ -7,13 +7,10 @@ namespace Obbemex.WinPhone.FlexChart
 {
 	public class HitTestInfo
 	{
-		public HitTestInfo(FlexChartBase chart, Point point)
+		public HitTestInfo(Point point)
 		{
-			Chart = chart;
 			Point = point;
 		}
-
-		public FlexChartBase Chart { get; private set; }
 
 		public Point Point { get; private set; }
 

@@ -98,7 +98,7 @@ namespace Obbemex.WinPhone.FlexChart
 		/// </summary>
 		public virtual HitTestInfo HitTest(Point pt)
 		{
-			return new HitTestInfo(this, pt);
+			return new HitTestInfo(pt);
 		}
 
 		protected override void OnRender(DrawingContext drawingContext)
