@@ -9,8 +9,9 @@ using Obbemex.Forms.Input.Platform.WinPhone;
 using Obbemex.Forms.Input;
 using System.Windows;
 using Obbemex.Core;
+using LicenseManager = Obbemex.Forms.Core.LicenseManager;
 
-[assembly: ExportRenderer(typeof(ObbemexAutoComplete), typeof(ObbemexAutoCompleteRenderer))]
+[assembly: ExportRenderer(typeof(Obbemex.Forms.Input.ObbemexAutoComplete), typeof(ObbemexAutoCompleteRenderer))]
 namespace Obbemex.Forms.Input.Platform.WinPhone
 {
     public class ObbemexAutoCompleteRenderer : ObbemexComboBoxRenderer

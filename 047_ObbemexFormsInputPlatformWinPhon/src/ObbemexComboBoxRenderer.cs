@@ -5,17 +5,11 @@ using Xamarin.Forms.Platform.WinPhone;
 using System.Windows;
 using Obbemex;
 using Obbemex.Input;
-using Obbemex.Input.Host;
-using Obbemex.Collections;
 using System.ComponentModel;
 using core = Obbemex.Forms.Core;
 using Obbemex.Forms.Core;
 using Obbemex.CollectionView;
 using Obbemex.Core;
-using Obbemex.Collections.ObjectPoints;
-using Obbemex.Collections.ObjectKey;
-using Obbemex.Forms.Core.Displays;
-using Obbemex.Collections.Grouping;
 using Obbemex.Forms.Core.Platform.WinPhone;
 using System.Windows.Controls;
 using Xamarin.Forms;
@@ -116,17 +110,17 @@ namespace Obbemex.Forms.Input.Platform.WinPhone
 			NComboBox.SetBinding (Obbemex.Input.ObbemexComboBox.SelectedValuePathProperty, XComboBox, x => x.SelectedValuePath);
 			NComboBox.SetBinding (Obbemex.Input.ObbemexComboBox.SelectedBackgroundProperty, XComboBox, x => x.SelectionBackgroundColor, new DelegateConverter (color => XColor.ToBrush (GetSelectedBackgroundColor ((Color)color))));
 			NComboBox.SetBinding (Obbemex.Input.ObbemexComboBox.TextProperty, XComboBox, x => x.Text);
-			NComboBox.SetBinding (Control.FontSizeProperty, XComboBox, x => x.FontSize, new DelegateConverter (s => GetFontSize (XComboBox.FontSize)));
+			NComboBox.SetBinding (System.Windows.Controls.Control.FontSizeProperty, XComboBox, x => x.FontSize, new DelegateConverter (s => GetFontSize (XComboBox.FontSize)));
 			// This binds FontSize a second time and replaces the binding set on the line above.
 			// The font size that takes effect therefore comes from GetActualFontSize, and a NaN
 			// size falls back to the Medium named size.
-			NComboBox.SetBinding (Control.FontSizeProperty, XComboBox, x => x.FontSize, new DelegateConverter (value => GetActualFontSize ((double)value, NamedSize.Medium)));
-			NComboBox.SetBinding (Control.FontFamilyProperty, XComboBox, x => x.FontFamily, new DelegateConverter (value => GetFontFamily ((string)value)));
-			NComboBox.SetBinding (Control.FontWeightProperty, XComboBox, x => x.FontAttributes, new DelegateConverter (value => XLabel.GetBold ((FontAttributes)value)));
-			NComboBox.SetBinding (Control.FontStyleProperty, XComboBox, x => x.FontAttributes, new DelegateConverter (value => XLabel.GetItalic ((FontAttributes)value)));
-			NComboBox.SetBinding (Control.ForegroundProperty, XComboBox, x => x.TextColor, new DelegateConverter (value => XColor.ToBrush (GetForegroundColor ((Color)value))));
+			NComboBox.SetBinding (System.Windows.Controls.Control.FontSizeProperty, XComboBox, x => x.FontSize, new DelegateConverter (value => GetActualFontSize ((double)value, NamedSize.Medium)));
+			NComboBox.SetBinding (System.Windows.Controls.Control.FontFamilyProperty, XComboBox, x => x.FontFamily, new DelegateConverter (value => GetFontFamily ((string)value)));
+			NComboBox.SetBinding (System.Windows.Controls.Control.FontWeightProperty, XComboBox, x => x.FontAttributes, new DelegateConverter (value => XLabel.GetBold ((FontAttributes)value)));
+			NComboBox.SetBinding (System.Windows.Controls.Control.FontStyleProperty, XComboBox, x => x.FontAttributes, new DelegateConverter (value => XLabel.GetItalic ((FontAttributes)value)));
+			NComboBox.SetBinding (System.Windows.Controls.Control.ForegroundProperty, XComboBox, x => x.TextColor, new DelegateConverter (value => XColor.ToBrush (GetForegroundColor ((Color)value))));
 			NComboBox.SetBinding (Obbemex.Input.ObbemexComboBox.TextAlignmentProperty, XComboBox, x => x.TextHorizontalAlignment, new DelegateConverter (value => XAlignment.ToTextAlignment ((Xamarin.Forms.TextAlignment)value)));
-			NComboBox.SetBinding (Control.HorizontalContentAlignmentProperty, XComboBox, x => x.TextHorizontalAlignment, new DelegateConverter (value => XAlignment.ToAlignment ((Xamarin.Forms.TextAlignment)value)));
+			NComboBox.SetBinding (System.Windows.Controls.Control.HorizontalContentAlignmentProperty, XComboBox, x => x.TextHorizontalAlignment, new DelegateConverter (value => XAlignment.ToAlignment ((Xamarin.Forms.TextAlignment)value)));
 
 			NComboBox.SetBinding (Obbemex.Input.ObbemexComboBox.AutoCloseProperty, XComboBox, x => x.AutoClose); 
 			NComboBox.SetBinding (Obbemex.Input.ObbemexComboBox.ButtonForegroundProperty, XComboBox, x => x.ButtonColor, new DelegateConverter (color => XColor.ToBrush (Utils.GetButtonForeground ((Color)color, XComboBox.ButtonColor))));

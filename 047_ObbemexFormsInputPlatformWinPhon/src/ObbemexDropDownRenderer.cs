@@ -12,6 +12,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.WinPhone;
 
 using Obbemex.Core;
+using LicenseManager = Obbemex.Forms.Core.LicenseManager;
 using Obbemex.Input;
 using Obbemex.Forms.Core;
 using Obbemex.Forms.Core.Platform.WinPhone;

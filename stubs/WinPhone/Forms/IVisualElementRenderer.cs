@@ -5,6 +5,8 @@ namespace Xamarin.Forms.Platform.WinPhone
 	{
 		VisualElement Element { get; }
 
+		System.Windows.FrameworkElement ContainerElement { get; }
+
 		void SetElement(VisualElement element);
 	}
 }
