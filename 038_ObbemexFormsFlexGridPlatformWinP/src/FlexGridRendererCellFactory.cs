@@ -3,18 +3,18 @@ using Obbemex.Core;
 using Obbemex.Forms.Core;
 using Xamarin.Forms;
 using Obbemex.Forms.Core.Platform.WinPhone;
+using Xamarin.Forms.Platform.WinPhone;
+using SolidColorBrush = System.Windows.Media.SolidColorBrush;
 using System.Windows.Data;
 using System.Windows;
 using System.Windows.Media;
 using System.ComponentModel;
 using System.Windows.Controls;
 using System.Linq.Expressions;
-using Obbemex.Data;
 using Obbemex.FlexGrid;
 using System.Windows.Automation.Peers;
 using System.Windows.Automation.Provider;
 using Obbemex.CollectionView;
-using Obbemex.CollectionView.Common;
 
 namespace Obbemex.Forms.FlexGrid.Platform.WinPhone
 {
@@ -293,8 +293,8 @@ namespace Obbemex.Forms.FlexGrid.Platform.WinPhone
             {
                 // This relies on the Picker's native layout being a panel whose first child is a
                 // grid holding the ListPicker. Any other layout fails here on a null.
-                var xpList = (xpF as System.Windows.Controls.Panel).Children.FirstOrDefault() as System.Windows.Controls.Grid;
-                var npLst = xpList.Children.FirstOrDefault() as Microsoft.Phone.Controls.ListPicker;
+                var xpList = (xpF as System.Windows.Controls.Panel).Children.Cast<UIElement>().FirstOrDefault() as System.Windows.Controls.Grid;
+                var npLst = xpList.Children.Cast<UIElement>().FirstOrDefault() as Microsoft.Phone.Controls.ListPicker;
 
                 // The open is queued on the dispatcher so it runs after the element has been put
                 // into the visual tree.

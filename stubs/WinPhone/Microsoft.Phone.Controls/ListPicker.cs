@@ -6,5 +6,11 @@ namespace Microsoft.Phone.Controls
 {
 	public class ListPicker : ItemsControl
 	{
+		/// <summary>
+		/// Nothing is drawn, so there is no list to open.
+		/// </summary>
+		public void Open()
+		{
+		}
 	}
 }
