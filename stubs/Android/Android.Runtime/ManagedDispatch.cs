@@ -107,12 +107,19 @@ namespace Android.Runtime
 			return register != null && register.Name == name && register.Signature == signature;
 		}
 
+		/// <summary>Whether a Java call of the method on an object of the type reaches a managed member (one its binding registers).</summary>
+		public static bool Reaches (Type type, string name, string signature)
+		{
+			return Find (type, name, signature) != null;
+		}
+
+		/// <summary>The managed member a Java call reaches; a class method bound without a connector is final in Java and reaches none.</summary>
 		static MethodInfo Find (Type type, string name, string signature)
 		{
 			for (var t = type; t != null; t = t.BaseType)
 				foreach (var method in t.GetMethods (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
 					if (Registered (method, name, signature))
-						return method;
+						return method.GetCustomAttribute<RegisterAttribute> (false).Connector == "" ? null : method;
 			foreach (var face in type.GetInterfaces ()) {
 				var method = face.GetMethods ().FirstOrDefault (m => Registered (m, name, signature));
 				if (method != null) {

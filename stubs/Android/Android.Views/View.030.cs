@@ -62,10 +62,26 @@ namespace Android.Views
 			set { Store ("layoutParams", value); }
 		}
 
-		/// <summary>Draws the view on the canvas (its OnDraw).</summary>
+		/// <summary>
+		/// Draws the view on the canvas: its OnDraw, then a group's children. A view of the library
+		/// calls its onRendering before and its onRendered after, those of the two its class has, as
+		/// the library's views do around each draw (Java calls, which reach a managed subclass's
+		/// overrides).
+		/// </summary>
 		public virtual void Draw (Android.Graphics.Canvas canvas)
 		{
+			CallDrawCallback ("onRendering");
 			OnDraw (canvas);
+			if (this is ViewGroup group)
+				for (int k = 0; k < group.ChildCount; k++)
+					group.GetChildAt (k).Draw (canvas);
+			CallDrawCallback ("onRendered");
+		}
+
+		void CallDrawCallback (string callback)
+		{
+			if (ManagedDispatch.Reaches (GetType (), callback, "()V"))
+				ObjectStore.Call (Handle, callback, "()V");
 		}
 	}
 

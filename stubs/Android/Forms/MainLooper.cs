@@ -10,10 +10,12 @@ namespace Xamarin.Forms.Platform.Android
 		static readonly Queue<Action> queue = new Queue<Action> ();
 		static Thread thread;
 
-		/// <summary>Makes the calling thread the main thread.</summary>
+		/// <summary>Makes the calling thread the main thread, with an empty queue as a new app process has.</summary>
 		public static void Prepare ()
 		{
 			thread = Thread.CurrentThread;
+			lock (queue)
+				queue.Clear ();
 		}
 
 		public static bool IsMainThread {

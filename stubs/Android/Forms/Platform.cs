@@ -39,6 +39,7 @@ namespace Xamarin.Forms.Platform.Android
 		readonly Dictionary<VisualElement, IVisualElementRenderer> renderers = new Dictionary<VisualElement, IVisualElementRenderer> ();
 		readonly HashSet<Page> watched = new HashSet<Page> ();
 		readonly List<Page> modals = new List<Page> ();
+		readonly List<IVisualElementRenderer> undrawn = new List<IVisualElementRenderer> ();
 		List<Page> shown = new List<Page> ();
 		bool refreshPosted;
 
@@ -90,7 +91,8 @@ namespace Xamarin.Forms.Platform.Android
 		/// <summary>
 		/// Walks what is shown of the page: creates the renderer of each element that has a
 		/// registered one and enables the elements, lays the page out on the screen, disposes the
-		/// renderers of elements gone from the page and tells pages they appear or disappear.
+		/// renderers of elements gone from the page, tells pages they appear or disappear, and has
+		/// the new renderers drawn.
 		/// </summary>
 		void Refresh ()
 		{
@@ -116,6 +118,21 @@ namespace Xamarin.Forms.Platform.Android
 			shown = nowShown;
 			foreach (var page in nowShown)
 				page.SendAppearing ();
+			if (undrawn.Count > 0)
+				MainLooper.Post (Draw);
+		}
+
+		/// <summary>The device draws the screen once it is laid out: the renderers not drawn yet, with the native views they host.</summary>
+		void Draw ()
+		{
+			var drawing = undrawn.Where (renderers.ContainsValue).ToList ();
+			undrawn.Clear ();
+			if (drawing.Count == 0)
+				return;
+			var screen = global::Android.Graphics.Bitmap.CreateBitmap ((int) AndroidDeviceInfo.Screen.Width, (int) AndroidDeviceInfo.Screen.Height, global::Android.Graphics.Bitmap.Config.Argb8888);
+			var canvas = new global::Android.Graphics.Canvas (screen);
+			foreach (var renderer in drawing)
+				renderer.View.Draw (canvas);
 		}
 
 		bool IsOnPage (Element element)
@@ -181,7 +198,7 @@ namespace Xamarin.Forms.Platform.Android
 				visited.Add (view);
 				view.IsPlatformEnabled = true;
 				if (!renderers.ContainsKey (view) && GetRenderer (view) == null && Registrar.Registered.GetHandlerTypeForObject (view) != null)
-					renderers [view] = CreateRendererWithContext (view, context);
+					undrawn.Add (renderers [view] = CreateRendererWithContext (view, context));
 			}
 			if (element is Page page) {
 				nowShown.Add (page);
