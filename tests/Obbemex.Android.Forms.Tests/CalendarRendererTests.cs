@@ -22,7 +22,7 @@ namespace Obbemex.Android.Forms.Tests
             calendar.SelectionChanged += (s, e) => reported = e.SelectedDates;
 
             // The calendar checks the licence once the Java calendar has rendered.
-            Assert.Equal(0, RendererActivity.Show(calendar));
+            RendererActivity.Show(calendar);
 
             Assert.IsType<CalendarRenderer>(Platform.GetRenderer(calendar));
             var native = RendererActivity.NativeOf<NativeCalendar>(calendar);

@@ -26,7 +26,7 @@ namespace Obbemex.Android.Forms.Tests
         [Fact]
         public void ThePlatformRendersTheChartWithItsSeriesAndItems()
         {
-            var app = AppActivity.Show<ChartApp>();
+            var app = AppActivity.ShowLicensed<ChartApp>();
             var native = NativeOf(app.Chart);
 
             Assert.Equal("Name", native.BindingX);
@@ -41,7 +41,7 @@ namespace Obbemex.Android.Forms.Tests
         [Fact]
         public void ABoundChartTypeReachesTheNativeChart()
         {
-            var app = AppActivity.Show<ChartApp>();
+            var app = AppActivity.ShowLicensed<ChartApp>();
 
             app.Model.Value = ChartType.Line;
 
@@ -51,7 +51,7 @@ namespace Obbemex.Android.Forms.Tests
         [Fact]
         public void ANativeSelectionReachesTheChartsSelectionChangedEvent()
         {
-            var app = AppActivity.Show<ChartApp>();
+            var app = AppActivity.ShowLicensed<ChartApp>();
             var native = NativeOf(app.Chart);
             ChartSelectionChangedEventArgs selected = null;
             app.Chart.SelectionChanged += (sender, e) => selected = e;

@@ -25,7 +25,7 @@ namespace Obbemex.Android.Forms.Tests
         [Fact]
         public void ThePlatformRendersThePieWithItsBindingsAndItems()
         {
-            var app = AppActivity.Show<PieApp>();
+            var app = AppActivity.ShowLicensed<PieApp>();
             var native = NativeOf(app.Pie);
 
             Assert.Equal("Name", native.BindingName);
@@ -37,7 +37,7 @@ namespace Obbemex.Android.Forms.Tests
         [Fact]
         public void ABoundInnerRadiusReachesTheNativePie()
         {
-            var app = AppActivity.Show<PieApp>();
+            var app = AppActivity.ShowLicensed<PieApp>();
 
             app.Model.Value = 0.5;
 
@@ -47,7 +47,7 @@ namespace Obbemex.Android.Forms.Tests
         [Fact]
         public void ANativeSelectionReachesThePiesSelectedIndexAndSelectionChangedEvent()
         {
-            var app = AppActivity.Show<PieApp>();
+            var app = AppActivity.ShowLicensed<PieApp>();
             var native = NativeOf(app.Pie);
             PieSelectionChangedEventArgs selected = null;
             app.Pie.SelectionChanged += (sender, e) => selected = e;

@@ -1,13 +1,10 @@
 using System;
-using System.Collections.Generic;
-using System.Threading;
 using Android.Text;
 using Obbemex.Forms.Core;
 using Obbemex.Forms.Core.Platform.Android;
 using Obbemex.Forms.Core.Platform.Android.Extensions;
 using Obbemex.Forms.Core.Platform.Android.Interfaces;
 using Xamarin.Forms;
-using Xamarin.Forms.Internals;
 using Xamarin.Forms.Platform.Android;
 using Xunit;
 using FormsToggleButton = Obbemex.Forms.Core.ObbemexToggleButton;
@@ -40,25 +37,13 @@ namespace Obbemex.Android.Forms.Tests
         [Fact]
         public void TheLicenseCheckWithTheSampleKeyShowsTheInvalidKeyMessageThenFails()
         {
-            AppActivity.Show<CoreApp>();
-            var alerts = new List<string>();
-            var previous = SynchronizationContext.Current;
-            SynchronizationContext.SetSynchronizationContext(new LooperSynchronizationContext());
-            MessagingCenter.Subscribe<Page, AlertArguments>(this, "Xamarin.SendAlert", (page, alert) => { alerts.Add(alert.Message); alert.SetResult(true); });
-            try
+            AppActivity.LicenseFails(() =>
             {
+                AppActivity.Show<CoreApp>();
                 // What a renderer of the suite does when it starts.
                 LicenseChecker.GetInstance();
                 LicenseManager.Validate();
-                Assert.Throws<UnauthorizedAccessException>(() => MainLooper.RunUntilIdle(TimeSpan.FromMilliseconds(50), TimeSpan.FromSeconds(2)));
-            }
-            finally
-            {
-                MessagingCenter.Unsubscribe<Page, AlertArguments>(this, "Xamarin.SendAlert");
-                SynchronizationContext.SetSynchronizationContext(previous);
-            }
-            // A failed check is remembered by the process: the first shows the message, a later one (after a renderer's) fails at once.
-            Assert.Equal(alerts.Count == 0 ? new string[0] : new[] { LicenseManager.msgs[0] }, alerts);
+            });
         }
 
         [Fact]

@@ -1,10 +1,8 @@
 using System;
-using System.Threading;
 using Android.Runtime;
 using Obbemex.Forms.Gauge;
 using Obbemex.Forms.Gauge.Platform.Android;
 using Xamarin.Forms;
-using Xamarin.Forms.Internals;
 using Xamarin.Forms.Platform.Android;
 using Xunit;
 using NativeBulletGraph = Com.GrapeCity.Obbemex.Gauge.ObbemexBulletGraph;
@@ -28,7 +26,7 @@ namespace Obbemex.Android.Forms.Tests
             radial.Ranges.Add(new GaugeRange { Max = 40, Name = "low" });
             linear.Ranges.Add(new GaugeRange { Max = 40, Name = "low" });
 
-            Assert.NotEqual(0, RendererActivity.Show(gauges));
+            RendererActivity.Show(gauges);
 
             Assert.IsType<RadialGaugeRenderer>(Platform.GetRenderer(radial));
             Assert.IsType<LinearGaugeRenderer>(Platform.GetRenderer(linear));
@@ -57,8 +55,7 @@ namespace Obbemex.Android.Forms.Tests
 
     /// <summary>
     /// Shows views on a page as 015 starts the app (Forms.Init, then LoadApplication), with the
-    /// sample key. A renderer that starts the licence check has its alert answered; the looper runs
-    /// until what the check does then is over, and the times it failed are returned.
+    /// sample key: the licence check shows its alert and fails (asserted).
     /// </summary>
     public class RendererActivity : AppActivity
     {
@@ -77,35 +74,9 @@ namespace Obbemex.Android.Forms.Tests
             return app;
         }
 
-        public static int Show(params View[] views)
+        public static void Show(params View[] views)
         {
-            var previous = SynchronizationContext.Current;
-            var subscriber = new object();
-            SynchronizationContext.SetSynchronizationContext(new LooperSynchronizationContext());
-            MessagingCenter.Subscribe<Page, AlertArguments>(subscriber, "Xamarin.SendAlert", (page, alert) => alert.SetResult(true));
-            try
-            {
-                new RendererActivity(views).Start();
-                int failures = 0;
-                while (true)
-                {
-                    try
-                    {
-                        MainLooper.RunUntilIdle(TimeSpan.FromMilliseconds(50), TimeSpan.FromSeconds(2));
-                        break;
-                    }
-                    catch (UnauthorizedAccessException)
-                    {
-                        failures++;
-                    }
-                }
-                return failures;
-            }
-            finally
-            {
-                MessagingCenter.Unsubscribe<Page, AlertArguments>(subscriber, "Xamarin.SendAlert");
-                SynchronizationContext.SetSynchronizationContext(previous);
-            }
+            LicenseFails(() => new RendererActivity(views).Start());
         }
 
         /// <summary>The native control the platform's renderer of the element hosts.</summary>

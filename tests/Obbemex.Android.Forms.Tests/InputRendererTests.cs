@@ -21,7 +21,7 @@ namespace Obbemex.Android.Forms.Tests
             int changes = 0;
             combo.SelectedIndexChanged += (s, e) => changes++;
 
-            Assert.NotEqual(0, RendererActivity.Show(combo));
+            RendererActivity.Show(combo);
 
             Assert.IsType<ComboBoxRenderer>(Platform.GetRenderer(combo));
             var native = RendererActivity.NativeOf<NativeComboBox>(combo);
@@ -38,7 +38,7 @@ namespace Obbemex.Android.Forms.Tests
             var auto = new ObbemexAutoComplete { ItemsSource = new List<string> { "Pear", "Plum" }, MinLength = 2, Delay = 300, Text = "P" };
             auto.Filtering += (s, e) => e.Handled = true;
 
-            Assert.NotEqual(0, RendererActivity.Show(auto));
+            RendererActivity.Show(auto);
 
             Assert.IsType<AutoCompleteRenderer>(Platform.GetRenderer(auto));
             var native = RendererActivity.NativeOf<NativeAutoComplete>(auto);
@@ -53,7 +53,7 @@ namespace Obbemex.Android.Forms.Tests
         {
             var entry = new ObbemexMaskedEntry { Mask = "00-00", Value = "1234" };
 
-            Assert.NotEqual(0, RendererActivity.Show(entry));
+            RendererActivity.Show(entry);
 
             Assert.IsType<MaskRenderer>(Platform.GetRenderer(entry));
             var native = RendererActivity.NativeOf<NativeMaskedTextView>(entry);

@@ -1,12 +1,18 @@
 using System;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
+using System.Reflection;
+using System.Threading;
 using Android.App;
 using Android.OS;
 using Android.Runtime;
 using Xamarin.Forms;
+using Xamarin.Forms.Internals;
 using Xamarin.Forms.Platform.Android;
+using Xunit;
 using Obbemex.Android.Forms.Tests;
+using LicenseManager = Obbemex.Forms.Core.LicenseManager;
 
 [assembly: ExportRenderer(typeof(TestControl), typeof(TestControlRenderer))]
 [assembly: Dependency(typeof(TestService))]
@@ -38,6 +44,63 @@ namespace Obbemex.Android.Forms.Tests
             TApp app = null;
             new AppActivity(() => app = new TApp()).Start();
             return app;
+        }
+
+        /// <summary>Starts an activity of a new TApp whose page shows a licensed control, as the device does (see LicenseFails), and gives the app.</summary>
+        public static TApp ShowLicensed<TApp>() where TApp : Xamarin.Forms.Application, new()
+        {
+            TApp app = null;
+            LicenseFails(() => new AppActivity(() => app = new TApp()).Start());
+            return app;
+        }
+
+        /// <summary>
+        /// Runs the start, then the looper until the app is quiet (the shown controls are drawn), and
+        /// asserts what the sample key brings: the invalid key alert (answered OK), then the check's
+        /// UnauthorizedAccessException.
+        /// </summary>
+        public static void LicenseFails(Action start)
+        {
+            var alerts = new List<string>();
+            string failure = null;
+            var previous = SynchronizationContext.Current;
+            var subscriber = new object();
+            ForgetEarlierLicenseCheck();
+            SynchronizationContext.SetSynchronizationContext(new LooperSynchronizationContext());
+            MessagingCenter.Subscribe<Page, AlertArguments>(subscriber, "Xamarin.SendAlert", (page, alert) => { alerts.Add(alert.Message); alert.SetResult(true); });
+            try
+            {
+                start();
+                while (true)
+                {
+                    try
+                    {
+                        MainLooper.RunUntilIdle(TimeSpan.FromMilliseconds(50), TimeSpan.FromSeconds(2));
+                        break;
+                    }
+                    catch (UnauthorizedAccessException e)
+                    {
+                        failure ??= e.Message;
+                    }
+                }
+            }
+            finally
+            {
+                MessagingCenter.Unsubscribe<Page, AlertArguments>(subscriber, "Xamarin.SendAlert");
+                SynchronizationContext.SetSynchronizationContext(previous);
+            }
+            Assert.Equal(new[] { LicenseManager.msgs[0] }, alerts);
+            Assert.Equal(LicenseManager.msgs[0], failure);
+        }
+
+        /// <summary>
+        /// Starts the licence check as a new app process does: LicenseManager keeps a failed check for
+        /// the rest of the process (later checks fail at once, with no alert), so the one an earlier
+        /// test's app left is dropped. The check itself runs and fails as before.
+        /// </summary>
+        public static void ForgetEarlierLicenseCheck()
+        {
+            typeof(LicenseManager).GetField("_validateTask", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
         }
     }
 
