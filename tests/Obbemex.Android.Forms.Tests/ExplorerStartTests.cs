@@ -1,11 +1,9 @@
 using System.IO;
 using System.Linq;
-using Obbemex.CollectionView;
-using Obbemex.Forms.FlexGrid;
 using ObbemexExplorer.Android;
 using ObbemexExplorer.Launcher;
-using Xamarin.Forms;
 using Xunit;
+using LicenseManager = Obbemex.Forms.Core.LicenseManager;
 
 namespace Obbemex.Android.Forms.Tests
 {
@@ -17,7 +15,7 @@ namespace Obbemex.Android.Forms.Tests
             var activity = Launcher.FindMainActivity(new[] { typeof(MainActivity).Assembly });
             Assert.Equal(typeof(MainActivity), activity);
             var output = new StringWriter();
-            new Launcher(new StringReader("tap About\nback"), output).Run(activity);
+            Assert.Equal(0, new Launcher(new StringReader("tap About\nback"), output).Run(activity));
 
             var screens = output.ToString().Split("\n> ");
             Assert.Contains("== Obbemex Explorer ==\ntoolbar: [About]\n", screens[0]);
@@ -28,18 +26,19 @@ namespace Obbemex.Android.Forms.Tests
         }
 
         [Fact]
-        public void TheGridPagesFilterFormOpensAsAModalPageAndFiltersTheGrid()
+        public void ALicensedControlsPageShowsThenTheSampleKeysAlertThenItsErrorEndsTheApp()
         {
+            AppActivity.ForgetEarlierLicenseCheck();
             var output = new StringWriter();
-            new Launcher(new StringReader("tap FlexGrid Overview\ntap Filter\ntype 1 AA\ntap Apply"), output).Run(typeof(MainActivity));
+            int status = new Launcher(new StringReader("tap FlexChart Overview\ntap About"), output).Run(typeof(MainActivity));
 
             var screens = output.ToString().Split("\n> ");
-            Assert.StartsWith("== Filter ==", screens[2]);
-            Assert.StartsWith("== Obbemex Explorer > FlexGrid Overview ==", screens[4]);
-            var page = ((NavigationPage)Application.Current.MainPage).CurrentPage;
-            var grid = page.FindByName<FlexGrid>("grid");
-            var filter = Assert.IsType<FilterUnaryExpression>(((ISupportFiltering)grid.CollectionView).FilterExpression);
-            Assert.Equal("AA", filter.Value);
+            Assert.Equal(2, screens.Length);
+            var lines = screens[1].Split('\n');
+            Assert.Equal("== Obbemex Explorer > FlexChart Overview ==", lines[0]);
+            Assert.Equal("alert: Obbemex: " + LicenseManager.msgs[0] + " [OK] -> OK", lines[^3]);
+            Assert.Equal("error: UnauthorizedAccessException: " + LicenseManager.msgs[0], lines[^2]);
+            Assert.Equal(1, status);
         }
     }
 }

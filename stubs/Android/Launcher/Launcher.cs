@@ -22,6 +22,7 @@ namespace ObbemexExplorer.Launcher
 		readonly TextWriter output;
 		Activity activity;
 		PageWriter shown;
+		readonly List<string> alerts = new List<string> ();
 
 		public Launcher (TextReader input, TextWriter output)
 		{
@@ -45,8 +46,13 @@ namespace ObbemexExplorer.Launcher
 			}
 		}
 
-		/// <summary>Starts the activity on this thread (the main thread) and runs the typed commands until quit, the end of input or the activity finishing.</summary>
-		public void Run (Type activityType)
+		/// <summary>
+		/// Starts the activity on this thread (the main thread) and runs the typed commands until quit,
+		/// the end of input or the activity finishing, then gives 0. An exception the app leaves
+		/// unhandled ends it, as on a device: the page that was showing and its alerts are printed,
+		/// then the error, and it gives 1.
+		/// </summary>
+		public int Run (Type activityType)
 		{
 			var previous = SynchronizationContext.Current;
 			SynchronizationContext.SetSynchronizationContext (new LooperSynchronizationContext ());
@@ -72,15 +78,20 @@ namespace ObbemexExplorer.Launcher
 						break;
 					try {
 						Execute (line.Trim ());
-						Pump ();
-					} catch (Exception e) {
-						output.WriteLine ("error: " + e.GetType ().Name + ": " + e.Message);
+					} catch (CommandException e) {
+						output.WriteLine ("error: " + e.Message);
 					}
+					Pump ();
 					if (activity.IsFinishing)
 						output.WriteLine ("(the activity finished)");
 					else
 						Show ();
 				}
+				return 0;
+			} catch (Exception e) {
+				Show ();
+				output.WriteLine ("error: " + e.GetType ().Name + ": " + e.Message);
+				return 1;
 			} finally {
 				Forms.UriOpened -= ShowUri;
 				MessagingCenter.Unsubscribe<Page, AlertArguments> (this, "Xamarin.SendAlert");
@@ -89,24 +100,20 @@ namespace ObbemexExplorer.Launcher
 			}
 		}
 
-		/// <summary>Runs the queued work until the app is quiet; an exception the app leaves unhandled is printed and the rest still runs.</summary>
-		void Pump ()
+		/// <summary>Runs the queued work until the app is quiet; an exception the app leaves unhandled comes out of it.</summary>
+		static void Pump ()
 		{
-			while (true) {
-				try {
-					MainLooper.RunUntilIdle (TimeSpan.FromMilliseconds (50), TimeSpan.FromSeconds (2));
-					return;
-				} catch (Exception e) {
-					output.WriteLine ("error: " + e.GetType ().Name + ": " + e.Message);
-				}
-			}
+			MainLooper.RunUntilIdle (TimeSpan.FromMilliseconds (50), TimeSpan.FromSeconds (2));
 		}
 
+		/// <summary>Prints the page showing, then the alerts shown over it since.</summary>
 		void Show ()
 		{
 			var page = (activity as FormsApplicationActivity)?.Platform?.CurrentPage ?? Xamarin.Forms.Application.Current?.MainPage;
 			shown = new PageWriter (output);
 			shown.Write (page);
+			alerts.ForEach (output.WriteLine);
+			alerts.Clear ();
 		}
 
 		void Execute (string line)
@@ -141,16 +148,16 @@ namespace ObbemexExplorer.Launcher
 		{
 			string first = rest.Split (' ') [0];
 			if (!int.TryParse (first, out int number))
-				throw new ArgumentException ("a number (as shown in brackets) must come first");
+				throw new CommandException ("a number (as shown in brackets) must come first");
 			rest = rest.Substring (first.Length).Trim ();
 			return number;
 		}
 
-		/// <summary>An alert dialog; the device answers with its first button.</summary>
+		/// <summary>An alert dialog over the page; the device answers with its first button.</summary>
 		void ShowAlert (AlertArguments alert)
 		{
 			string button = alert.Accept ?? alert.Cancel;
-			output.WriteLine ("alert: " + alert.Title + ": " + alert.Message + " [" + string.Join ("] [", new [] { alert.Accept, alert.Cancel }.Where (b => b != null)) + "] -> " + button);
+			alerts.Add ("alert: " + alert.Title + ": " + alert.Message + " [" + string.Join ("] [", new [] { alert.Accept, alert.Cancel }.Where (b => b != null)) + "] -> " + button);
 			alert.SetResult (alert.Accept != null);
 		}
 
@@ -169,6 +176,14 @@ namespace ObbemexExplorer.Launcher
 		void ShowUri (Uri uri)
 		{
 			output.WriteLine ("(opens " + uri + ")");
+		}
+	}
+
+	/// <summary>A typed line the device can't carry out (nothing shows the text, no such number); the app never sees it.</summary>
+	internal sealed class CommandException : Exception
+	{
+		public CommandException (string message) : base (message)
+		{
 		}
 	}
 }

@@ -191,7 +191,7 @@ namespace ObbemexExplorer.Launcher
 			if (found.Count == 0)
 				found = taps.Where (t => t.Key.IndexOf (text, StringComparison.OrdinalIgnoreCase) >= 0).ToList ();
 			if (found.Count != 1)
-				throw new ArgumentException (found.Count == 0 ? "nothing shows \"" + text + "\"" : "\"" + text + "\" is shown " + found.Count + " times");
+				throw new CommandException (found.Count == 0 ? "nothing shows \"" + text + "\"" : "\"" + text + "\" is shown " + found.Count + " times");
 			found [0].Value ();
 		}
 
@@ -200,7 +200,7 @@ namespace ObbemexExplorer.Launcher
 			var picker = Numbered (pickers, number, "picker");
 			int index = picker.Items.ToList ().FindIndex (i => string.Equals (i, item, StringComparison.OrdinalIgnoreCase));
 			if (index < 0)
-				throw new ArgumentException ("picker " + number + " has no item \"" + item + "\"");
+				throw new CommandException ("picker " + number + " has no item \"" + item + "\"");
 			((IElementController) picker).SetValueFromRenderer (Picker.SelectedIndexProperty, index);
 		}
 
@@ -221,7 +221,7 @@ namespace ObbemexExplorer.Launcher
 		static T Numbered<T> (List<T> list, int number, string what)
 		{
 			if (number < 1 || number > list.Count)
-				throw new ArgumentException ("there is no " + what + " " + number);
+				throw new CommandException ("there is no " + what + " " + number);
 			return list [number - 1];
 		}
 	}

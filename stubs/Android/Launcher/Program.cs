@@ -24,8 +24,7 @@ namespace ObbemexExplorer.Launcher
 				Console.Error.WriteLine ("No activity with [Activity(MainLauncher = true)] found; name the app assembly: ObbemexExplorer.Launcher path/to/App.dll");
 				return 1;
 			}
-			new Launcher (Console.In, Console.Out).Run (activity);
-			return 0;
+			return new Launcher (Console.In, Console.Out).Run (activity);
 		}
 
 		static Assembly Load (string path)
