@@ -5,7 +5,6 @@ using Obbemex.Forms.Calendar.Platform.iOS;
 using Obbemex.Forms.Calendar.Platform.iOS.Extensions;
 using UIKit;
 using Xamarin.Forms;
-using Xamarin.Forms.Internals;
 using Xamarin.Forms.Platform.iOS;
 using Xunit;
 using Core = Obbemex.iOS.Core;
@@ -52,10 +51,9 @@ namespace Obbemex.iOS.Tests
 		}
 
 		[Fact]
-		public void RendererIsExportedForTheCalendarHavingItsProperties ()
+		public void RendererIsCreatedForTheCalendarHavingItsProperties ()
 		{
-			Renderers.Register (typeof (CalendarRenderer).Assembly);
-			Assert.Equal (typeof (CalendarRenderer), Registrar.Registered.GetHandlerType (typeof (ObbemexCalendar)));
+			Assert.Equal (typeof (CalendarRenderer), Renderers.Create (typeof (ObbemexCalendar)));
 			var code = Renderers.Source ("026_ObbemexFormsCalendarPlatformiOS/src/CalendarRenderer.cs");
 			Renderers.AssertBindable (typeof (ObbemexCalendar), Renderers.Names (code, "(?:ObbemexCalendar|VisualElement)\\.(\\w+)Property\\)?\\.PropertyName"));
 		}

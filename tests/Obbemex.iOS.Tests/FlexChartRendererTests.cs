@@ -7,7 +7,6 @@ using Obbemex.Forms.ChartCore;
 using Obbemex.Forms.Core;
 using Obbemex.Forms.FlexChart.Enums;
 using Xamarin.Forms;
-using Xamarin.Forms.Internals;
 using Xunit;
 using ChartExt = Obbemex.Forms.FlexChart.Platform.iOS.Extensions;
 using FormsChart = Obbemex.Forms.FlexChart;
@@ -42,12 +41,10 @@ namespace Obbemex.iOS.Tests
 		}
 
 		[Fact]
-		public void RenderersAreExportedForControlsHavingTheirProperties ()
+		public void RenderersAreCreatedForControlsHavingTheirProperties ()
 		{
-			foreach (var renderer in new [] { typeof (FormsChart.Platform.iOS.FlexChartRenderer), typeof (FormsPie.Platform.iOS.FlexPieRenderer) })
-				Renderers.Register (renderer.Assembly);
-			Assert.Equal (typeof (FormsChart.Platform.iOS.FlexChartRenderer), Registrar.Registered.GetHandlerType (typeof (FormsChart.FlexChart)));
-			Assert.Equal (typeof (FormsPie.Platform.iOS.FlexPieRenderer), Registrar.Registered.GetHandlerType (typeof (FormsPie.FlexPie)));
+			Assert.Equal (typeof (FormsChart.Platform.iOS.FlexChartRenderer), Renderers.Create (typeof (FormsChart.FlexChart)));
+			Assert.Equal (typeof (FormsPie.Platform.iOS.FlexPieRenderer), Renderers.Create (typeof (FormsPie.FlexPie)));
 
 			var chart = Renderers.Source ("033_ObbemexFormsFlexChartPlatformiOS/src/FlexChartRenderer.cs");
 			const string compared = "\"(\\w+)\" == e.PropertyName";

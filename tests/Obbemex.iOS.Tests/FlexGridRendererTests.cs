@@ -5,7 +5,6 @@ using Obbemex.Forms.FlexGrid.Platform.iOS;
 using Obbemex.Forms.FlexGrid.Platform.iOS.Extensions;
 using UIKit;
 using Xamarin.Forms;
-using Xamarin.Forms.Internals;
 using Xunit;
 using FormsGrid = Obbemex.Forms.FlexGrid;
 using NativeGrid = Obbemex.iOS.FlexGrid;
@@ -55,11 +54,9 @@ namespace Obbemex.iOS.Tests
 		}
 
 		[Fact]
-		public void RendererIsExportedForFlexGridAndMapsPropertiesItHas ()
+		public void RendererIsCreatedForFlexGridAndMapsPropertiesItHas ()
 		{
-			var assembly = typeof (FlexGridRenderer).Assembly;
-			Renderers.Register (assembly);
-			Assert.Equal (typeof (FlexGridRenderer), Registrar.Registered.GetHandlerType (typeof (FormsGrid.FlexGrid)));
+			Assert.Equal (typeof (FlexGridRenderer), Renderers.Create (typeof (FormsGrid.FlexGrid)));
 			foreach (var mapped in new [] { Tuple.Create ("FlexGridRenderer.cs", typeof (FormsGrid.FlexGrid)), Tuple.Create ("Extensions/GridColumnExtensions.cs", typeof (FormsGrid.GridColumn)) }) {
 				var code = Renderers.Source ("036_ObbemexFormsFlexGridPlatformiOS/src/" + mapped.Item1);
 				var control = mapped.Item2;

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using Foundation;
@@ -7,7 +8,6 @@ using Obbemex.Forms.Core.Platform.iOS;
 using Obbemex.Forms.Core.Platform.iOS.Extensions;
 using UIKit;
 using Xamarin.Forms;
-using Xamarin.Forms.Internals;
 using Xunit;
 using Native = Obbemex.iOS.Core;
 
@@ -62,15 +62,13 @@ namespace Obbemex.iOS.Tests
 		}
 
 		[Fact]
-		public void RenderersAreExportedForControlsHavingTheirProperties ()
+		public void RenderersAreCreatedForControlsHavingTheirProperties ()
 		{
-			var assembly = typeof (ObbemexCheckBoxRenderer).Assembly;
-			Renderers.Register (assembly);
-			foreach (var control in new [] { typeof (ObbemexCheckBox), typeof (ObbemexToggleButton) }) {
-				var renderer = Registrar.Registered.GetHandlerType (control);
-				Assert.Equal (control.Name + "Renderer", renderer.Name);
-				var code = Renderers.Source ("005_ObbemexFormsCore/src/Platform/iOS/" + renderer.Name + ".cs");
-				Renderers.AssertBindable (control, Renderers.Names (code, "PropertyName == \"(\\w+)\""));
+			var renderers = new Dictionary<Type, Type> { { typeof (ObbemexCheckBox), typeof (ObbemexCheckBoxRenderer) }, { typeof (ObbemexToggleButton), typeof (ObbemexToggleButtonRenderer) } };
+			foreach (var pair in renderers) {
+				Assert.Equal (pair.Value, Renderers.Create (pair.Key));
+				var code = Renderers.Source ("005_ObbemexFormsCore/src/Platform/iOS/" + pair.Value.Name + ".cs");
+				Renderers.AssertBindable (pair.Key, Renderers.Names (code, "PropertyName == \"(\\w+)\""));
 			}
 		}
 	}

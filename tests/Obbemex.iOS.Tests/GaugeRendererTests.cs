@@ -1,10 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using Obbemex.Forms.Gauge;
 using Obbemex.Forms.Gauge.Platform.iOS;
 using Obbemex.Forms.Gauge.Platform.iOS.Extensions;
 using Xamarin.Forms;
-using Xamarin.Forms.Internals;
 using Xunit;
 using Native = Obbemex.iOS.Gauge;
 
@@ -36,16 +36,15 @@ namespace Obbemex.iOS.Tests
 		}
 
 		[Fact]
-		public void RenderersAreExportedForGaugesHavingTheirProperties ()
+		public void RenderersAreCreatedForGaugesHavingTheirProperties ()
 		{
-			Renderers.Register (typeof (RadialGaugeRenderer).Assembly);
 			Func<string, string> code = name => Renderers.Source ("043_ObbemexForms/src/Gauge/Platform/iOS/" + name + ".cs");
 			// The shared helper's names come with every renderer; Direction only with the linear ones.
 			var shared = Renderers.Names (code ("GaugeRendererUtil"), "case \"(\\w+)\":");
-			foreach (var control in new [] { typeof (ObbemexRadialGauge), typeof (ObbemexLinearGauge), typeof (ObbemexBulletGraph) }) {
-				var renderer = Registrar.Registered.GetHandlerType (control);
-				Assert.Equal (control.Name.Substring ("Obbemex".Length) + "Renderer", renderer.Name);
-				var names = Renderers.Names (code (renderer.Name), "case (?:\"|nameof\\(model\\.)(\\w+)").Concat (shared).Distinct ().ToList ();
+			var renderers = new Dictionary<Type, Type> { { typeof (ObbemexRadialGauge), typeof (RadialGaugeRenderer) }, { typeof (ObbemexLinearGauge), typeof (LinearGaugeRenderer) }, { typeof (ObbemexBulletGraph), typeof (BulletGraphRenderer) } };
+			foreach (var control in renderers.Keys) {
+				Assert.Equal (renderers [control], Renderers.Create (control));
+				var names = Renderers.Names (code (renderers [control].Name), "case (?:\"|nameof\\(model\\.)(\\w+)").Concat (shared).Distinct ().ToList ();
 				if (control == typeof (ObbemexRadialGauge))
 					names.Remove ("Direction");
 				Renderers.AssertBindable (control, names);

@@ -1,11 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Obbemex.Forms.Input;
 using Obbemex.Forms.Input.Platform.iOS;
 using Obbemex.Forms.Input.Platform.iOS.Extensions;
 using UIKit;
 using Xamarin.Forms;
-using Xamarin.Forms.Internals;
 using Xunit;
 using Native = Obbemex.iOS.Input;
 
@@ -46,15 +46,13 @@ namespace Obbemex.iOS.Tests
 		}
 
 		[Fact]
-		public void RenderersAreExportedForControlsHavingTheirProperties ()
+		public void RenderersAreCreatedForControlsHavingTheirProperties ()
 		{
-			var assembly = typeof (DropDownRenderer).Assembly;
-			Renderers.Register (assembly);
 			Func<string, string> code = name => Renderers.Source ("046_ObbemexFormsInputPlatformiOS/src/" + name + ".cs");
-			foreach (var control in new [] { typeof (ObbemexDropDown), typeof (ObbemexComboBox), typeof (ObbemexAutoComplete), typeof (ObbemexMaskedEntry) }) {
-				var renderer = Registrar.Registered.GetHandlerType (control);
-				Assert.Equal (assembly, renderer.Assembly);
-				var text = code (renderer.Name) + (control == typeof (ObbemexMaskedEntry) ? "" : code ("DropDownBaseRenderer"));
+			var renderers = new Dictionary<Type, Type> { { typeof (ObbemexDropDown), typeof (DropDownRenderer) }, { typeof (ObbemexComboBox), typeof (ComboBoxRenderer) }, { typeof (ObbemexAutoComplete), typeof (AutoCompleteRenderer) }, { typeof (ObbemexMaskedEntry), typeof (MaskedTextFieldRenderer) } };
+			foreach (var control in renderers.Keys) {
+				Assert.Equal (renderers [control], Renderers.Create (control));
+				var text = code (renderers [control].Name) + (control == typeof (ObbemexMaskedEntry) ? "" : code ("DropDownBaseRenderer"));
 				Renderers.AssertBindable (control, Renderers.Names (text, "(?:case|PropertyName ==) \"(\\w+)\""));
 			}
 		}

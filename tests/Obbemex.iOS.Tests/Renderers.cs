@@ -1,25 +1,34 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Text.RegularExpressions;
 using Xamarin.Forms;
-using Xamarin.Forms.Internals;
+using Xamarin.Forms.Platform.iOS;
 using Xunit;
 
 namespace Obbemex.iOS.Tests
 {
-	// What the renderer tests share: registering a renderer part's [assembly: ExportRenderer] lines
-	// with Xamarin.Forms' Registrar, reading a renderer's source from the checkout, the property
-	// names it maps, the check that each is a bindable property of its control, and a delegate's
-	// managed peer.
+	// What the renderer tests share: the renderer that Forms.Init and Platform.CreateRenderer make
+	// for a control, reading a renderer's source from the checkout, the property names it maps, the
+	// check that each is a bindable property of its control, and a delegate's managed peer.
 	static class Renderers
 	{
-		public static void Register (Assembly assembly)
+		/// <summary>
+		/// The renderer that Platform.CreateRenderer makes for a new control of the type after
+		/// Forms.Init, as a page of the app would have it made: it takes the control, and its
+		/// OnElementChanged runs until it first messages the Objective-C runtime, which is not here.
+		/// </summary>
+		public static Type Create (Type control)
 		{
-			Registrar.RegisterRenderers (assembly.GetCustomAttributes<ExportRendererAttribute> ().ToArray ());
+			Xamarin.Forms.Forms.Init ();
+			Application.Current = new Application ();
+			var element = (VisualElement)Activator.CreateInstance (control);
+			var error = Assert.Throws<DllNotFoundException> (() => Platform.CreateRenderer (element));
+			return new StackTrace (error).GetFrames ().Select (frame => frame.GetMethod ()).Last (method => method.Name == "OnElementChanged").DeclaringType;
 		}
 
 		/// <summary>

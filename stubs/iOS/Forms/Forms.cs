@@ -1,7 +1,8 @@
 // Stands in for Xamarin.Forms' iOS platform: Forms.Init, which hands Xamarin.Forms the platform
-// services it asks the device for. There is no device or main run loop here: work sent to the main
-// thread runs at once, timers tick on the thread pool, named sizes are the body text size, and
-// nothing is measured natively; there is no storage, and no theme beyond the light one.
+// services it asks the device for and registers the [assembly: Export...] handlers. There is no
+// device or main run loop here: work sent to the main thread runs at once, timers tick on the
+// thread pool, named sizes are the body text size, and nothing is measured natively; there is no
+// storage, and no theme beyond the light one.
 using System;
 using System.IO;
 using System.Reflection;
@@ -15,10 +16,15 @@ namespace Xamarin.Forms
 {
 	public static class Forms
 	{
+		/// <summary>
+		/// Sets Device's platform services for iOS and registers the renderers and dependencies the
+		/// loaded assemblies export, through Xamarin.Forms' own Registrar.
+		/// </summary>
 		public static void Init ()
 		{
 			Device.PlatformServices = new PlatformServices ();
 			DependencyService.Register<ISystemResourcesProvider, PlatformServices> ();
+			Registrar.RegisterAll (new [] { typeof (ExportRendererAttribute) });
 		}
 
 		class PlatformServices : IPlatformServices, ISystemResourcesProvider
