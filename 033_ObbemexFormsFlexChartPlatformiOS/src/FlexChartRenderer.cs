@@ -1212,14 +1212,18 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
 
                 case "HeaderText":
                 case "HeaderTextColor":
-                case "HeaderFont":
+                case "HeaderFontFamily":
+                case "HeaderFontSize":
+                case "HeaderFontAttributes":
                 case "HeaderHorizontalAlignment":
                     this.setHeader(model);
                     break;
 
                 case "FooterText":
                 case "FooterTextColor":
-                case "FooterFont":
+                case "FooterFontFamily":
+                case "FooterFontSize":
+                case "FooterFontAttributes":
                 case "FooterHorizontalAlignment":
                     this.setFooter(model);
                     break;

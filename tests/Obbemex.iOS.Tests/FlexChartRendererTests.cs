@@ -48,6 +48,9 @@ namespace Obbemex.iOS.Tests
 
 			var chart = Renderers.Source ("033_ObbemexFormsFlexChartPlatformiOS/src/FlexChartRenderer.cs");
 			const string compared = "\"(\\w+)\" == e.PropertyName";
+			// The chart's own properties, the header's and footer's fonts among them, by ChartBase's
+			// names.
+			Renderers.AssertBindable (typeof (FormsChart.FlexChart), Mapped (chart, "OnElementPropertyChanged", "case \"(\\w+)\":"));
 			Renderers.AssertBindable (typeof (FormsChart.ChartSeries), Mapped (chart, "OnSeriesPropertyChanged", compared));
 			Renderers.AssertBindable (typeof (ObbemexAnimation), Mapped (chart, "OnAnimationPropertyChanged", compared));
 			var pie = Renderers.Source ("009_ObbemexForms/src/FlexPie/Platform/iOS/FlexPieRenderer.cs").Replace ("\r", "").Replace ("\n\t\t}\n", "\n        }\n");
