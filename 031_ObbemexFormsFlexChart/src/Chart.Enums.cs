@@ -35,12 +35,7 @@ namespace Obbemex.Forms.FlexChart
         AxisXLabels,
         AxisYLabels,
         AxisXTitle,
-        AxisYTitle,
-        DataLabel,
-        // The names the Android and iOS renderers give Series, ChartArea and LegendSeries.
-        SeriesPoint = Series,
-        Chart = ChartArea,
-        LegendItem = LegendSeries
+        AxisYTitle
     }
 
     /// <summary>
@@ -96,16 +91,7 @@ namespace Obbemex.Forms.FlexChart
     {
         Min,
         Center,
-        Max,
-        /// <summary>
-        /// The names the iOS renderer gives Min, Center and Max, and the Android renderer Min and
-        /// Center.
-        /// </summary>
-        Beginning = Min,
-        Middle = Center,
-        End = Max,
-        MinPoint = Min,
-        MiddlePoint = Center
+        Max
     }
     /// <summary>
     /// Specifies a visibility of a series.
@@ -148,7 +134,7 @@ namespace Obbemex.Forms.FlexChart
         /// </summary>
         Stacked100pc,
         /// <summary>
-        /// The name the app and the Windows Phone renderer give Stacked100pc.
+        /// The name the Windows Phone renderer gives Stacked100pc.
         /// </summary>
         Stacked100Pct = Stacked100pc
     }
@@ -207,23 +193,14 @@ namespace Obbemex.Forms.FlexChart
         /// </summary>
         SplineArea,
         /// <summary>
-        /// High-low chart.
-        /// </summary>
-        HighLow,
-        /// <summary>
-        /// Funnel chart.
-        /// </summary>
-        Funnel,
-        /// <summary>
         /// Fan chart; its tooltip sits beside the element, as for Bar.
         /// </summary>
         Fan,
         /// <summary>
-        /// The names the iOS and Windows Phone renderers give Candle, Hloc and LineSymbols.
+        /// The names the Windows Phone renderer gives Candle and Hloc.
         /// </summary>
         Candlestick = Candle,
-        HighLowOpenClose = Hloc,
-        LineSymbol = LineSymbols
+        HighLowOpenClose = Hloc
     }
 
     /// <summary>
@@ -234,8 +211,6 @@ namespace Obbemex.Forms.FlexChart
         X,
         Y,
         XY,
-        Disabled,
-        // Zooms both axes, pinching from the corners.
-        XYCorners
+        Disabled
     }
 }

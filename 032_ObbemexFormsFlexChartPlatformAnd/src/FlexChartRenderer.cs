@@ -288,7 +288,7 @@ namespace Obbemex.Forms.FlexChart.Platform.Android
             // candlestick use 0, which puts the view's top-left corner at the point. Example: a
             // 40x20 view at (100,50) with 0.5 is placed at (80,40).
             float scale = 0.5f;
-            if (currentChartTYpe == Obbemex.Forms.FlexChart.ChartType.Column || currentChartTYpe == Obbemex.Forms.FlexChart.ChartType.Bar || currentChartTYpe == Obbemex.Forms.FlexChart.ChartType.Candlestick)
+            if (currentChartTYpe == Obbemex.Forms.FlexChart.ChartType.Column || currentChartTYpe == Obbemex.Forms.FlexChart.ChartType.Bar || currentChartTYpe == Obbemex.Forms.FlexChart.ChartType.Candle)
             {
                 scale = 0.0f;
             }

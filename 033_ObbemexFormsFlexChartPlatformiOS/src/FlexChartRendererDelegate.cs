@@ -177,7 +177,7 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
                         dataPoint.PointIndex = int.Parse(data.GetItem<NSObject>(5).ToString());
                         dataPoint.Value = double.Parse(data.GetItem<NSObject>(6).ToString());
                         dataPoint.ValueX = data.GetItem<NSObject>(7).ToString();
-                        if (type == ChartType.Candlestick || type == ChartType.HighLowOpenClose)
+                        if (type == ChartType.Candle || type == ChartType.Hloc)
                         {
                             // Financial types add high, low, open and close at positions 8 to 11;
                             // bubble adds its size at position 8.

@@ -64,18 +64,15 @@ namespace Obbemex.iOS.Tests
 			Assert.Equal (NativeCore.ChartElement.AxisX, ChartExt.ChartElementExtensions.ToNative (FormsChart.ChartElementType.AxisXLabels));
 			Assert.Equal (NativeCore.ChartElement.ChartArea, ChartExt.ChartElementExtensions.ToNative (FormsChart.ChartElementType.AxisYTitle));
 			Assert.Equal (NativeCore.ChartElement.None, ChartExt.ChartElementExtensions.ToNative (FormsChart.ChartElementType.SeriesSymbol));
-			Assert.Equal (FormsChart.ChartElementType.LegendItem, ChartExt.ChartElementExtensions.FromNative (NativeCore.ChartElement.Legend));
+			Assert.Equal (FormsChart.ChartElementType.LegendSeries, ChartExt.ChartElementExtensions.FromNative (NativeCore.ChartElement.Legend));
 			Assert.Equal (FormsChart.ChartElementType.None, ChartExt.ChartElementExtensions.FromNative (NativeCore.ChartElement.Header));
 
 			Assert.Equal (NativeChart.ObbemexChartMarkerAlignment.TopLeft, ChartExt.ChartLineMarkerExtensions.ToNative (ChartMarkerAlignment.TopLeft));
-			Assert.Equal (NativeChart.ObbemexChartMarkerAlignment.BottomRight, ChartExt.ChartLineMarkerExtensions.ToNative (ChartMarkerAlignment.Center));
-			Assert.Equal (NativeChart.ChartType.LineSymbols, ChartExt.ChartTypeExtensions.ToNative (FormsChart.ChartType.LineSymbol));
-			Assert.Equal (NativeChart.ChartType.Null, ChartExt.ChartTypeExtensions.ToNative (FormsChart.ChartType.Funnel));
-			Assert.Equal (FormsChart.ChartType.LineSymbol, ChartExt.ChartTypeExtensions.FromNative (NativeChart.ChartType.LineSymbols));
-			Assert.Equal (NativeChart.ObbemexAxisScrollPosition.Min, ChartExt.PositionTypeExtensions.ToNative (FormsChart.ChartScrollPosition.Beginning));
-			Assert.Equal (NativeChart.ObbemexAxisScrollPosition.Center, ChartExt.PositionTypeExtensions.ToNative (FormsChart.ChartScrollPosition.Middle));
+			Assert.Equal (NativeChart.ChartType.Candlestick, ChartExt.ChartTypeExtensions.ToNative (FormsChart.ChartType.Candle));
+			Assert.Equal (FormsChart.ChartType.Hloc, ChartExt.ChartTypeExtensions.FromNative (NativeChart.ChartType.HighLowOpenClose));
+			Assert.Equal (NativeChart.ObbemexAxisScrollPosition.Min, ChartExt.PositionTypeExtensions.ToNative (FormsChart.ChartScrollPosition.Min));
+			Assert.Equal (NativeChart.ObbemexAxisScrollPosition.Center, ChartExt.PositionTypeExtensions.ToNative (FormsChart.ChartScrollPosition.Center));
 			Assert.Equal (NativeCore.Position.Left, ChartExt.PositionTypeExtensions.ToNative (ChartPositionType.Chart));
-			Assert.Equal (NativeChart.ZoomMode.XY, ChartExt.ZoomModeExtensions.ToNative (FormsChart.ChartZoomMode.XYCorners));
 		}
 
 		[Fact]

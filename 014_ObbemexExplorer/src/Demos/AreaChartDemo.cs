@@ -32,7 +32,7 @@ namespace ObbemexExplorer.Demos
 
             pickerStackType.Items.Add(ChartStackingType.None.ToString());
             pickerStackType.Items.Add(ChartStackingType.Stacked.ToString());
-            pickerStackType.Items.Add(ChartStackingType.Stacked100Pct.ToString());
+            pickerStackType.Items.Add(ChartStackingType.Stacked100pc.ToString());
             // Index 1 starts the chart as Stacked.
             pickerStackType.SelectedIndex = 1;
         }

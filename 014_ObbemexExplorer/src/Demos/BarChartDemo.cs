@@ -27,12 +27,12 @@ namespace ObbemexExplorer.Demos
             // data sources
             pickerChartType.Items.Add(Obbemex.Forms.FlexChart.ChartType.Column.ToString());
             pickerChartType.Items.Add(Obbemex.Forms.FlexChart.ChartType.Bar.ToString());
-            // Index 1 starts as Bar. Index 2 below starts as Stacked100Pct.
+            // Index 1 starts as Bar. Index 2 below starts as Stacked100pc.
             pickerChartType.SelectedIndex = 1;
 
             pickerStackType.Items.Add(ChartStackingType.None.ToString());
             pickerStackType.Items.Add(ChartStackingType.Stacked.ToString());
-            pickerStackType.Items.Add(ChartStackingType.Stacked100Pct.ToString());
+            pickerStackType.Items.Add(ChartStackingType.Stacked100pc.ToString());
             pickerStackType.SelectedIndex = 2;
             // Brings the axes in line with the starting chart type and stacking.
             UpdateAxes();
@@ -40,7 +40,7 @@ namespace ObbemexExplorer.Demos
 
         void pickerChartType_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Clears any fixed step left from Bar with Stacked100Pct before the type changes.
+            // Clears any fixed step left from Bar with Stacked100pc before the type changes.
             chart.AxisY.MajorUnit = Double.NaN;
             chart.ChartType = (Obbemex.Forms.FlexChart.ChartType)Enum.Parse(typeof(Obbemex.Forms.FlexChart.ChartType), pickerChartType.Items[pickerChartType.SelectedIndex]);
             UpdateAxes();
@@ -57,7 +57,7 @@ namespace ObbemexExplorer.Demos
             // Column puts the percent format on AxisX and zooms on Y. Bar reverses both.
             if (chart.ChartType == Obbemex.Forms.FlexChart.ChartType.Column)
             {
-                chart.AxisX.Format = chart.Stacking == ChartStackingType.Stacked100Pct ? "P0" : string.Empty;
+                chart.AxisX.Format = chart.Stacking == ChartStackingType.Stacked100pc ? "P0" : string.Empty;
                 chart.AxisY.Format = "n0";
                 chart.ZoomMode = ChartZoomMode.Y;
                 chart.AxisY.Scale = 1;
@@ -68,7 +68,7 @@ namespace ObbemexExplorer.Demos
             else
             { 
                 // Bar
-                if (chart.Stacking == ChartStackingType.Stacked100Pct)
+                if (chart.Stacking == ChartStackingType.Stacked100pc)
                 {
                     // A 0.2 step with "P0" gives labels 0 %, 20 %, 40 %, 60 %, 80 % and 100 %.
                     chart.AxisY.MajorUnit = 0.2;
@@ -78,7 +78,7 @@ namespace ObbemexExplorer.Demos
                     chart.AxisY.MajorUnit = Double.NaN;
                 }
                 chart.AxisX.Format = "n0";
-                chart.AxisY.Format = chart.Stacking == ChartStackingType.Stacked100Pct ? "P0" : string.Empty;
+                chart.AxisY.Format = chart.Stacking == ChartStackingType.Stacked100pc ? "P0" : string.Empty;
                 chart.ZoomMode = ChartZoomMode.X;
                 chart.AxisX.Scale = 1;
                 chart.AxisX.MajorGridVisible = false;

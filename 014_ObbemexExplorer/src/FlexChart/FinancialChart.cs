@@ -14,7 +14,7 @@ namespace FlexChartDemo.Data.Views.Samples
         {
             Title = AppResources.FinancialChartsTitle;
 
-            var chart = new FlexChart { ChartType = ChartType.Candlestick, ItemsSource = FinancialData.GetStockSymbolData(), BindingX = "Date" };
+            var chart = new FlexChart { ChartType = ChartType.Candle, ItemsSource = FinancialData.GetStockSymbolData(), BindingX = "Date" };
             chart.Series.Add(new ChartSeries { Name = "Price", Binding = "High,Low,Open,Close" });
             chart.AxisX.Format = "M/dd";
             Content = chart;

@@ -9,13 +9,7 @@ namespace Obbemex.Forms.FlexChart.Enums
         BottomRight,
         BottomLeft,
         TopRight,
-        TopLeft,
-        // Single sides and the centre, as the iOS renderer maps them.
-        Left,
-        Right,
-        Top,
-        Bottom,
-        Center
+        TopLeft
     }
 
     /// <summary>

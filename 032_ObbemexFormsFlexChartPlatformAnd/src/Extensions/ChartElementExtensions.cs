@@ -29,7 +29,7 @@ namespace Obbemex.Forms.FlexChart.Platform.Android.Extensions
             else if (element == ChartElement.PlotArea)
                 result = ChartElementType.PlotArea;
             else if (element == ChartElement.SeriesPoint)
-                result = ChartElementType.SeriesPoint;
+                result = ChartElementType.Series;
             else if (element == ChartElement.SeriesSymbol)
                 result = ChartElementType.SeriesSymbol;
 

@@ -6,7 +6,7 @@ namespace Obbemex.Forms.FlexChart.Platform.Android.Extensions
     public static class ScrollPositionTypeExtensions
     {
         /// <summary>
-        /// Maps the Forms scroll target to the native position. MiddlePoint and any unknown value
+        /// Maps the Forms scroll target to the native position. Center and any unknown value
         /// both give Center.
         /// </summary>
         public static Position ToAndroid(this ChartScrollPosition position)
@@ -17,10 +17,10 @@ namespace Obbemex.Forms.FlexChart.Platform.Android.Extensions
                 case ChartScrollPosition.Max:
                     pos = Position.Max;
                     break;
-                case ChartScrollPosition.MiddlePoint:
+                case ChartScrollPosition.Center:
                     pos = Position.Center;
                     break;
-                case ChartScrollPosition.MinPoint:
+                case ChartScrollPosition.Min:
                     pos = Position.Min;
                     break;
                 default:

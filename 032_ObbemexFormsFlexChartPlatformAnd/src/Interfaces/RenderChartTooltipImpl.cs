@@ -51,7 +51,7 @@ namespace Obbemex.Forms.FlexChart.Platform.Android.Interfaces
 						ctData.BubbleSize = ((JavaNumber)javaTooltipHitTestInfo.DataPoint.Size).DoubleValue();
 
 					// High, low, open and close are read only for financial chart types.
-					if (chartType == Obbemex.Forms.FlexChart.ChartType.Candlestick || chartType == Obbemex.Forms.FlexChart.ChartType.HighLowOpenClose)
+					if (chartType == Obbemex.Forms.FlexChart.ChartType.Candle || chartType == Obbemex.Forms.FlexChart.ChartType.Hloc)
 					{
 						ctData.High  = ((JavaNumber)javaTooltipHitTestInfo.DataPoint.High).DoubleValue();
 						ctData.Low   = ((JavaNumber)javaTooltipHitTestInfo.DataPoint.Low).DoubleValue();

@@ -6,7 +6,7 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS.Extensions
     {
         /// <summary>
         /// Maps Forms chart elements to native ones. Axis labels map to their axis, axis titles to
-        /// ChartArea; SeriesSymbol and DataLabel, which the native side lacks, give None.
+        /// ChartArea; SeriesSymbol, which the native side lacks, gives None.
         /// </summary>
         public static iOSChartCore.ChartElement ToNative(this ChartElementType element)
         {
@@ -14,10 +14,10 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS.Extensions
 
             switch (element)
             {
-                case ChartElementType.Chart:
+                case ChartElementType.ChartArea:
                     nativeElement = iOSChartCore.ChartElement.ChartArea;
                     break;
-                case ChartElementType.LegendItem:
+                case ChartElementType.LegendSeries:
                     nativeElement = iOSChartCore.ChartElement.Legend;
                     break;
                 case ChartElementType.PlotArea:
@@ -61,10 +61,10 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS.Extensions
                     element = ChartElementType.AxisY;
                     break;
                 case iOSChartCore.ChartElement.ChartArea:
-                    element = ChartElementType.Chart;
+                    element = ChartElementType.ChartArea;
                     break;
                 case iOSChartCore.ChartElement.Legend:
-                    element = ChartElementType.LegendItem;
+                    element = ChartElementType.LegendSeries;
                     break;
                 case iOSChartCore.ChartElement.PlotArea:
                     element = ChartElementType.PlotArea;

@@ -14,8 +14,8 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS.Extensions
             // Column is the fallback result when no branch matches.
             var type = ChartType.Column;
 
-            // Native LineSymbols corresponds to the Forms name LineSymbol; every other pair keeps
-            // the same name.
+            // Native Candlestick and HighLowOpenClose are the Forms Candle and Hloc; every other pair
+            // keeps the same name.
             if (chartType == Obbemex.iOS.FlexChart.ChartType.Column)
                 type = ChartType.Column;
             else if (chartType == Obbemex.iOS.FlexChart.ChartType.Bar)
@@ -23,7 +23,7 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS.Extensions
             else if (chartType == Obbemex.iOS.FlexChart.ChartType.Line)
                 type = ChartType.Line;
             else if (chartType == Obbemex.iOS.FlexChart.ChartType.LineSymbols)
-                type = ChartType.LineSymbol;
+                type = ChartType.LineSymbols;
             else if (chartType == Obbemex.iOS.FlexChart.ChartType.Area)
                 type = ChartType.Area;
             else if (chartType == Obbemex.iOS.FlexChart.ChartType.Scatter)
@@ -31,9 +31,9 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS.Extensions
             else if (chartType == Obbemex.iOS.FlexChart.ChartType.Bubble)
                 type = ChartType.Bubble;
             else if (chartType == Obbemex.iOS.FlexChart.ChartType.Candlestick)
-                type = ChartType.Candlestick;
+                type = ChartType.Candle;
             else if (chartType == Obbemex.iOS.FlexChart.ChartType.HighLowOpenClose)
-                type = ChartType.HighLowOpenClose;
+                type = ChartType.Hloc;
 
             return type;
         }
@@ -53,8 +53,8 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS.Extensions
         }
 
         /// <summary>
-        /// Maps each Forms chart type to the native type of the same name, except LineSymbol, which
-        /// becomes LineSymbols. HighLow and Funnel have no native type and get the default.
+        /// Maps each Forms chart type to the native type of the same name, except Candle and Hloc,
+        /// which become Candlestick and HighLowOpenClose.
         /// </summary>
         public static Obbemex.iOS.FlexChart.ChartType ToNative(this ChartType chartType)
         {
@@ -72,7 +72,7 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS.Extensions
                 case ChartType.Line:
                     iOSType = Obbemex.iOS.FlexChart.ChartType.Line;
                     break;
-                case ChartType.LineSymbol:
+                case ChartType.LineSymbols:
                     iOSType = Obbemex.iOS.FlexChart.ChartType.LineSymbols;
                     break;
                 case ChartType.Area:
@@ -84,10 +84,10 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS.Extensions
                 case ChartType.Bubble:
                     iOSType = Obbemex.iOS.FlexChart.ChartType.Bubble;
                     break;
-                case ChartType.Candlestick:
+                case ChartType.Candle:
                     iOSType = Obbemex.iOS.FlexChart.ChartType.Candlestick;
                     break;
-                case ChartType.HighLowOpenClose:
+                case ChartType.Hloc:
                     iOSType = Obbemex.iOS.FlexChart.ChartType.HighLowOpenClose;
                     break;
                 case ChartType.Spline:

@@ -46,13 +46,13 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS.Extensions
 
             switch (position)
             {
-                case ChartScrollPosition.Beginning:
+                case ChartScrollPosition.Min:
                     n_position = ObbemexAxisScrollPosition.Min;
                     break;
-                case ChartScrollPosition.Middle:
+                case ChartScrollPosition.Center:
                     n_position = ObbemexAxisScrollPosition.Center;
                     break;
-                case ChartScrollPosition.End:
+                case ChartScrollPosition.Max:
                     n_position = ObbemexAxisScrollPosition.Max;
                     break;
             }

@@ -6,8 +6,7 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS.Extensions
     {
         #region Forms to iOS
         /// <summary>
-        /// Maps the zoom mode one to one. XY, zooming on both axes, is the fallback, and takes
-        /// XYCorners, which the native side lacks.
+        /// Maps the zoom mode one to one. XY, zooming on both axes, is the fallback.
         /// </summary>
         public static Obbemex.iOS.FlexChart.ZoomMode ToNative(this ChartZoomMode zoom)
         {
