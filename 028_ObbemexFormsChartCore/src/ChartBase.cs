@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using Xamarin.Forms;
-using Obbemex.Core;
 using Obbemex.Forms.Core;
 
 namespace Obbemex.Forms.ChartCore
@@ -443,43 +442,5 @@ namespace Obbemex.Forms.ChartCore
         }
 
         #endregion Refresh
-
-        #region Item values
-
-        /// <summary>
-        /// Reads the value at a dotted binding path of one item; null where the item or a step of
-        /// the path is null.
-        /// </summary>
-        internal static object GetItemValue(object item, string path)
-        {
-            if (item == null || string.IsNullOrWhiteSpace(path))
-                return null;
-            return item.GetPropertyValue<object>(path.Trim());
-        }
-
-        /// <summary>
-        /// Converts a read value to a number: NaN for null and for values that are not numbers.
-        /// </summary>
-        internal static double ToDouble(object value)
-        {
-            if (value == null)
-                return double.NaN;
-            if (value is DateTime)
-                return ((DateTime)value).ToOADate();
-            try
-            {
-                return Convert.ToDouble(value, System.Globalization.CultureInfo.InvariantCulture);
-            }
-            catch (FormatException)
-            {
-                return double.NaN;
-            }
-            catch (InvalidCastException)
-            {
-                return double.NaN;
-            }
-        }
-
-        #endregion Item values
     }
 }

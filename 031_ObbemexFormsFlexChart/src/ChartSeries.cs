@@ -1,6 +1,5 @@
 using System.Collections;
 using System.Collections.Generic;
-using Obbemex.Forms.ChartCore;
 using Obbemex.Forms.Core;
 using Xamarin.Forms;
 
@@ -265,51 +264,6 @@ namespace Obbemex.Forms.FlexChart
             {
                 SetValue(AxisYProperty, value);
             }
-        }
-
-        /// <summary>
-        /// Reads the points of the series from its items: its own ItemsSource, else the chart's.
-        /// Each comma-separated name of Binding is a path into an item: the first gives Value, a
-        /// Bubble series takes BubbleSize from the second, and Candle and Hloc series take High,
-        /// Low, Open and Close from the four in that order. ValueX comes from BindingX, the
-        /// series' own, else the chart's.
-        /// </summary>
-        public IList<ChartDataPoint> GetDataPoints()
-        {
-            var points = new List<ChartDataPoint>();
-            var items = ItemsSource ?? (FlexChart == null ? null : FlexChart.ItemsSource);
-            if (items == null)
-                return points;
-            var names = (Binding ?? string.Empty).Split(',');
-            var bindingX = !string.IsNullOrEmpty(BindingX) || FlexChart == null ? BindingX : FlexChart.BindingX;
-            var chartType = ChartType ?? (FlexChart == null ? Obbemex.Forms.FlexChart.ChartType.Column : FlexChart.ChartType);
-            var seriesIndex = FlexChart == null ? 0 : FlexChart.Series.IndexOf(this);
-            int pointIndex = 0;
-            foreach (var item in items)
-            {
-                var point = new ChartDataPoint
-                {
-                    DataObject = item,
-                    PointIndex = pointIndex++,
-                    SeriesIndex = seriesIndex,
-                    SeriesName = Name,
-                    Value = ChartBase.ToDouble(ChartBase.GetItemValue(item, names[0])),
-                    ValueX = ChartBase.GetItemValue(item, bindingX)
-                };
-                if (chartType == Obbemex.Forms.FlexChart.ChartType.Bubble && names.Length > 1)
-                {
-                    point.BubbleSize = ChartBase.ToDouble(ChartBase.GetItemValue(item, names[1]));
-                }
-                if ((chartType == Obbemex.Forms.FlexChart.ChartType.Candle || chartType == Obbemex.Forms.FlexChart.ChartType.Hloc) && names.Length > 3)
-                {
-                    point.High = point.Value;
-                    point.Low = ChartBase.ToDouble(ChartBase.GetItemValue(item, names[1]));
-                    point.Open = ChartBase.ToDouble(ChartBase.GetItemValue(item, names[2]));
-                    point.Close = ChartBase.ToDouble(ChartBase.GetItemValue(item, names[3]));
-                }
-                points.Add(point);
-            }
-            return points;
         }
     }
 }

@@ -479,37 +479,5 @@ namespace Obbemex.Forms.FlexPie
             return HitTestFunc == null ? null : HitTestFunc(pt);
         }
         #endregion HitTest
-
-        #region DataPoints
-
-        /// <summary>
-        /// Reads the slices from the items, one per item in order: Value by the Binding path, Name
-        /// by the BindingName path, and Percentage as the slice's share of the sum of the values
-        /// (0.25 for a quarter).
-        /// </summary>
-        public System.Collections.Generic.IList<PieDataPoint> GetDataPoints()
-        {
-            var points = new System.Collections.Generic.List<PieDataPoint>();
-            if (ItemsSource == null)
-                return points;
-            var items = ItemsSource.Cast<object>().ToList();
-            var values = items.Select(item => ToDouble(GetItemValue(item, Binding))).ToList();
-            // Items without a number take no share, so the shares of the others still add up to 1.
-            var sum = values.Where(v => !double.IsNaN(v)).Sum();
-            for (int i = 0; i < items.Count; i++)
-            {
-                points.Add(new PieDataPoint
-                {
-                    DataObject = items[i],
-                    PointIndex = i,
-                    Name = Convert.ToString(GetItemValue(items[i], BindingName)),
-                    Value = values[i],
-                    Percentage = values[i] / sum
-                });
-            }
-            return points;
-        }
-
-        #endregion DataPoints
     }
 }

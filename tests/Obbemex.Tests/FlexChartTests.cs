@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.Linq;
 using Obbemex.Forms.ChartCore;
 using Obbemex.Forms.FlexChart;
@@ -9,55 +8,6 @@ namespace Obbemex.Tests
 {
     public class FlexChartTests
     {
-        class Sale
-        {
-            public string Month { get; set; }
-            public double Amount { get; set; }
-            public Sale Target { get; set; }
-        }
-
-        [Fact]
-        public void SeriesReadTheirValuesFromTheItemsByBindingPath()
-        {
-            TestPlatform.Init();
-            var items = new List<Sale>
-            {
-                new Sale { Month = "Jan", Amount = 3, Target = new Sale { Amount = 4 } },
-                new Sale { Month = "Feb", Amount = 5 }
-            };
-            var chart = new FlexChart { ItemsSource = items, BindingX = "Month" };
-            var sales = new ChartSeries { Name = "Sales", Binding = "Amount" };
-            var targets = new ChartSeries { Name = "Targets", Binding = "Target.Amount" };
-            chart.Series.Add(sales);
-            chart.Series.Add(targets);
-
-            var points = targets.GetDataPoints();
-            Assert.Same(chart, targets.FlexChart);
-            Assert.Equal(new[] { 3d, 5d }, sales.GetDataPoints().Select(p => p.Value));
-            Assert.Equal(new object[] { "Jan", "Feb" }, points.Select(p => p.ValueX));
-            Assert.Equal(4d, points[0].Value);
-            Assert.True(double.IsNaN(points[1].Value));
-            Assert.Same(items[1], points[1].DataObject);
-            Assert.Equal(1, points[1].SeriesIndex);
-        }
-
-        [Fact]
-        public void AFinancialSeriesTakesHighLowOpenCloseFromItsOwnItems()
-        {
-            TestPlatform.Init();
-            var chart = new FlexChart { ItemsSource = new[] { new Sale() } };
-            var series = new ChartSeries
-            {
-                ChartType = ChartType.Candlestick,
-                Binding = "Amount,Target.Amount,Amount,Amount",
-                ItemsSource = new[] { new Sale { Amount = 9, Target = new Sale { Amount = 2 } } }
-            };
-            chart.Series.Add(series);
-
-            var point = series.GetDataPoints().Single();
-            Assert.Equal(new[] { 9d, 2d, 9d, 9d }, new[] { point.High, point.Low, point.Open, point.Close });
-        }
-
         [Fact]
         public void TheXAndYAxesLeadTheAxesAndOwnersFollowTheCollections()
         {

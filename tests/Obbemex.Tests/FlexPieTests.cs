@@ -1,4 +1,3 @@
-using System.Linq;
 using Obbemex.Forms.FlexPie;
 using Xamarin.Forms;
 using Xunit;
@@ -7,32 +6,6 @@ namespace Obbemex.Tests
 {
     public class FlexPieTests
     {
-        class Share
-        {
-            public string Os { get; set; }
-            public double? Users { get; set; }
-        }
-
-        [Fact]
-        public void ThePieReadsItsSlicesByBindingAndBindingName()
-        {
-            TestPlatform.Init();
-            var items = new[]
-            {
-                new Share { Os = "Android", Users = 3 },
-                new Share { Os = "iOS", Users = 1 },
-                new Share { Os = "Other" }
-            };
-            var pie = new FlexPie { ItemsSource = items, Binding = "Users", BindingName = "Os" };
-
-            var slices = pie.GetDataPoints();
-            Assert.Equal(new[] { "Android", "iOS", "Other" }, slices.Select(s => s.Name));
-            Assert.Equal(new[] { 0.75, 0.25 }, slices.Take(2).Select(s => s.Percentage));
-            Assert.True(double.IsNaN(slices[2].Value));
-            Assert.Same(items[2], slices[2].DataObject);
-            Assert.Equal(2, slices[2].PointIndex);
-        }
-
         [Fact]
         public void ThePieStartsWithPointSelectionAndAHiddenTooltipChild()
         {

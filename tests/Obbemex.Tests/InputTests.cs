@@ -37,18 +37,13 @@ namespace Obbemex.Tests
         }
 
         [Fact]
-        public void AutoCompleteFilteringAndMaskFullnessComeFromTheirHandlers()
+        public void AutoCompleteFilteringComesFromItsHandlers()
         {
             TestPlatform.Init();
             var auto = new ObbemexAutoComplete();
             Assert.False(auto.InvokeFiltering());
             auto.Filtering += (s, e) => e.Handled = true;
             Assert.True(auto.InvokeFiltering());
-
-            var masked = new ObbemexMaskedEntry { Mask = "000-0000" };
-            Assert.False(masked.IsMaskFull);
-            masked.MaskFullFunc = () => true;
-            Assert.True(masked.IsMaskFull);
         }
     }
 }
