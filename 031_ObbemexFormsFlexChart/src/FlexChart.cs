@@ -36,7 +36,8 @@ namespace Obbemex.Forms.FlexChart
         public static readonly BindableProperty DataLabelProperty = BindablePropertyEx.Create<FlexChart, ChartDataLabel>(p => p.DataLabel, null);
         public static readonly BindableProperty LineMarkerProperty = BindablePropertyEx.Create<FlexChart, ChartLineMarker>(p => p.LineMarker, null);
         public static readonly BindableProperty OptionsProperty = BindablePropertyEx.Create<FlexChart, ChartOptions>(p => p.Options, null);
-        public static readonly BindableProperty SelectionProperty = BindablePropertyEx.Create<FlexChart, ChartSeries>(p => p.Selection, null, BindingMode.TwoWay);
+        public static readonly BindableProperty SelectionProperty = BindablePropertyEx.Create<FlexChart, ChartSeries>(p => p.Selection, null, BindingMode.TwoWay,
+            propertyChanged: (bindable, oldSelection, newSelection) => ((FlexChart)bindable).SetSelectionAction?.Invoke(newSelection));
 
         /// <summary>
         /// A new X axis takes the place of the old one at the start of Axes.
@@ -288,12 +289,7 @@ namespace Obbemex.Forms.FlexChart
         public ChartSeries Selection
         {
             get { return GetSelectionAction != null ? GetSelectionAction() : (ChartSeries)GetValue(SelectionProperty); }
-            set
-            {
-                SetValue(SelectionProperty, value);
-                if (SetSelectionAction != null)
-                    SetSelectionAction(value);
-            }
+            set { SetValue(SelectionProperty, value); }
         }
 
         #endregion

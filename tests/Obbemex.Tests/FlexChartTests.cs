@@ -8,6 +8,11 @@ namespace Obbemex.Tests
 {
     public class FlexChartTests
     {
+        class Choice
+        {
+            public ChartSeries Series { get; set; }
+        }
+
         [Fact]
         public void TheXAndYAxesLeadTheAxesAndOwnersFollowTheCollections()
         {
@@ -52,6 +57,21 @@ namespace Obbemex.Tests
             nativeSelection = first;
             Assert.Same(first, chart.Selection);
             Assert.Equal(new Point(2, 3), chart.HitTest(new Point(2, 3)).Point);
+        }
+
+        [Fact]
+        public void ASelectionSetByABindingReachesTheNativeChart()
+        {
+            TestPlatform.Init();
+            var chart = new FlexChart();
+            ChartSeries nativeSelection = null;
+            chart.SetSelectionAction = s => nativeSelection = s;
+            var series = new ChartSeries();
+
+            chart.SetBinding(FlexChart.SelectionProperty, nameof(Choice.Series));
+            chart.BindingContext = new Choice { Series = series };
+
+            Assert.Same(series, nativeSelection);
         }
 
         [Fact]
