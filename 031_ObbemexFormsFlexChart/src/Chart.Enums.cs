@@ -132,11 +132,7 @@ namespace Obbemex.Forms.FlexChart
         /// <summary>
         /// Stacking is activated and series values are displayed as a percentage from 100 in the range 0 to 1.
         /// </summary>
-        Stacked100pc,
-        /// <summary>
-        /// The name the Windows Phone renderer gives Stacked100pc.
-        /// </summary>
-        Stacked100Pct = Stacked100pc
+        Stacked100pc
     }
 
     /// <summary>
@@ -195,12 +191,7 @@ namespace Obbemex.Forms.FlexChart
         /// <summary>
         /// Fan chart; its tooltip sits beside the element, as for Bar.
         /// </summary>
-        Fan,
-        /// <summary>
-        /// The names the Windows Phone renderer gives Candle and Hloc.
-        /// </summary>
-        Candlestick = Candle,
-        HighLowOpenClose = Hloc
+        Fan
     }
 
     /// <summary>
