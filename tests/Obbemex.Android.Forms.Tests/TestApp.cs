@@ -50,7 +50,7 @@ namespace Obbemex.Android.Forms.Tests
         public static TApp ShowLicensed<TApp>() where TApp : Xamarin.Forms.Application, new()
         {
             TApp app = null;
-            LicenseFails(() => new AppActivity(() => app = new TApp()).Start());
+            LicenseFails(() => app = Show<TApp>());
             return app;
         }
 
