@@ -1,7 +1,7 @@
-// Stands in for the Windows Phone host: the phone's CompositeTransform (scale and translate parts
-// only). WPF's Transform has no public constructor, so this stand-in cannot be a Transform; it
-// converts to one instead. Set as a RenderTransform it is the WPF group (scale, then translate)
-// that holds its values, and a cast of that RenderTransform back to CompositeTransform gives the
+// Stands in for the Windows Phone host: the phone's CompositeTransform (scale, rotation and
+// translate parts only). WPF's Transform has no public constructor, so this stand-in cannot be a
+// Transform; it converts to one instead. Set as a RenderTransform it is the WPF group (scale, then
+// rotation, then translate) that holds its values, and a cast of that RenderTransform back to CompositeTransform gives the
 // same stand-in (null for any other transform).
 using System.Runtime.CompilerServices;
 
@@ -12,12 +12,14 @@ namespace System.Windows.Media
         private static readonly ConditionalWeakTable<Transform, CompositeTransform> Owners = new ConditionalWeakTable<Transform, CompositeTransform>();
 
         private readonly ScaleTransform _scale = new ScaleTransform();
+        private readonly RotateTransform _rotate = new RotateTransform();
         private readonly TranslateTransform _translate = new TranslateTransform();
         private readonly TransformGroup _transform = new TransformGroup();
 
         public CompositeTransform()
         {
             _transform.Children.Add(_scale);
+            _transform.Children.Add(_rotate);
             _transform.Children.Add(_translate);
             Owners.Add(_transform, this);
         }
@@ -25,6 +27,8 @@ namespace System.Windows.Media
         public double ScaleX { get => _scale.ScaleX; set => _scale.ScaleX = value; }
 
         public double ScaleY { get => _scale.ScaleY; set => _scale.ScaleY = value; }
+
+        public double Rotation { get => _rotate.Angle; set => _rotate.Angle = value; }
 
         public double TranslateX { get => _translate.X; set => _translate.X = value; }
 

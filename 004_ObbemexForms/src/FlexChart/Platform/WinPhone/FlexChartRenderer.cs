@@ -219,15 +219,13 @@ namespace Obbemex.Forms.FlexChart.Platform.WinPhone
 
             // The transform is always replaced; with default view values it has no rotation, scale
             // 1 and no offset.
-            // WPF has no CompositeTransform: its scale, rotation and offset, in that order.
-            plotElement.RenderTransform = new TransformGroup
+            plotElement.RenderTransform = new CompositeTransform
             {
-                Children =
-                {
-                    new ScaleTransform(xPlotElement.Scale, xPlotElement.Scale),
-                    new RotateTransform(xPlotElement.Rotation),
-                    new TranslateTransform(xPlotElement.TranslationX, xPlotElement.TranslationY)
-                }
+                Rotation = xPlotElement.Rotation,
+                ScaleX = xPlotElement.Scale,
+                ScaleY = xPlotElement.Scale,
+                TranslateX = xPlotElement.TranslationX,
+                TranslateY = xPlotElement.TranslationY
             };
 
             plotElement.Opacity = XChartPlotElement.Opacity;
