@@ -9,11 +9,12 @@ namespace Obbemex.Forms.Core.Extension
 	internal static class XExtension
 	{
 		/// <summary>
-		/// An easing function that eases through the Forms easing; null for null.
+		/// An easing function that eases through the Forms easing, made by Obbemex.Core's easing;
+		/// null for null.
 		/// </summary>
 		public static IEasingFunction ToMediaEasing(this ObbemexEasing easing)
 		{
-			return easing == null ? null : new XEasingFunction(easing);
+			return easing == null ? null : new Obbemex.Core.ObbemexEasing(easing.Ease).GetEasingFunction();
 		}
 
 		/// <summary>
@@ -22,21 +23,6 @@ namespace Obbemex.Forms.Core.Extension
 		public static DoubleCollection ToDoubleCollection(this double[] values)
 		{
 			return values == null ? null : new DoubleCollection(values);
-		}
-
-		class XEasingFunction : IEasingFunction
-		{
-			readonly ObbemexEasing easing;
-
-			public XEasingFunction(ObbemexEasing easing)
-			{
-				this.easing = easing;
-			}
-
-			public double Ease(double normalizedTime)
-			{
-				return easing.Ease(normalizedTime);
-			}
 		}
 	}
 }
