@@ -66,9 +66,6 @@ namespace Obbemex.Forms.FlexChart.Platform.WinPhone
 
     internal partial class XZoomModeConverter
     {
-        /// <summary>
-        /// A zoom mode the native chart lacks becomes XY.
-        /// </summary>
         public object Convert(object value, System.Type targetType, object parameter,
             System.Globalization.CultureInfo culture)
         {
@@ -77,17 +74,8 @@ namespace Obbemex.Forms.FlexChart.Platform.WinPhone
                 return null;
             }
 
-            switch ((Forms.FlexChart.ChartZoomMode)value)
-            {
-                case Forms.FlexChart.ChartZoomMode.X:
-                    return Obbemex.WinPhone.FlexChart.ZoomMode.X;
-                case Forms.FlexChart.ChartZoomMode.Y:
-                    return Obbemex.WinPhone.FlexChart.ZoomMode.Y;
-                case Forms.FlexChart.ChartZoomMode.Disabled:
-                    return Obbemex.WinPhone.FlexChart.ZoomMode.Disabled;
-                default:
-                    return Obbemex.WinPhone.FlexChart.ZoomMode.XY;
-            }
+            // The two zoom mode enums keep the same members in the same order.
+            return (Obbemex.WinPhone.FlexChart.ZoomMode)(Forms.FlexChart.ChartZoomMode)value;
         }
 
         public object ConvertBack(object value, System.Type targetType, object parameter,
