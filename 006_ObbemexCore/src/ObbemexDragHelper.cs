@@ -30,7 +30,6 @@ namespace Obbemex.Core
         LeftRight = TranslateX | Inertia,
         Vertical = TranslateY | Inertia,
         Free = TranslateXY | Inertia,
-        All = TranslateXY | Inertia | TranslateRailX | TranslateRailY,
     }
 
     /// <summary>
