@@ -143,7 +143,7 @@ namespace Obbemex.Input
 		{
 			var comboBox = (ObbemexComboBox)d;
 			if (comboBox.SelectionCommitted != null)
-				comboBox.SelectionCommitted(comboBox, new PropertyChangedEventArgs<object>(e.OldValue, e.NewValue));
+				comboBox.SelectionCommitted(comboBox, new PropertyChangedEventArgs<object>());
 		}
 
 		static void OnTextChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)

@@ -57,7 +57,7 @@ namespace Obbemex.Input
 					fullScreen();
 			}
 			if (button.IsDropDownOpenChanged != null)
-				button.IsDropDownOpenChanged(button, new PropertyChangedEventArgs<bool>((bool)e.OldValue, isOpen));
+				button.IsDropDownOpenChanged(button, new PropertyChangedEventArgs<bool>());
 		}
 	}
 }
