@@ -46,15 +46,8 @@ namespace Obbemex.Forms.FlexChart.Platform.WinPhone.Extension
 			{
 				return null;
 			}
-			switch ((ChartLegendOrientation)value)
-			{
-				case ChartLegendOrientation.Vertical:
-					return LegendOrientation.Vertical;
-				case ChartLegendOrientation.Horizontal:
-					return LegendOrientation.Horizontal;
-				default:
-					return LegendOrientation.Auto;
-			}
+			// The two orientation enums keep the same members in the same order.
+			return (LegendOrientation)(ChartLegendOrientation)value;
 		}
 
 		public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)

@@ -14,15 +14,8 @@ namespace Obbemex.Forms.FlexChart.Platform.WinPhone.Extension
 			{
 				return null;
 			}
-			switch ((ChartSelectionModeType)value)
-			{
-				case ChartSelectionModeType.Series:
-					return Obbemex.WinPhone.FlexChart.SelectionMode.Series;
-				case ChartSelectionModeType.Point:
-					return Obbemex.WinPhone.FlexChart.SelectionMode.Point;
-				default:
-					return Obbemex.WinPhone.FlexChart.SelectionMode.None;
-			}
+			// The two selection mode enums keep the same members in the same order.
+			return (Obbemex.WinPhone.FlexChart.SelectionMode)(ChartSelectionModeType)value;
 		}
 	}
 }
