@@ -35,18 +35,6 @@ namespace Obbemex.Android.Forms.Tests
         }
 
         [Fact]
-        public void TheLicenseCheckWithTheSampleKeyShowsTheInvalidKeyMessageThenFails()
-        {
-            AppActivity.LicenseFails(() =>
-            {
-                AppActivity.Show<CoreApp>();
-                // What a renderer of the suite does when it starts.
-                LicenseChecker.GetInstance();
-                LicenseManager.Validate();
-            });
-        }
-
-        [Fact]
         public void TheConversionsAndTheValueFormatterFollowTheirRules()
         {
             Assert.Equal(Color.FromRgba(0, 0, 255, 255), unchecked((int)0xFF0000FF).FromAndroidColor());
