@@ -114,25 +114,27 @@ namespace Obbemex.Forms.FlexChart.Platform.WinPhone.Extension
                 case "Legend":
                     UpdateLegend();
                     break;
-                case "ChartTooltip":
-                    UpdateToolTip();
-                    break;
-                case "HeaderFont":
+                case "HeaderFontFamily":
+                case "HeaderFontSize":
+                case "HeaderFontAttributes":
                 case "HeaderTextColor":
                 case "HeaderText":
                 case "HeaderHorizontalAlignment":
                     UpdateHeaderAndFooter(true);
                     break;
-                case "FooterFont":
+                case "FooterFontFamily":
+                case "FooterFontSize":
+                case "FooterFontAttributes":
                 case "FooterTextColor":
                 case "FooterText":
                 case "FooterHorizontalAlignment":
                     UpdateHeaderAndFooter(false);
                     break;
-                case "LoadAnimationProperty":
+                case "LoadAnimation":
                     UpdateAnimation();
                     break;
                 case "Tooltip":
+                    UpdateToolTip();
                     if (this.FlexChart.Tooltip != null)
                     {
                         this.FlexChart.Tooltip.HideAction = () =>
