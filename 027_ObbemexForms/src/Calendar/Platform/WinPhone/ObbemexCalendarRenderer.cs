@@ -752,6 +752,10 @@ namespace Obbemex.Forms.Calendar.Platform.WinPhone
 			// A null easing leaves the native easing as it was, rather than clearing it.
 			if (animation.Easing != null)
 				nativeAnimation.Easing = animation.Easing.ToNative();
+			if (animation.EasingIn != null)
+				nativeAnimation.EasingIn = animation.EasingIn.ToNative();
+			if (animation.EasingOut != null)
+				nativeAnimation.EasingOut = animation.EasingOut.ToNative();
 			nativeAnimation.AnimationMode = animation.AnimationMode.ToNative();
 			nativeAnimation.ScaleFactor = animation.ScaleFactor;
 		}
