@@ -2,8 +2,9 @@
 // drop-down list of items. Its settings keep their values; a change of Text raises TextChanged and
 // a change of SelectedIndex raises SelectionCommitted; the display text of an item and the search
 // by text read the items through DisplayMemberPath; CollectionView is a view over the items.
-// Nothing is drawn: the drop-down part, which the template would give, is made when the template
-// is applied.
+// Nothing is drawn and no template is applied: the drop-down part, which the template would give,
+// is made when the combo box is created, and OnInitialTemplate, which the device's control runs
+// once its template is applied, runs once the combo box is loaded.
 using System;
 using System.Collections;
 using System.Linq;
@@ -86,15 +87,19 @@ namespace Obbemex.Input
 
 		public event EventHandler TextChanged;
 
-		public override void OnApplyTemplate()
+		public ObbemexComboBox()
 		{
-			base.OnApplyTemplate();
 			// The drop-down part opens and closes with the combo box, in its mode.
 			_elementDropDown = new ObbemexDropDown();
 			foreach (var property in new[] { DropDownModeProperty, IsDropDownOpenProperty })
 				_elementDropDown.SetBinding(property, new Binding { Source = this, Path = new PropertyPath(property), Mode = BindingMode.TwoWay });
-			if (OnInitialTemplate != null)
-				OnInitialTemplate();
+			RoutedEventHandler loaded = null;
+			loaded = (sender, e) => {
+				Loaded -= loaded;
+				if (OnInitialTemplate != null)
+					OnInitialTemplate();
+			};
+			Loaded += loaded;
 		}
 
 		/// <summary>
