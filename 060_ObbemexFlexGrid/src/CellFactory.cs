@@ -34,12 +34,21 @@ namespace Obbemex.FlexGrid
         }
 
         /// <summary>
-        /// A text showing the cell's value through its column's binding.
+        /// A text showing the cell's value through its column's binding; on a group row, the row's
+        /// group through the grid's GroupHeaderConverter, or the group's name where it has none.
         /// </summary>
         public virtual void CreateCellContent(ObbemexFlexGrid grid, Border bdr, CellRange rng)
         {
             var text = new TextBlock();
-            SetColumnBinding(text, TextBlock.TextProperty, grid, rng);
+            var groupRow = grid.Rows[rng.Row] as GroupRow;
+            if (groupRow != null)
+            {
+                text.SetBinding(TextBlock.TextProperty, new Binding(grid.GroupHeaderConverter == null ? "Group.Name" : "Group") { Source = groupRow, Converter = grid.GroupHeaderConverter });
+            }
+            else
+            {
+                SetColumnBinding(text, TextBlock.TextProperty, grid, rng);
+            }
             bdr.Child = text;
         }
 

@@ -60,7 +60,13 @@ namespace Obbemex.FlexGrid
     public enum AllowMerging
     {
         None,
+        /// <summary>
+        /// The cells panel.
+        /// </summary>
         Cells,
+        /// <summary>
+        /// The cells panel and the column and row headers.
+        /// </summary>
         All,
     }
 }

@@ -12,7 +12,8 @@ namespace Obbemex.FlexGrid
     /// A grid of rows and columns with a selected range of cells, moved by the keyboard. Its panels
     /// sit as the grid shows them: the top-left cells, the column headers to their right, the row
     /// headers below them and the cells below the column headers; the cells and headers scroll
-    /// with ScrollPosition. A cell factory makes the cells and the editor of a cell.
+    /// with ScrollPosition. The panels are the grid's visual children; the cell factory makes their
+    /// cells and the editor of a cell, which the cells panel shows over its cell while editing.
     /// </summary>
     public class ObbemexFlexGrid : Control
     {
@@ -47,6 +48,10 @@ namespace Obbemex.FlexGrid
             ColumnHeaders = new GridPanel(this, CellType.ColumnHeader, columnHeaderRows, Columns);
             RowHeaders = new GridPanel(this, CellType.RowHeader, Rows, rowHeaderColumns);
             TopLeftCells = new GridPanel(this, CellType.TopLeft, columnHeaderRows, rowHeaderColumns);
+            foreach (var panel in GetPanels())
+            {
+                AddVisualChild(panel);
+            }
             CellFactory = new CellFactory();
             EditorRange = new CellRange(-1, -1);
             KeyActionEnter = KeyAction.MoveDown;
@@ -123,8 +128,8 @@ namespace Obbemex.FlexGrid
         }
 
         /// <summary>
-        /// The offset of the cells, zero or negative on each axis; a change raises
-        /// ScrollPositionChanged.
+        /// The offset of the cells, zero or negative on each axis; a change shows the cells and
+        /// headers again at the new offset and raises ScrollPositionChanged.
         /// </summary>
         public Point ScrollPosition
         {
@@ -134,7 +139,7 @@ namespace Obbemex.FlexGrid
                 if (value != _scrollPosition)
                 {
                     _scrollPosition = value;
-                    Cells.Invalidate();
+                    Invalidate(true);
                     if (ScrollPositionChanged != null)
                     {
                         ScrollPositionChanged(this, EventArgs.Empty);
@@ -314,7 +319,8 @@ namespace Obbemex.FlexGrid
         #region ** editing
         /// <summary>
         /// Raises BeginningEdit, which may cancel the edit, makes the cell's editor with the cell
-        /// factory and raises PrepareCellForEdit; false when the edit does not start.
+        /// factory, shows it over the cell and raises PrepareCellForEdit; false when the edit does
+        /// not start.
         /// </summary>
         public bool StartEditing(bool fullEdit, int row, int column)
         {
@@ -334,6 +340,7 @@ namespace Obbemex.FlexGrid
             }
             ActiveEditor = CellFactory.CreateCellEditor(this, CellType.Cell, rng);
             EditorRange = rng;
+            Cells.Invalidate();
             if (PrepareCellForEdit != null)
             {
                 PrepareCellForEdit(this, new CellEditEventArgs(rng, ActiveEditor, false));
@@ -365,6 +372,7 @@ namespace Obbemex.FlexGrid
             }
             ActiveEditor = null;
             EditorRange = new CellRange(-1, -1);
+            Cells.Invalidate();
             if (CellEditEnded != null)
             {
                 CellEditEnded(this, new CellEditEventArgs(rng, editor, cancel));
@@ -464,6 +472,11 @@ namespace Obbemex.FlexGrid
             return (HeadersVisibility & HeadersVisibility.Column) != 0 ? ColumnHeaders.Rows.GetTotalSize() : 0;
         }
 
+        private GridPanel[] GetPanels()
+        {
+            return new[] { Cells, ColumnHeaders, RowHeaders, TopLeftCells };
+        }
+
         private Size GetCellsViewSize()
         {
             return new Size(Math.Max(ActualWidth - GetRowHeadersWidth(), 0), Math.Max(ActualHeight - GetColumnHeadersHeight(), 0));
@@ -526,6 +539,42 @@ namespace Obbemex.FlexGrid
         #endregion
 
         #region ** overrides
+        protected override int VisualChildrenCount
+        {
+            get { return 4; }
+        }
+
+        protected override Visual GetVisualChild(int index)
+        {
+            return GetPanels()[index];
+        }
+
+        /// <summary>
+        /// The headers take the size of their rows and columns, where HeadersVisibility shows
+        /// them; the cells take the rest, up to the size of the grid's rows and columns.
+        /// </summary>
+        protected override Size MeasureOverride(Size availableSize)
+        {
+            double left = GetRowHeadersWidth(), top = GetColumnHeadersHeight();
+            var cells = new Size(Math.Max(availableSize.Width - left, 0), Math.Max(availableSize.Height - top, 0));
+            TopLeftCells.Measure(new Size(left, top));
+            ColumnHeaders.Measure(new Size(cells.Width, top));
+            RowHeaders.Measure(new Size(left, cells.Height));
+            Cells.Measure(cells);
+            return new Size(left + Cells.DesiredSize.Width, top + Cells.DesiredSize.Height);
+        }
+
+        protected override Size ArrangeOverride(Size finalSize)
+        {
+            double left = GetRowHeadersWidth(), top = GetColumnHeadersHeight();
+            double width = Math.Max(finalSize.Width - left, 0), height = Math.Max(finalSize.Height - top, 0);
+            TopLeftCells.Arrange(new Rect(0, 0, left, top));
+            ColumnHeaders.Arrange(new Rect(left, 0, width, top));
+            RowHeaders.Arrange(new Rect(0, top, left, height));
+            Cells.Arrange(new Rect(left, top, width, height));
+            return finalSize;
+        }
+
         protected override void OnKeyDown(KeyEventArgs e)
         {
             base.OnKeyDown(e);
