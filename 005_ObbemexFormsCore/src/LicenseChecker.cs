@@ -22,6 +22,11 @@ namespace Obbemex.Forms.Core
         readonly static string key = "ObbemexLicenseChecker";
         static bool previousCheck;
 
+        static LicenseChecker()
+        {
+            LicenseManager.LicenseHandler = GetInstance();
+        }
+
         public LicenseChecker()
         {
         }

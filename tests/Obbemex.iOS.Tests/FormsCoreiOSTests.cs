@@ -2,13 +2,16 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
+using System.Threading;
 using Foundation;
 using Obbemex.Forms.Core;
 using Obbemex.Forms.Core.Platform.iOS;
 using Obbemex.Forms.Core.Platform.iOS.Extensions;
 using UIKit;
 using Xamarin.Forms;
+using Xamarin.Forms.Internals;
 using Xunit;
+using FormsPie = Obbemex.Forms.FlexPie;
 using Native = Obbemex.iOS.Core;
 
 // Xamarin.Forms' registrar, DependencyService and Application are process-wide.
@@ -70,6 +73,45 @@ namespace Obbemex.iOS.Tests
 				var code = Renderers.Source ("005_ObbemexFormsCore/src/Platform/iOS/" + pair.Value.Name + ".cs");
 				Renderers.AssertBindable (pair.Key, Renderers.Names (code, "PropertyName == \"(\\w+)\""));
 			}
+		}
+
+		// Where an async void method's exception goes: here it is kept, as the device's run loop
+		// would end the app with it.
+		class Failures : SynchronizationContext
+		{
+			public Exception Error;
+
+			public override void Post (SendOrPostCallback d, object state)
+			{
+				try {
+					d (state);
+				} catch (Exception e) {
+					Error = e;
+				}
+			}
+		}
+
+		[Fact]
+		public void RenderedControlChecksTheSampleKeyAndFails ()
+		{
+			Xamarin.Forms.Forms.Init ();
+			Application.Current = new Application { MainPage = new ContentPage { IsPlatformEnabled = true } };
+			LicenseManager.Key = "YOUR_LICENSE_KEY";
+			var alerts = new List<string> ();
+			var failures = new Failures ();
+			var previous = SynchronizationContext.Current;
+			// The device's alert, answered with its only button.
+			MessagingCenter.Subscribe<Page, AlertArguments> (this, "Xamarin.SendAlert", (page, alert) => { alerts.Add (alert.Message); alert.SetResult (false); });
+			SynchronizationContext.SetSynchronizationContext (failures);
+			try {
+				Renderers.Peer<FormsPie.Platform.iOS.FlexPieRendererDelegate> (new FormsPie.FlexPie ()).Rendered (null);
+			} finally {
+				SynchronizationContext.SetSynchronizationContext (previous);
+				MessagingCenter.Unsubscribe<Page, AlertArguments> (this, "Xamarin.SendAlert");
+			}
+			const string invalid = "The Obbemex license key is invalid or missing. See http://www.vendor.example/licensing for more information.";
+			Assert.Equal (new [] { invalid }, alerts);
+			Assert.Equal (invalid, Assert.IsType<UnauthorizedAccessException> (failures.Error).Message);
 		}
 	}
 }

@@ -7,6 +7,11 @@ namespace Obbemex.Forms.Core
     {
         #region Static methods
 
+        static LicenseChecker()
+        {
+            LicenseManager.LicenseHandler = GetInstance();
+        }
+
         public static IObbemexLicensing GetInstance()
         {
             // use cached instance
