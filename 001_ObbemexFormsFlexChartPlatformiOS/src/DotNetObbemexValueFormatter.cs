@@ -26,9 +26,9 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
                 if (value is NSDate)
                 {
                     // NSDate counts seconds from its reference date, 2001-01-01 UTC. The reference
-                    // is shifted to local time so that the result is local.
-                    DateTime reference = TimeZone.CurrentTimeZone.ToLocalTime(new DateTime (2001, 1, 1, 0, 0, 0));
-                    DateTime dateConverted = reference.AddSeconds(((NSDate)value).SecondsSinceReferenceDate);
+                    // is kept in UTC and the result is converted to local time.
+                    DateTime reference = new DateTime (2001, 1, 1, 0, 0, 0, DateTimeKind.Utc);
+                    DateTime dateConverted = reference.AddSeconds(((NSDate)value).SecondsSinceReferenceDate).ToLocalTime();
                     return FormatDate(dateConverted, format);
                 }
                 else if (value is NSNumber)
@@ -37,7 +37,7 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
                 }
             }
             // A value that is neither a date nor a number is formatted with ToString.
-            return value.ToString();
+            return value != null ? value.ToString() : string.Empty;
         }
 
         public override string Format (NSObject value, string format, ObbemexDataType dataType)
@@ -47,8 +47,8 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
                 switch (dataType)
                 {
                 case ObbemexDataType.Time:
-                    DateTime reference = TimeZone.CurrentTimeZone.ToLocalTime(new DateTime (2001, 1, 1, 0, 0, 0));
-                    DateTime dateConverted = reference.AddSeconds(((NSDate)value).SecondsSinceReferenceDate);
+                    DateTime reference = new DateTime (2001, 1, 1, 0, 0, 0, DateTimeKind.Utc);
+                    DateTime dateConverted = reference.AddSeconds(((NSDate)value).SecondsSinceReferenceDate).ToLocalTime();
                     return FormatDate(dateConverted, format);
                 case ObbemexDataType.Number:
                     // Hex and decimal integer formats only accept integral types, so the value is
@@ -66,7 +66,7 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
                 }
             }
 
-            return value.ToString();
+            return value != null ? value.ToString() : string.Empty;
         }
 
         /// <summary>
