@@ -14,9 +14,7 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS.Extensions
 	public static class ChartTypeExtensions
 	{
 		/// <summary>
-		/// Only nine native types are matched. Spline, Bubble, CandleStick and any unmatched value
-		/// fall through to Column, so a round trip through ToNative and back does not always keep
-		/// the type.
+		/// Twelve native types are matched. Any unmatched value falls through to Column.
 		/// </summary>
 		public static ChartType FromNative(this Obbemex.iOS.FlexChart.ChartType chartType)
 		{
@@ -57,6 +55,18 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS.Extensions
 			else if (chartType == Obbemex.iOS.FlexChart.ChartType.SplineSymbols)
 			{	
 				result = ChartType.SplineSymbols;
+			}
+			else if (chartType == Obbemex.iOS.FlexChart.ChartType.Spline)
+			{
+				result = ChartType.Spline;
+			}
+			else if (chartType == Obbemex.iOS.FlexChart.ChartType.Bubble)
+			{
+				result = ChartType.Bubble;
+			}
+			else if (chartType == Obbemex.iOS.FlexChart.ChartType.CandleStick)
+			{
+				result = ChartType.CandleStick;
 			}
 			return result;
 		} 
