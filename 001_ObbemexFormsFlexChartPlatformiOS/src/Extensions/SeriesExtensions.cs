@@ -39,6 +39,10 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS.Extensions
 			{
 				result.BorderColor = ColorExtensions.ToColor(series.BorderColor);
 			}
+			if (series.Color != null)
+			{
+				result.Color = ColorExtensions.ToColor(series.Color);
+			}
 			result.SymbolBorderWidth = series.SymbolBorderWidth;
 			if (series.SymbolBorderColor != null)
 			{
