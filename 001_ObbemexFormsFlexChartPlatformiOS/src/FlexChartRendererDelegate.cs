@@ -9,6 +9,7 @@ using System.Linq;
 using Xamarin.Forms.Platform.iOS;
 using System.Collections.Generic;
 using System.Collections;
+using System.Globalization;
 using MonoTouch.Foundation;
 using MonoTouch.UIKit;
 
@@ -180,8 +181,8 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
                 NSTimer.CreateScheduledTimer(TimeSpan.FromMilliseconds(tooltip.ShowDelay), () =>
                 {
                     ChartDataPoint dataPoint = new ChartDataPoint();
-                    double width = double.Parse(data.GetItem<NSObject>(0).ToString());
-                    double height = double.Parse(data.GetItem<NSObject>(1).ToString());
+                    double width = double.Parse(data.GetItem<NSObject>(0).ToString(), CultureInfo.InvariantCulture);
+                    double height = double.Parse(data.GetItem<NSObject>(1).ToString(), CultureInfo.InvariantCulture);
                     // The data array has a fixed layout: 0 width, 1 height, 2 chart type, 3 series
                     // name, 4 series index, 5 point index, 6 value, 7 x value, then type-specific
                     // extras from 8 on.
@@ -197,7 +198,7 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
                     dataPoint.SeriesName = data.GetItem<NSObject>(3).ToString();
                     dataPoint.SeriesIndex = int.Parse(data.GetItem<NSObject>(4).ToString());
                     dataPoint.PointIndex = int.Parse(data.GetItem<NSObject>(5).ToString());
-                    dataPoint.Value = double.Parse(data.GetItem<NSObject>(6).ToString());
+                    dataPoint.Value = double.Parse(data.GetItem<NSObject>(6).ToString(), CultureInfo.InvariantCulture);
                     dataPoint.ValueX = data.GetItem<NSObject>(7).ToString();
 
                     // Financial types carry high, low, open and close at 8 to 11; bubble charts
@@ -205,14 +206,14 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
                     // slots.
                     if (type == ChartType.Candlestick || type == ChartType.HighLowOpenClose)
                     {
-                        dataPoint.High = double.Parse(data.GetItem<NSObject>(8).ToString());
-                        dataPoint.Low = double.Parse(data.GetItem<NSObject>(9).ToString());
-                        dataPoint.Open = double.Parse(data.GetItem<NSObject>(10).ToString());
-                        dataPoint.Close = double.Parse(data.GetItem<NSObject>(11).ToString());
+                        dataPoint.High = double.Parse(data.GetItem<NSObject>(8).ToString(), CultureInfo.InvariantCulture);
+                        dataPoint.Low = double.Parse(data.GetItem<NSObject>(9).ToString(), CultureInfo.InvariantCulture);
+                        dataPoint.Open = double.Parse(data.GetItem<NSObject>(10).ToString(), CultureInfo.InvariantCulture);
+                        dataPoint.Close = double.Parse(data.GetItem<NSObject>(11).ToString(), CultureInfo.InvariantCulture);
                     }
                     else if (type == ChartType.Bubble)
                     {
-                        dataPoint.BubbleSize = double.Parse(data.GetItem<NSObject>(8).ToString());
+                        dataPoint.BubbleSize = double.Parse(data.GetItem<NSObject>(8).ToString(), CultureInfo.InvariantCulture);
                     }
 
                     tooltip.BindingContext = dataPoint;
@@ -371,13 +372,17 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
             {
                 // A cached view is inserted as it stands, without layout; its region is taken to
                 // match the one it was laid out for when cached.
-                this._model.Children.Insert(0, cacheView);
+                if (!this._model.Children.Contains(cacheView))
+                {
+                    this._model.Children.Insert(0, cacheView);
+                }
             }
             else
             {
                 child.Layout(new Rectangle(labelRegion.Left, labelRegion.Top, labelRegion.Width, labelRegion.Height));
                 child.WidthRequest = labelRegion.Width;
                 child.HeightRequest = labelRegion.Height;
+                this._labelViewCache[cachePoint] = child;
                 this._model.Children.Insert(0, child);
             }
             // Returning true tells the native chart the label is drawn by the hosted view, not by
