@@ -28,6 +28,8 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
         /// </summary>
         Dictionary<System.Drawing.Point, Xamarin.Forms.View> ControlsCache = new Dictionary<System.Drawing.Point, Xamarin.Forms.View>();
 
+        Dictionary<Xamarin.Forms.View, EventHandler> SizeHandlers = new Dictionary<Xamarin.Forms.View, EventHandler>();
+
         public XFiOSDataLabelRenderer(FlexChart modelChart, ChartDataLabel modelLabel, FlexChartDataLabel nativeLabel, Obbemex.iOS.FlexChart.FlexChart nativeChart)
             : base(nativeChart,nativeLabel)
         {
@@ -57,6 +59,7 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
             {
                 modelChart.Children.Clear();
                 ControlsCache.Clear();
+                SizeHandlers.Clear();
                 return;
             }
 
@@ -71,12 +74,12 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
                 var content = DataLabel.ContentTemplate.CreateContent();
                 xamarinView = content as View;
                 // The anonymous binding context exposes value, category, seriesName, PointIndex
-                // and bubbleSize to template bindings. It is set only when the view is created, so
-                // a cached view keeps its first values.
-                xamarinView.BindingContext = new { value = y, category = valueX, seriesName, PointIndex, bubbleSize };
+                // and bubbleSize to template bindings. It is set on every render, so a cached view
+                // shows the current values.
             }
             else
                 xamarinView = cacheView;
+            xamarinView.BindingContext = new { value = y, category = valueX, seriesName, PointIndex, bubbleSize };
 
             // Layouts get no native renderer. They are positioned as Forms children and their
             // Width/Height are used. Other views are measured from their native bounds.
@@ -149,7 +152,7 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
 
                 Rectangle rt = new Rectangle(cx, cy, width, height);
                 (xamarinView as VisualElement).Layout(rt);
-                (xamarinView as VisualElement).SizeChanged += (sender, e) =>
+                EventHandler sizeHandler = (sender, e) =>
                 {
                     float labelX1 = (float)rect.Left;
                     float labelW2 = (float)rect.Width;
@@ -207,6 +210,11 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
                     Rectangle rt1 = new Rectangle(cx1, cy1, (xamarinView as VisualElement).Width, (xamarinView as VisualElement).Height);
                     (xamarinView as VisualElement).Layout(rt1);
                 };
+                EventHandler oldSizeHandler;
+                if (SizeHandlers.TryGetValue(xamarinView, out oldSizeHandler))
+                    (xamarinView as VisualElement).SizeChanged -= oldSizeHandler;
+                (xamarinView as VisualElement).SizeChanged += sizeHandler;
+                SizeHandlers[xamarinView] = sizeHandler;
 
                 // A cached view is removed and then inserted again at index 0, so it is not added
                 // twice.
