@@ -14,14 +14,21 @@ namespace Obbemex.Core
 			typeof(Boolean), typeof(ClipToBounds),
 			new PropertyMetadata(false, delegate(DependencyObject d, DependencyPropertyChangedEventArgs a)
 			                            {
-				                            // Runs on every value change, including a change back
-				                            // to false, and each run subscribes the handler again,
-				                            // so the clip is applied regardless of the value.
+				                            // Runs on every value change; the handler is subscribed
+				                            // once and the clip kept only while the value is true.
 				                            var fe = d as FrameworkElement;
 				                            if(fe != null)
 				                            {
-					                            fe.SizeChanged += element_SizeChanged;
-					                            UpdateClip(fe);
+					                            fe.SizeChanged -= element_SizeChanged;
+					                            if((bool)a.NewValue)
+					                            {
+						                            fe.SizeChanged += element_SizeChanged;
+						                            UpdateClip(fe);
+					                            }
+					                            else
+					                            {
+						                            fe.Clip = null;
+					                            }
 				                            }
 			                            }));
 
