@@ -107,11 +107,13 @@ namespace Obbemex.Forms.Core.Platform.WinPhone
                 // The size request is computed but the base measure result is what is returned.
                 var result = Element.GetSizeRequest(availableSize.Width, availableSize.Height);
 
-                // The frame is laid out at the full available size during measure, so an infinite
-                // available size is passed straight to Layout.
-                if (Element.Width != availableSize.Width || Element.Height != availableSize.Height)
+                // The frame is laid out at the full available size during measure; an infinite
+                // dimension falls back to the size request.
+                double width = double.IsInfinity(availableSize.Width) ? result.Request.Width : availableSize.Width;
+                double height = double.IsInfinity(availableSize.Height) ? result.Request.Height : availableSize.Height;
+                if (Element.Width != width || Element.Height != height)
                 {
-                    Element.Layout(new Rectangle(0, 0, availableSize.Width, availableSize.Height));
+                    Element.Layout(new Rectangle(0, 0, width, height));
                 }
                 return base.MeasureOverride(availableSize);
             }
