@@ -119,6 +119,14 @@ namespace Obbemex.Forms.FlexChart.Platform.WinPhone
 				bitmap.SetSource(stream.Result);
 				return bitmap;
 			}
+			else if (imageSource is Xamarin.Forms.FileImageSource)
+			{
+				var file = (imageSource as Xamarin.Forms.FileImageSource).File;
+				if (!string.IsNullOrEmpty(file))
+				{
+					return new BitmapImage(new Uri("/" + file, UriKind.Relative));
+				}
+			}
 			return null;
 		}
 
