@@ -126,7 +126,7 @@ namespace Obbemex.Forms.FlexChart.Platform.WinPhone
                 Obbemex.WinPhone.FlexChart.Axis.MajorGridFillProperty
                 , Forms.FlexChart.ChartAxis.MajorGridFillProperty.PropertyName
                 , Obbemex.Forms.Core.Platform.WinPhone.XColorConverter.Instance
-                , foreBrush);
+                , new System.Windows.Media.SolidColorBrush(System.Windows.Media.Colors.Transparent));
             binding.Binding(
                 Obbemex.WinPhone.FlexChart.Axis.MajorGridStrokeProperty
                 , Forms.FlexChart.ChartAxis.MajorGridColorProperty.PropertyName
@@ -266,9 +266,11 @@ namespace Obbemex.Forms.FlexChart.Platform.WinPhone
             }
             else if (e.PropertyName == Obbemex.Forms.FlexChart.ChartAxis.TitleFontSizeProperty.PropertyName)
             {
-                // A NaN size is applied as is here, unlike in the constructor, where NaN is
-                // skipped.
-                tb.FontSize = chartAxis.TitleFontSize;
+                // A NaN size is skipped here, as in the constructor.
+                if (!double.IsNaN(chartAxis.TitleFontSize))
+                {
+                    tb.FontSize = chartAxis.TitleFontSize;
+                }
             }
             else if (e.PropertyName == Obbemex.Forms.FlexChart.ChartAxis.NameProperty.PropertyName)
             {
