@@ -46,6 +46,8 @@ namespace Obbemex.Forms.FlexChart.Platform.WinPhone
         protected override void OnElementChanged(ElementChangedEventArgs<ObbemexRelativeView> e)
         {
             base.OnElementChanged(e);
+            if (FlexChart == null)
+                return;
             // Handlers are detached before they are attached again, so an element change does not
             // subscribe the same handler twice and run every collection update twice.
             FlexChart.Series.CollectionChanged -= Series_CollectionChanged;
@@ -436,6 +438,7 @@ namespace Obbemex.Forms.FlexChart.Platform.WinPhone
 
         private void UpdateMainAxis()
         {
+            axesManager = new List<AxisManager>();
             axisXManager = new AxisManager(Chart.AxisX, FlexChart.AxisX);
             axisYManager = new AxisManager(Chart.AxisY, FlexChart.AxisY);
 
