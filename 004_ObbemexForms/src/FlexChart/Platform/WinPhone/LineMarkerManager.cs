@@ -78,7 +78,10 @@ namespace Obbemex.Forms.FlexChart.Platform.WinPhone
                     var list = dataPoints.Select(dataPoint => dataPoint.ToXamarin()).ToList();
                     // The list is set as the binding context so that bindings in the label
                     // template can reach the converted points.
-                    this.xMarker.Content.BindingContext = list;
+                    if (this.xMarker.Content != null)
+                    {
+                        this.xMarker.Content.BindingContext = list;
+                    }
                     this.xMarker.DataPoints = list;
                 }
             };
