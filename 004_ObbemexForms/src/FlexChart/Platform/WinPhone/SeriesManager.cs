@@ -131,8 +131,8 @@ namespace Obbemex.Forms.FlexChart.Platform.WinPhone
             helper.Binding(Series.OpacityProperty, ChartSeries.OpacityProperty.PropertyName, null);
             helper.Binding(Series.AxisXProperty, ChartSeries.AxisXProperty.PropertyName, null);
             helper.Binding(Series.AxisYProperty, ChartSeries.AxisYProperty.PropertyName, null);
-            // UpdateStyle runs after ClearBinding has removed local values, so its ReadLocalValue
-            // checks treat symbol values as unset.
+            // UpdateStyle runs after ClearBinding has removed local values, so symbol values it
+            // does not set stay unset.
             this.UpdateStyle(series, xSeries);
             xSeries.PropertyChanged += xSeries_PropertyChanged;
         }
@@ -140,7 +140,9 @@ namespace Obbemex.Forms.FlexChart.Platform.WinPhone
         void xSeries_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
             ChartSeries xSeries = sender as ChartSeries;
-            Series series = this.GetNativebyObbemex(xSeries);
+            Series series;
+            if (!this.dictSeries.TryGetValue(xSeries, out series))
+                return;
             switch (e.PropertyName)
             {
                 case "SymbolBorderColor":
@@ -189,8 +191,11 @@ namespace Obbemex.Forms.FlexChart.Platform.WinPhone
             {
                 Brush brush = xSeries.Color.ToBrush();
                 series.ConnectionFill = brush;
-                // The symbol fill inherits the series colour only if nothing has set it locally.
-                if (series.ReadLocalValue(Series.SymbolFillProperty) == DependencyProperty.UnsetValue)
+                // The symbol fill inherits the series colour unless a SymbolColor that applies to
+                // this chart type is set.
+                ChartType chartType = this.GetCurrentChartType(xSeries);
+                if (!((chartType == ChartType.SplineSymbols || chartType == ChartType.LineSymbols)
+                    && xSeries.GetValue(ChartSeries.SymbolColorProperty) != ChartSeries.SymbolColorProperty.DefaultValue))
                 {
                     series.SymbolFill = brush;
                 }
@@ -203,12 +208,8 @@ namespace Obbemex.Forms.FlexChart.Platform.WinPhone
             Action act = null;
             act = () =>
             {
-                // Border width is carried over to the symbol stroke only while no symbol stroke
-                // thickness has been set locally.
-                if (series.ReadLocalValue(Series.SymbolStrokeThicknessProperty) == DependencyProperty.UnsetValue)
-                {
-                    series.SymbolStrokeThickness = xSeries.BorderWidth;
-                }
+                // Border width is carried over to the symbol stroke thickness.
+                series.SymbolStrokeThickness = xSeries.BorderWidth;
             };
 
             if (xSeries.GetValue(ChartSeries.BorderWidthProperty) != ChartSeries.BorderWidthProperty.DefaultValue)
@@ -237,10 +238,7 @@ namespace Obbemex.Forms.FlexChart.Platform.WinPhone
             act = () =>
             {
                 Brush brush = xSeries.BorderColor.ToBrush();
-                if (series.ReadLocalValue(Series.SymbolStrokeProperty) == DependencyProperty.UnsetValue)
-                {
-                    series.SymbolStroke = brush;
-                }
+                series.SymbolStroke = brush;
             };
 
             if (xSeries.GetValue(ChartSeries.BorderColorProperty) != ChartSeries.BorderColorProperty.DefaultValue)
