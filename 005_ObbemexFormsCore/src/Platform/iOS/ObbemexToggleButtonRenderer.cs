@@ -50,6 +50,8 @@ namespace Obbemex.Forms.Core.Platform.iOS
 		protected override void OnElementChanged(ElementChangedEventArgs<ObbemexToggleButton> e)
         {
             base.OnElementChanged(e);
+            if (e.OldElement != null)
+                e.OldElement.PropertyChanged -= PropertyChanged;
             var model = e.NewElement;
             if (model == null)
             {
@@ -89,14 +91,16 @@ namespace Obbemex.Forms.Core.Platform.iOS
 					{
 						// A cache miss loads the image asynchronously. The result is applied on
 						// the main thread, and a failed load leaves no image and stores nothing.
-						GetImageFromImageSource(model.UncheckedImageSource).ContinueWith((arg) =>
+						var uncheckedSource = model.UncheckedImageSource;
+						GetImageFromImageSource(uncheckedSource).ContinueWith((arg) =>
 	                    {
 							InvokeOnMainThread(() =>
 	                        {
 								try
 	                            {
-									nativeButton.SetImage(arg.Result, UIControlState.Normal);
-									cache[model.UncheckedImageSource] = arg.Result;
+									if (model.UncheckedImageSource == uncheckedSource)
+										nativeButton.SetImage(arg.Result, UIControlState.Normal);
+									cache[uncheckedSource] = arg.Result;
 								}
 								catch (Exception)
 	                            {
@@ -121,14 +125,16 @@ namespace Obbemex.Forms.Core.Platform.iOS
 					}
 					else
 					{
-						GetImageFromImageSource(model.CheckedImageSource).ContinueWith((arg) =>
+						var checkedSource = model.CheckedImageSource;
+						GetImageFromImageSource(checkedSource).ContinueWith((arg) =>
 						{
 							InvokeOnMainThread(() =>
 							{
 								try
 								{
-									nativeButton.SetImage(arg.Result, UIControlState.Selected);
-									cache[model.CheckedImageSource] = arg.Result;
+									if (model.CheckedImageSource == checkedSource)
+										nativeButton.SetImage(arg.Result, UIControlState.Selected);
+									cache[checkedSource] = arg.Result;
 								}
 								catch (Exception)
 								{ }
