@@ -270,11 +270,16 @@ namespace Obbemex.Core
         }
 
         /// <summary>
-        /// The clipToBounds argument is ignored: the clip is always applied. Every call adds
-        /// another SizeChanged handler, and none is ever removed.
+        /// Passing false removes the clip, and handlers added earlier then leave it unset. Every
+        /// call that clips adds another SizeChanged handler, and none is ever removed.
         /// </summary>
         public static void SetClipToBounds(this FrameworkElement elem, bool clipToBounds)
         {
+            if (!clipToBounds)
+            {
+                elem.Clip = null;
+                return;
+            }
             Action<FrameworkElement> updateClip = element =>
             {
                 element.Clip = new RectangleGeometry()
@@ -286,7 +291,8 @@ namespace Obbemex.Core
             elem.SizeChanged += (s, e) =>
             {
                 var element = s as FrameworkElement;
-                updateClip(element);
+                if (element.Clip != null)
+                    updateClip(element);
             };
 
             // Applies the clip now as well, because SizeChanged fires only after the next layout
