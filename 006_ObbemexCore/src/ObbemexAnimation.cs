@@ -67,16 +67,16 @@ namespace Obbemex.Core
         /// <summary>
         /// Calls action once per rendered frame with eased progress from 0 to 1, and completes
         /// after a frame that reaches 1. The first call runs synchronously before any frame, so a
-        /// zero or negative duration completes at once with a single value of 1. A null easing
+        /// zero or negative duration with no start delay completes at once with a single value of 1. A null easing
         /// passes progress through unchanged.
         /// </summary>
         internal static async Task AnimateAsync(TimeSpan duration, TimeSpan startDelay, ObbemexEasing easing, Action<double> action)
         {
             var tcs = new TaskCompletionSource<bool>();
             Action<object, EventArgs> rendering = null;
-            // Progress is measured in DateTime ticks from here; for a 200 ms duration, a frame 50
-            // ms later gives 0.25.
-            DateTime firstTimeStamp = DateTime.Now;
+            // Progress is measured in DateTime ticks from the end of the start delay; for a 200 ms
+            // duration, a frame 50 ms after it gives 0.25.
+            DateTime firstTimeStamp = DateTime.Now + startDelay;
 
             rendering = async (s, e) =>
             {
@@ -85,7 +85,7 @@ namespace Obbemex.Core
                 // depends on.
                 double normalizedAmount = duration.Ticks > 0
                     ? Math.Max(0.0f, Math.Min(1.0f, (double)(timeStamp.Ticks - firstTimeStamp.Ticks) / (double)duration.Ticks))
-                    : 1.0;
+                    : (timeStamp >= firstTimeStamp ? 1.0 : 0.0);
                 action(easing != null ? easing.Ease(normalizedAmount) : normalizedAmount);
 
                 // After finished.
