@@ -126,10 +126,10 @@ namespace Obbemex.Core
                 var root = Application.Current.RootVisual as FrameworkElement;
                 if (root != null && root.FlowDirection == FlowDirection.RightToLeft)
                 {
-                    // Only X is mirrored, so the result marks the right edge of the mirrored rect
-                    // rather than its left. Example: root 480, X=100, Width=50 gives X=380,
-                    // covering 380 to 430.
-                    intersectingRect = new Rect(root.ActualWidth - intersectingRect.X, intersectingRect.Y, intersectingRect.Width, intersectingRect.Height);
+                    // The rect is mirrored horizontally, so its left edge comes from the original
+                    // right edge. Example: root 480, X=100, Width=50 gives X=330,
+                    // covering 330 to 380.
+                    intersectingRect = new Rect(root.ActualWidth - intersectingRect.X - intersectingRect.Width, intersectingRect.Y, intersectingRect.Width, intersectingRect.Height);
                 }
             }
             return intersectingRect;
