@@ -15,8 +15,8 @@ namespace Obbemex.Forms.Core.Platform.iOS
 					DateTime dt;
 					TimeZone tz = TimeZone.CurrentTimeZone;
 
-					dt = tz.ToLocalTime(new DateTime(2001, 1, 1, 0, 0, 0));
-					var temp = dt.AddSeconds(((NSDate)value).SecondsSinceReferenceDate);
+					dt = new DateTime(2001, 1, 1, 0, 0, 0, DateTimeKind.Utc);
+					var temp = tz.ToLocalTime(dt.AddSeconds(((NSDate)value).SecondsSinceReferenceDate));
 
 					return FormatDate(temp, format);
 
@@ -26,7 +26,7 @@ namespace Obbemex.Forms.Core.Platform.iOS
 				}
 			}
 
-			return value.ToString();
+			return value != null ? value.ToString() : string.Empty;
 		}
 
 		public override string Format(NSObject value, string format, ObbemexDataType dataType)
@@ -40,8 +40,8 @@ namespace Obbemex.Forms.Core.Platform.iOS
 						DateTime dt;
 						TimeZone tz = TimeZone.CurrentTimeZone;
 
-						dt = tz.ToLocalTime(new DateTime(2001, 1, 1, 0, 0, 0));
-						var temp = dt.AddSeconds(((NSDate)value).SecondsSinceReferenceDate);
+						dt = new DateTime(2001, 1, 1, 0, 0, 0, DateTimeKind.Utc);
+						var temp = tz.ToLocalTime(dt.AddSeconds(((NSDate)value).SecondsSinceReferenceDate));
 						return FormatDate(temp , format);
 
 					case ObbemexDataType.Decimal:
@@ -53,7 +53,7 @@ namespace Obbemex.Forms.Core.Platform.iOS
 				}
 			}
 
-			return value.ToString();
+			return value != null ? value.ToString() : string.Empty;
 		}
 
 		private static string FormatDate(DateTime date, string format)
