@@ -12,11 +12,10 @@ namespace Obbemex.iOS.Core
 		/// <param name="dateTime">Date time.</param>
 		public static NSDate ToIOS(this DateTime dateTime)
 		{
-			// The reference date is converted to local time here, so the difference is taken
-			// between two local clock values. This matches the ToLocalTime used when reading dates
-			// back.
-			DateTime reference = TimeZone.CurrentTimeZone.ToLocalTime (new DateTime (2001, 1, 1, 0, 0, 0));
-			return NSDate.FromTimeIntervalSinceReferenceDate ((dateTime - reference).TotalSeconds);
+			// Both the reference date and the value are taken in universal time, so the difference
+			// does not depend on zone offsets. Dates read back are converted with ToLocalTime.
+			DateTime reference = new DateTime (2001, 1, 1, 0, 0, 0, DateTimeKind.Utc);
+			return NSDate.FromTimeIntervalSinceReferenceDate ((dateTime.ToUniversalTime () - reference).TotalSeconds);
 		}
 
 		/// <summary>
