@@ -137,9 +137,8 @@ namespace Obbemex.iOS.Core
 
             set
             {
-                // Always boxes the value, even when it is already an NSObject, unlike Add and
-                // Insert.
-                this._ReplaceObjectAtIndex(index, new XamarinBridgeObject(value));
+                // Boxes the value only when it is not already an NSObject, as Add and Insert do.
+                this._ReplaceObjectAtIndex(index, value is NSObject ? (NSObject)value : new XamarinBridgeObject(value));
             }
         }
 
@@ -201,9 +200,9 @@ namespace Obbemex.iOS.Core
         {
             get
             {
-                // Counts the source collection, not the native item list that the indexer and
-                // enumerator read, so with a filter the two can differ.
-                return (int)_SourceCollection.Count;
+                // Counts the native item list that the indexer and enumerator read, so with a
+                // filter only the visible items are counted.
+                return (int)_Items.Count;
             }
         }
 
@@ -263,9 +262,9 @@ namespace Obbemex.iOS.Core
             {
                 get
                 {
-                    // Returns the raw NSObject, so bridged values stay boxed here, unlike the
-                    // indexer and Items.
-                    return this.collectionView._Items.GetItem<NSObject>(this.position);
+                    // Bridged values are unwrapped here, as in the indexer and Items.
+                    var item = this.collectionView._Items.GetItem<NSObject>(this.position);
+                    return item is XamarinBridgeObject ? (item as XamarinBridgeObject).StoredValue : item;
                 }
             }
 
