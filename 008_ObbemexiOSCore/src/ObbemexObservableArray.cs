@@ -795,9 +795,14 @@ namespace Obbemex.iOS.Core
 
 		public int IndexOf(T item)
 		{
-			// Unlike the observable array, a missing item is not mapped to -1. The raw native
-			// index is cast to int.
-			return (int)_array.IndexOf(item is NSObject ? item as NSObject : new XamarinBridgeObject(item));
+			// A native index outside the array means the item is missing and is mapped to -1.
+			// Any other native index is cast to int.
+			var index = _array.IndexOf(item is NSObject ? item as NSObject : new XamarinBridgeObject(item));
+			if (index >= _array.Count)
+			{
+				return -1;
+			}
+			return (int)index;
 		}
 
 		public void Insert(int index, T item)
