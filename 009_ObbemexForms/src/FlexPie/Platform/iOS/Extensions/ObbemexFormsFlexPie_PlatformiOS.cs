@@ -286,11 +286,11 @@ namespace Obbemex.Forms.FlexPie.Platform.iOS
                 // Date?
                 if (value is NSDate)
                 {
-                    // NSDate counts seconds from its reference instant of 2001-01-01; that instant
-                    // is converted to local time first, so the result is a local DateTime, e.g.
-                    // 86400 seconds gives the next day at the same local clock time.
-                    DateTime reference = TimeZone.CurrentTimeZone.ToLocalTime(new DateTime(2001, 1, 1, 0, 0, 0));
-                    DateTime nativeLocalDate = reference.AddSeconds(((NSDate)value).SecondsSinceReferenceDate);
+                    // NSDate counts seconds from its reference instant of 2001-01-01 UTC; the
+                    // resulting instant is converted to local time, so the result is a local
+                    // DateTime using the offset in force at that date.
+                    DateTime reference = new DateTime(2001, 1, 1, 0, 0, 0, DateTimeKind.Utc);
+                    DateTime nativeLocalDate = TimeZone.CurrentTimeZone.ToLocalTime(reference.AddSeconds(((NSDate)value).SecondsSinceReferenceDate));
                     return FormatDate(nativeLocalDate, format);
                 }
                 else if (value is NSNumber)
@@ -300,7 +300,7 @@ namespace Obbemex.Forms.FlexPie.Platform.iOS
             }
             // Reached for non-null values that are neither dates nor numbers, which are shown with
             // their own ToString.
-            return value.ToString();
+            return value != null ? value.ToString() : string.Empty;
         }
 
         /// <summary>
@@ -326,8 +326,8 @@ namespace Obbemex.Forms.FlexPie.Platform.iOS
                         // Same reference-date conversion as the untyped overload; the value is
                         // cast straight to NSDate because the caller's dataType says it is a date,
                         // so a mismatched value throws here.
-                        DateTime reference = TimeZone.CurrentTimeZone.ToLocalTime(new DateTime(2001, 1, 1, 0, 0, 0));
-                        DateTime nativeLocalDate = reference.AddSeconds(((NSDate)value).SecondsSinceReferenceDate);
+                        DateTime reference = new DateTime(2001, 1, 1, 0, 0, 0, DateTimeKind.Utc);
+                        DateTime nativeLocalDate = TimeZone.CurrentTimeZone.ToLocalTime(reference.AddSeconds(((NSDate)value).SecondsSinceReferenceDate));
                         return FormatDate(nativeLocalDate, format);
 
                     // NSNumber?
@@ -342,7 +342,7 @@ namespace Obbemex.Forms.FlexPie.Platform.iOS
                         return Format(value, format);
                 }
             }
-            return value.ToString();
+            return value != null ? value.ToString() : string.Empty;
         }
 
         /// <summary>
