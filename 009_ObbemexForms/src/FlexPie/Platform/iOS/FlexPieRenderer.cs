@@ -46,6 +46,7 @@ namespace Obbemex.Forms.FlexPie.Platform.iOS
 
 		Obbemex.iOS.FlexPie.FlexPie flexPie;
 		IEnumerable xfFlexPieItemsSource;
+		IEnumerable hookedItemsSource;
 		void handlePropertyChanged(object sender, PropertyChangedEventArgs e)
 		{
 		}
@@ -78,12 +79,27 @@ namespace Obbemex.Forms.FlexPie.Platform.iOS
 			((Obbemex.Forms.Core.ObbemexAnimation)this.xfFlexPie.SelectAnimation).PropertyChanged -=OnSelectAnimationPropertyChanged;
 			((Obbemex.Forms.Core.ObbemexAnimation)this.xfFlexPie.UpdateAnimation).PropertyChanged-=OnUpdateAnimationPropertyChanged;
 			((PieDataLabel)this.xfFlexPie.DataLabel).PropertyChanged -= OnDataLabelPropertyChanged;
+			if (hookedItemsSource != null)
+			{
+				unhookItemsSource(hookedItemsSource);
+				hookedItemsSource = null;
+			}
 			base.Dispose();
 		}
 
 		protected override void OnElementChanged(ElementChangedEventArgs<FlexPie> e)
 		{
 			base.OnElementChanged(e);
+
+			if (e.OldElement != null)
+			{
+				e.OldElement.Tooltip.PropertyChanged -= OnTooltipPropertyChanged;
+				e.OldElement.Legend.PropertyChanged -= OnLegendPropertyChanged;
+				e.OldElement.LoadAnimation.PropertyChanged -= OnLoadAnimationPropertyChanged;
+				e.OldElement.SelectAnimation.PropertyChanged -= OnSelectAnimationPropertyChanged;
+				e.OldElement.UpdateAnimation.PropertyChanged -= OnUpdateAnimationPropertyChanged;
+				e.OldElement.DataLabel.PropertyChanged -= OnDataLabelPropertyChanged;
+			}
 
 			var model = e.NewElement;
 
@@ -614,6 +630,18 @@ namespace Obbemex.Forms.FlexPie.Platform.iOS
 			if (e.PropertyName == "Count")
 				flexPie.ItemsSource=(IEnumerable)sender;
 		}
+		void unhookItemsSource(IEnumerable source)
+		{
+			if (source is INotifyCollectionChanged)
+				(source as INotifyCollectionChanged).CollectionChanged -= this.OnItemsSourceCollectionChanged;
+			if (source is INotifyPropertyChanged)
+				(source as INotifyPropertyChanged).PropertyChanged -= OnItemsSourcePropertyChanged;
+			foreach (var item in source)
+			{
+				if (item is INotifyPropertyChanged)
+					(item as INotifyPropertyChanged).PropertyChanged -= OnSourceItemPropertyChanged;
+			}
+		}
 		/// <summary>
 		/// Hooks collection, source and per-item change events, then assigns the source to the
 		/// native control last, after all listeners are in place. A null source skips every hook
@@ -627,6 +655,12 @@ namespace Obbemex.Forms.FlexPie.Platform.iOS
 			{
 				flexPie.CollectionView = new ObbemexCollectionView();
 			}
+			if (hookedItemsSource != null)
+			{
+				unhookItemsSource(hookedItemsSource);
+			}
+			hookedItemsSource = model.ItemsSource;
+			xfFlexPieItemsSource = null;
 			if(model.ItemsSource!=null)
 			{
 				if (model.ItemsSource is INotifyCollectionChanged)
