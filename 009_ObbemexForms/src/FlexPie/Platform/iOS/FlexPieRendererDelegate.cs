@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 using Obbemex.iOS.Core;
 using Obbemex.iOS.FlexPie;
@@ -64,9 +65,9 @@ namespace Obbemex.Forms.FlexPie.Platform.iOS
                 {
 					var pieDataPoint = new PieDataPoint();
 					pieDataPoint.Name = data.GetItem<NSObject>(2).ToString();
-					pieDataPoint.PointIndex = Int32.Parse(data.GetItem<NSObject>(3).ToString());
-					pieDataPoint.Value = Double.Parse(data.GetItem<NSObject>(4).ToString());
-					pieDataPoint.Percentage = Double.Parse(data.GetItem<NSObject>(5).ToString());
+					pieDataPoint.PointIndex = Int32.Parse(data.GetItem<NSObject>(3).ToString(), CultureInfo.InvariantCulture);
+					pieDataPoint.Value = Double.Parse(data.GetItem<NSObject>(4).ToString(), CultureInfo.InvariantCulture);
+					pieDataPoint.Percentage = Double.Parse(data.GetItem<NSObject>(5).ToString(), CultureInfo.InvariantCulture);
 					tooltip.BindingContext = pieDataPoint;
 					// Adding the tooltip and removing it at once lets Forms give it a size, so
 					// Width and Height are known for centring above the point.
