@@ -50,13 +50,15 @@ namespace ApiDefinition
 		public static extern void void_objc_msgSendSuper_IntPtr (IntPtr receiver, IntPtr selector, IntPtr arg1);
 
 		/// <summary>
-		/// The bool returned by the native side is marshalled by the default rules of this
+		/// The bool returned by the native side is marshalled as a one-byte value by this
 		/// signature; the native result must fit that form.
 		/// </summary>
 		[DllImport (LIBOBJC_DYLIB, EntryPoint="objc_msgSend")]
+		[return: MarshalAs (UnmanagedType.I1)]
 		public static extern bool bool_objc_msgSend (IntPtr receiver, IntPtr selector);
 
 		[DllImport (LIBOBJC_DYLIB, EntryPoint="objc_msgSendSuper")]
+		[return: MarshalAs (UnmanagedType.I1)]
 		public static extern bool bool_objc_msgSendSuper (IntPtr receiver, IntPtr selector);
 
 		[DllImport (LIBOBJC_DYLIB, EntryPoint="objc_msgSend")]
