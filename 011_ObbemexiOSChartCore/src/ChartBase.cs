@@ -246,7 +246,7 @@ namespace Obbemex.iOS.ChartCore
                 NSMutableArray ret = new NSMutableArray ();
                 // Enumerates the sequence once, at assignment time. An empty sequence produces an
                 // empty native array. Each element is wrapped even when it is already an NSObject.
-                foreach (object o in itemsSource) {
+                foreach (object o in itemsSource ?? new List<NSObject> ()) {
                     ret.Add (new XamarinBridgeObject (o));
                 }
                 // The snapshot is always non-null here, so the null check in _ItemsSource never
