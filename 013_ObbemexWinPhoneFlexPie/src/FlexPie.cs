@@ -108,9 +108,9 @@ namespace Obbemex.WinPhone.FlexPie
               PieOptions.SetStartingAngle(flexPie, flexPie.StartAngle);
               // Changing the start angle moves every slice, so any open tip is hidden rather than
               // left pointing at the old place.
-              if (flexPie.ChartToolTip != null && flexPie.ChartToolTip.Visibility)
+              if (flexPie.ChartToolTip != null && flexPie.ChartToolTip.Visibility == Visibility.Visible)
                   flexPie.ChartToolTip.Hide();
-              if (flexPie.DefaultTip != null && flexPie.DefaultTip.Visibility)
+              if (flexPie.DefaultTip != null && flexPie.DefaultTip.Visibility == Visibility.Visible)
                   flexPie.DefaultTip.Hide();
           }));
 
