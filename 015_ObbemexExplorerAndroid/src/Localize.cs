@@ -18,7 +18,21 @@ namespace ObbemexExplorer.Android
            // Java locale strings use underscores (en_US) while .NET culture names use hyphens
            // (en-US).
            string netLanguage = locale.ToString().Replace ("_", "-");
-           return new CultureInfo(netLanguage);
+           try
+           {
+               return new CultureInfo(netLanguage);
+           }
+           catch (CultureNotFoundException)
+           {
+               try
+               {
+                   return new CultureInfo(netLanguage.Split('-')[0]);
+               }
+               catch (CultureNotFoundException)
+               {
+                   return CultureInfo.InvariantCulture;
+               }
+           }
         }
     }
 }
