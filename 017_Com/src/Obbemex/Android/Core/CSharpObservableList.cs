@@ -49,9 +49,10 @@ namespace Obbemex.Android.Core
                         (_originalItemsSource as INotifyCollectionChanged).CollectionChanged += CSharp_CollectionChanged;
                     }
 
-                    // Wrapped items are appended to any already present, inside one
+                    // Items already present are cleared and wrapped items are added, inside one
                     // BeginUpdate/EndUpdate pair.
                     this.BeginUpdate();
+                    this.Clear();
                     foreach (var item in _originalItemsSource)
                     {
                         // Removing before adding keeps one handler per item, even if the item
