@@ -55,7 +55,7 @@ namespace Obbemex.Android.Core
             }
             else if (value is uint)
             {
-                return (Java.Lang.Object)(float)(uint)value;
+                return (Java.Lang.Object)(long)(uint)value;
             }
             else if (value is long)
             {
