@@ -35,9 +35,9 @@ namespace Obbemex.Android.Core
             
             dateTime = dateTime.ToLocalTime();
 
-            // The time of day is dropped, and the result has Unspecified kind. So
-            // ToAndroid(FromAndroid(d)) always yields local midnight, not d.
-            dateTime = new DateTime(dateTime.Year, dateTime.Month, dateTime.Day);
+            // The time of day is kept, and the result has Local kind. So
+            // ToAndroid(FromAndroid(d)) yields d.
+            dateTime = new DateTime(dateTime.Ticks, DateTimeKind.Local);
 
             return dateTime;
         }
