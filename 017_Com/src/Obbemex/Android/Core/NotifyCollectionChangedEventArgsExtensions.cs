@@ -29,8 +29,7 @@ namespace Obbemex.Android.Core
         /// </summary>
         public static NotifyCollectionChangedAction ToAndroid(this System.Collections.Specialized.NotifyCollectionChangedAction action)
         {
-            // Add is the default. Any other .NET action, such as Move, falls through the switch
-            // and is reported as Add.
+            // Add is the default. Move is reported as Reset so that listeners reload the whole list.
             NotifyCollectionChangedAction result = NotifyCollectionChangedAction.Add;
 
             switch (action)
@@ -45,6 +44,9 @@ namespace Obbemex.Android.Core
                     result = NotifyCollectionChangedAction.Replace;
                     break;
                 case System.Collections.Specialized.NotifyCollectionChangedAction.Reset:
+                    result = NotifyCollectionChangedAction.Reset;
+                    break;
+                case System.Collections.Specialized.NotifyCollectionChangedAction.Move:
                     result = NotifyCollectionChangedAction.Reset;
                     break;
             }
