@@ -49,9 +49,10 @@ namespace Obbemex.Android.Core
                         (_originalItemsSource as INotifyCollectionChanged).CollectionChanged += CSharp_CollectionChanged;
                     }
 
-                    // Wrapped items are appended after any items already held, all inside one
+                    // Items already held are cleared, then wrapped items are added, all inside one
                     // BeginUpdate/EndUpdate pair.
                     this.BeginUpdate();
+                    this.Clear();
                     foreach (var item in _originalItemsSource)
                     {
                         // Removing the handler first means an item that appears twice, or is seen
