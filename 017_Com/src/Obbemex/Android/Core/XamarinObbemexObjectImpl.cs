@@ -139,12 +139,14 @@ namespace Obbemex.Android.Core
             if (propertyName.Contains("."))
             {
                 string[] splitNames = propertyName.Split('.');
-                // Walks every segment except the last. An unknown segment makes GetProperty return
-                // null, and a null intermediate value makes GetType throw, so the call throws
-                // instead of returning null.
+                // Walks every segment except the last. An unknown segment or a null intermediate
+                // value makes the call return null.
                 for (int i = 0; i < splitNames.Count() - 1; i++)
                 {
-                    obj = obj.GetType().GetProperty(splitNames[i]).GetValue(obj,null);
+                    PropertyInfo property = obj.GetType().GetProperty(splitNames[i]);
+                    if (property == null) return null;
+                    obj = property.GetValue(obj,null);
+                    if (obj == null) return null;
                 }
             }
             return obj;
