@@ -27,12 +27,12 @@ namespace Com.GrapeCity.Obbemex.FlexChart.Plotter.Elements.Draw.Pooling
         protected BubbleElementToDrawPoolObjectFactory (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
         /// <summary>
-        /// Calls through IPoolObjectFactory build a new managed BubbleElementToDraw here and never
-        /// reach the virtual CreatePoolObject, so overriding that method does not change this path.
+        /// Calls through IPoolObjectFactory go to the virtual CreatePoolObject, so overriding that
+        /// method also changes this path.
         /// </summary>
         global::Java.Lang.Object global::Com.GrapeCity.Obbemex.Core.Pooling.IPoolObjectFactory.CreatePoolObject ()
         {
-            return new global::Com.GrapeCity.Obbemex.FlexChart.Plotter.Elements.Draw.BubbleElementToDraw ();
+            return CreatePoolObject ();
         }
 
         static IntPtr id_ctor;
