@@ -26,12 +26,12 @@ namespace Com.GrapeCity.Obbemex.FlexChart.Plotter.Elements.Draw.Pooling
         protected FinanceElementToDrawPoolObjectFactory (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
         /// <summary>
-        /// Calls through IPoolObjectFactory build a new managed FinanceElementToDraw here and never
-        /// reach the virtual CreatePoolObject, so overriding that method does not change this path.
+        /// Calls through IPoolObjectFactory are forwarded to the virtual CreatePoolObject, so
+        /// overriding that method also changes this path.
         /// </summary>
         global::Java.Lang.Object global::Com.GrapeCity.Obbemex.Core.Pooling.IPoolObjectFactory.CreatePoolObject ()
         {
-            return new global::Com.GrapeCity.Obbemex.FlexChart.Plotter.Elements.Draw.FinanceElementToDraw ();
+            return CreatePoolObject ();
         }
 
         static IntPtr id_ctor;
