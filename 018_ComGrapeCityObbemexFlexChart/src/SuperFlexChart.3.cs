@@ -30,12 +30,12 @@ namespace Com.GrapeCity.Obbemex.FlexChart
 			}
 
 			// The Java method is looked up by this exact name and signature, including its leading
-			// capital. The lookup is case-sensitive, so the string must stay as the Java class
+			// lowercase letter. The lookup is case-sensitive, so the string must stay as the Java class
 			// spells it.
-			[Register ("SetSelectionChanged", "(Lcom/grapecity/obbemex/core/Event;)V", "GetSetSelectionChanged_Lcom_grapecity_obbemex_core_Event_Handler")]
+			[Register ("setSelectionChanged", "(Lcom/grapecity/obbemex/core/Event;)V", "GetSetSelectionChanged_Lcom_grapecity_obbemex_core_Event_Handler")]
 			set {
 				if (id_SetSelectionChanged_Lcom_grapecity_obbemex_core_Event_ == IntPtr.Zero)
-					id_SetSelectionChanged_Lcom_grapecity_obbemex_core_Event_ = JNIEnv.GetMethodID (class_ref, "SetSelectionChanged", "(Lcom/grapecity/obbemex/core/Event;)V");
+					id_SetSelectionChanged_Lcom_grapecity_obbemex_core_Event_ = JNIEnv.GetMethodID (class_ref, "setSelectionChanged", "(Lcom/grapecity/obbemex/core/Event;)V");
 
 				// A one-slot argument array on the stack. It lives only for this call, which is
 				// enough because JNI copies the arguments before returning.
@@ -44,7 +44,7 @@ namespace Com.GrapeCity.Obbemex.FlexChart
 				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod  (Handle, id_SetSelectionChanged_Lcom_grapecity_obbemex_core_Event_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "SetSelectionChanged", "(Lcom/grapecity/obbemex/core/Event;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSelectionChanged", "(Lcom/grapecity/obbemex/core/Event;)V"), __args);
 			}
 		}
 
