@@ -15,10 +15,9 @@ namespace Com.GrapeCity.Obbemex.FlexGrid
 		{
 			get
 			{
-				// The native side stores a wrapper, so unwrap it here; a wrapped object that is
-				// not a Java.Lang.Object comes back as null.
+				// The native side stores a wrapper, so unwrap it here and return the wrapped object.
 				if (getJavaDataItem() is global::Obbemex.Android.Core.XamarinObbemexObjectImpl)
-					return ((global::Obbemex.Android.Core.XamarinObbemexObjectImpl)getJavaDataItem()).CSharpObjectRef as Java.Lang.Object;
+					return ((global::Obbemex.Android.Core.XamarinObbemexObjectImpl)getJavaDataItem()).CSharpObjectRef;
 				else
 					return getJavaDataItem();
 			}
@@ -38,6 +37,10 @@ namespace Com.GrapeCity.Obbemex.FlexGrid
 				else if (getJavaDataItem() is global::Obbemex.Android.Core.XamarinObbemexObjectImpl)
 				{
 					((global::Obbemex.Android.Core.XamarinObbemexObjectImpl)getJavaDataItem()).CSharpObjectRef = value;
+				}
+				else
+				{
+					setJavaDataItem(new global::Obbemex.Android.Core.XamarinObbemexObjectImpl(value));
 				}
 			}
 		}
