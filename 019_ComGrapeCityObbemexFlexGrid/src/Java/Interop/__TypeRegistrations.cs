@@ -23,9 +23,9 @@ namespace Java.Interop {
 			// Returns null for a Java class missing from the table, and Lookup then returns null
 			// rather than throwing.
 			string t = TypeManager.LookupTypeMapping (mappings, javaType);
-			// Type.GetType gets an assembly-unqualified name and uses '/' as the nested-type
-			// separator, so each name must match a type it can load.
-			return t == null ? null : Type.GetType (t);
+			// Type.GetType gets an assembly-unqualified name and uses '+' as the nested-type
+			// separator, so a '/' in the table is turned into '+' before the call.
+			return t == null ? null : Type.GetType (t.Replace ('/', '+'));
 		}
 
 		static Type lookup_com_grapecity_obbemex_flexgrid_package (string klass)
