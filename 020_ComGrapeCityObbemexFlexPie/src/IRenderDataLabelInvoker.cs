@@ -102,7 +102,7 @@ namespace Com.GrapeCity.Obbemex.FlexPie
 
 #pragma warning restore 0169
 
-		static IntPtr id_getDataLabelRect_Lcom_grapecity_obbemex_flexpie_FlexPie_Landroid_graphics_RectF_FFFLcom_grapecity_obbemex_flexpie_FlexPieHitTestInfo_FZFLcom_grapecity_obbemex_chartcore_CanvasRenderEngine_;
+		IntPtr id_getDataLabelRect_Lcom_grapecity_obbemex_flexpie_FlexPie_Landroid_graphics_RectF_FFFLcom_grapecity_obbemex_flexpie_FlexPieHitTestInfo_FZFLcom_grapecity_obbemex_chartcore_CanvasRenderEngine_;
 		/// <summary>
 		/// Ten arguments in Java signature order: object, RectF, three floats, hit-test info,
 		/// float, boolean, float, render engine. Reordering the JValue slots would silently pass
@@ -110,8 +110,8 @@ namespace Com.GrapeCity.Obbemex.FlexPie
 		/// </summary>
 		public unsafe global::Android.Graphics.Rect GetDataLabelRect (global::Com.GrapeCity.Obbemex.FlexPie.SuperFlexPie p0, global::Android.Graphics.RectF p1, float p2, float p3, float p4, global::Com.GrapeCity.Obbemex.FlexPie.FlexPieHitTestInfo p5, float p6, bool p7, float p8, global::Com.GrapeCity.Obbemex.ChartCore.CanvasRenderEngine p9)
 		{
-			// Method IDs are cached in static fields on first call and assume every wrapped object
-			// resolves getDataLabelRect to the same ID.
+			// The method ID is cached per instance on first call, since each wrapped object's
+			// class may resolve getDataLabelRect to a different ID.
 			if (id_getDataLabelRect_Lcom_grapecity_obbemex_flexpie_FlexPie_Landroid_graphics_RectF_FFFLcom_grapecity_obbemex_flexpie_FlexPieHitTestInfo_FZFLcom_grapecity_obbemex_chartcore_CanvasRenderEngine_ == IntPtr.Zero)
 				id_getDataLabelRect_Lcom_grapecity_obbemex_flexpie_FlexPie_Landroid_graphics_RectF_FFFLcom_grapecity_obbemex_flexpie_FlexPieHitTestInfo_FZFLcom_grapecity_obbemex_chartcore_CanvasRenderEngine_ = JNIEnv.GetMethodID (class_ref, "getDataLabelRect", "(Lcom/grapecity/obbemex/flexpie/FlexPie;Landroid/graphics/RectF;FFFLcom/grapecity/obbemex/flexpie/FlexPieHitTestInfo;FZFLcom/grapecity/obbemex/chartcore/CanvasRenderEngine;)Landroid/graphics/Rect;");
 			JValue* __args = stackalloc JValue [10];
