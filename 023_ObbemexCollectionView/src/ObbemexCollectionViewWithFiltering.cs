@@ -91,10 +91,11 @@ namespace Obbemex.CollectionView
                 // Refresh object
                 if (filterPredicate != null)
                 {
-                    // The filter runs on the thread pool over Source. Match turns predicate
-                    // exceptions into non-matches, so one bad item drops out instead of failing
-                    // the refresh.
-                    InternalList = await Task.Run(() => Source.Where(i => Match(filterPredicate, i)).ToList());
+                    // The filter runs on the thread pool over a copy of Source taken first. Match
+                    // turns predicate exceptions into non-matches, so one bad item drops out
+                    // instead of failing the refresh.
+                    List<T> sourceSnapshot = Source.ToList();
+                    InternalList = await Task.Run(() => sourceSnapshot.Where(i => Match(filterPredicate, i)).ToList());
                 }
                 else
                 {
@@ -151,7 +152,7 @@ namespace Obbemex.CollectionView
                         // Only the first item of the change is handled; the remaining entries of
                         // OldItems or NewItems are not applied.
                         T removedItem = (T)e.OldItems[0];
-                        if (_filterPredicate == null || Match(_filterPredicate, removedItem))
+                        if (_filterPredicate == null || InternalList.Contains(removedItem))
                         {
                             // The removed item is looked up by value in the filtered list, because
                             // its source index does not match its filtered index.
