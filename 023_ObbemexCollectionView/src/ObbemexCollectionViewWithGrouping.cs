@@ -89,10 +89,13 @@ namespace Obbemex.CollectionView
             // With no descriptions the view wraps the source directly and does no grouping work.
             // Otherwise grouping runs on the thread pool and is materialized there, so the
             // caller's thread only swaps in the finished list.
+            var snapshot =
+                IsNullOrEmpty(groupDescriptions) ? null : Source.ToList();
+
             var list =
                 IsNullOrEmpty(groupDescriptions) ?
                 (IList<object>)new WrapList<T, object>(Source) :
-                await Task.Run(() => Group(Source, groupSelectors).ToList());
+                await Task.Run(() => Group(snapshot, groupSelectors).ToList());
 
             // The new list and the descriptions and selectors that produced it are stored
             // together, before any notification. Handlers that read them then see a consistent
@@ -249,7 +252,7 @@ namespace Obbemex.CollectionView
                                             OnCollectionChanged(
                                                 new NotifyCollectionChangedEventArgs(
                                                     NotifyCollectionChangedAction.Add,
-                                                    newItem,
+                                                    new object[] { group },
                                                     itemsList.Count - 1));
 
                                             OnPropertyChanged("Count");
@@ -490,7 +493,7 @@ namespace Obbemex.CollectionView
                                                 OnCollectionChanged(
                                                     new NotifyCollectionChangedEventArgs(
                                                         NotifyCollectionChangedAction.Add,
-                                                        itemToAdd,
+                                                        new object[] { group },
                                                         itemsList.Count - 1));
 
                                                 OnPropertyChanged("Count");
