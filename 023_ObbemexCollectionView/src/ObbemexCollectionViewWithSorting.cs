@@ -126,9 +126,10 @@ namespace Obbemex.CollectionView
                 IsUpdating = true;
                 if (!IsNullOrEmpty(sortDescriptions))
                 {
+                    var snapshot = Source.ToList();
                     Func<List<T>> func = () =>
                     {
-                        IEnumerable<T> q = Source;
+                        IEnumerable<T> q = snapshot;
                         // Keys are applied from last to first. OrderBy is stable, so the first
                         // description decides the order and later ones only break ties. For
                         // example, with (Name, Age), Age is applied first and Name last, so items
@@ -142,8 +143,8 @@ namespace Obbemex.CollectionView
                         return q.ToList();
                     };
 
-                    // Ordering and the enumeration of Source run on the thread pool, off the
-                    // calling thread.
+                    // Source is copied on the calling thread; ordering of the copy runs on the
+                    // thread pool, off the calling thread.
                     InternalList = await Task.Run(func);
                 }
                 else
@@ -205,14 +206,10 @@ namespace Obbemex.CollectionView
                             {
                                 var item = InternalList[i];
                                 // The new item is placed before the first item that is at or past
-                                // it on every sort path, in that path's direction. Equal keys
-                                // therefore put the new item ahead of existing equals.
-                                if (_sortDescriptions.All(sd =>
-                                        {
-                                            var prevVal = addedItem.GetPropertyValue<IComparable>(sd.SortPath);
-                                            var val = item.GetPropertyValue<IComparable>(sd.SortPath);
-                                            return val.CompareTo(prevVal) >= 0 && sd.Direction == SortDirection.Ascending || val.CompareTo(prevVal) <= 0 && sd.Direction == SortDirection.Descending;
-                                        }))
+                                // it in sort order, comparing paths in turn, each in its own
+                                // direction. Equal keys therefore put the new item ahead of
+                                // existing equals.
+                                if (CompareBySort(item, addedItem) >= 0)
                                 {
                                     index = i;
                                     break;
@@ -296,12 +293,7 @@ namespace Obbemex.CollectionView
                             for (int i = 0; i < InternalList.Count; i++)
                             {
                                 var item = InternalList[i];
-                                if (_sortDescriptions.All(sd =>
-                                    {
-                                        var prevVal = replacementItem.GetPropertyValue<IComparable>(sd.SortPath);
-                                        var val = item.GetPropertyValue<IComparable>(sd.SortPath);
-                                        return val.CompareTo(prevVal) >= 0 && sd.Direction == SortDirection.Ascending || val.CompareTo(prevVal) <= 0 && sd.Direction == SortDirection.Descending;
-                                    }))
+                                if (CompareBySort(item, replacementItem) >= 0)
                                 {
                                     newIndex = i;
                                     break;
@@ -373,6 +365,19 @@ namespace Obbemex.CollectionView
                 default:
                     break;
             }
+        }
+
+        private int CompareBySort(T x, T y)
+        {
+            foreach (var sd in _sortDescriptions)
+            {
+                var c = Comparer<IComparable>.Default.Compare(x.GetPropertyValue<IComparable>(sd.SortPath), y.GetPropertyValue<IComparable>(sd.SortPath));
+                if (c != 0)
+                {
+                    return sd.Direction == SortDirection.Ascending ? c : -c;
+                }
+            }
+            return 0;
         }
 
         bool IsNullOrEmpty(object[] array)
