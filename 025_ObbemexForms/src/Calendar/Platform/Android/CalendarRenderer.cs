@@ -163,7 +163,7 @@ namespace Obbemex.Forms.Calendar.Platform.Android
             {
                 if (javaCalendar.LayoutParameters != null && model.WidthRequest > 1)
                 {
-                    javaCalendar.LayoutParameters.Width = (int)model.WidthRequest;
+                    javaCalendar.LayoutParameters.Width = (int)(model.WidthRequest * FlexFrameLayout.Density + 0.5);
                 }
 
             }
@@ -931,8 +931,17 @@ namespace Obbemex.Forms.Calendar.Platform.Android
                 if (xamarinImageSlot.ImageSource is UriImageSource)
                 {
                     string uri = (xamarinImageSlot.ImageSource as UriImageSource).Uri.AbsoluteUri;
-                    var androidUri = global::Android.Net.Uri.Parse(uri);
-                    imageView.SetImageURI(androidUri);
+                    if (uri.StartsWith("http", StringComparison.OrdinalIgnoreCase))
+                    {
+                        // Web addresses are downloaded through the Xamarin.Forms handler on a
+                        // worker thread, and the result is awaited like the other sources.
+                        imageView.SetImageBitmap(Task.Run(() => GetBitmap(xamarinImageSlot.ImageSource, javaCalendar.Context)).Result);
+                    }
+                    else
+                    {
+                        var androidUri = global::Android.Net.Uri.Parse(uri);
+                        imageView.SetImageURI(androidUri);
+                    }
                 }
                 else if (xamarinImageSlot.ImageSource is StreamImageSource)
                 {
