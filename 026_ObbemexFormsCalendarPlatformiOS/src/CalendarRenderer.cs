@@ -389,7 +389,7 @@ namespace Obbemex.Forms.Calendar.Platform.iOS
             
             else if(e.PropertyName == null ||
                         e.PropertyName == 
-                            (VisualElement.NavigationProperty.PropertyName))
+                            (nameof(ObbemexCalendar.NavigateAnimation)))
                 calendar.NavigateAnimation = model.NavigateAnimation.ToNative();
             
             else if(e.PropertyName == null ||
