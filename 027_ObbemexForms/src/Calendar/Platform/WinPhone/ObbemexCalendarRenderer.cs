@@ -306,16 +306,10 @@ namespace Obbemex.Forms.Calendar.Platform.WinPhone
 
 			// Changing any property of the animation object re-copies all of its settings to the
 			// native animation.
-			this.ObbemexCalendar.ViewModeAnimation.PropertyChanged += (s, e) =>
-			{
-				this.UpdateNativeViewModeAnimation();
-			};
+			this.ObbemexCalendar.ViewModeAnimation.PropertyChanged += this.OnViewModeAnimationPropertyChanged;
 
 			// Any change to the navigate animation re-copies its duration and easing.
-			this.ObbemexCalendar.NavigateAnimation.PropertyChanged += (s, e) =>
-			{
-				this.UpdateNativeNavigateAnimation();
-			};
+			this.ObbemexCalendar.NavigateAnimation.PropertyChanged += this.OnNavigateAnimationPropertyChanged;
 		}
 
 		protected virtual void FinalizeCalendar()
@@ -328,6 +322,19 @@ namespace Obbemex.Forms.Calendar.Platform.WinPhone
 			this.NativeCalendar.YearSlotLoading -= this.OnYearSlotLoading;
 			this.NativeCalendar.SelectionChanging -= this.OnSelectionChanging;
 			this.NativeCalendar.SelectionChanged -= this.OnSelectionChanged;
+
+			this.ObbemexCalendar.ViewModeAnimation.PropertyChanged -= this.OnViewModeAnimationPropertyChanged;
+			this.ObbemexCalendar.NavigateAnimation.PropertyChanged -= this.OnNavigateAnimationPropertyChanged;
+		}
+
+		private void OnViewModeAnimationPropertyChanged(object sender, PropertyChangedEventArgs e)
+		{
+			this.UpdateNativeViewModeAnimation();
+		}
+
+		private void OnNavigateAnimationPropertyChanged(object sender, PropertyChangedEventArgs e)
+		{
+			this.UpdateNativeNavigateAnimation();
 		}
 
 		/// <summary>
