@@ -18,8 +18,8 @@ namespace Obbemex.Forms.Core.Platform.Android.Extensions
             }
             else if (self == Keyboard.Email)
             {
-                // Email and Url give only the variation bit, without ClassText.
-                flags = InputTypes.TextVariationEmailAddress;
+                // Email and Url give the variation bit together with ClassText.
+                flags = InputTypes.ClassText | InputTypes.TextVariationEmailAddress;
             }
             else if (self == Keyboard.Numeric)
             {
@@ -31,7 +31,7 @@ namespace Obbemex.Forms.Core.Platform.Android.Extensions
             }
             else if (self == Keyboard.Url)
             {
-                flags = InputTypes.TextVariationUri;
+                flags = InputTypes.ClassText | InputTypes.TextVariationUri;
             }
 
             return (int)flags;
