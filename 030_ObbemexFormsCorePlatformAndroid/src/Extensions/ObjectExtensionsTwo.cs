@@ -46,9 +46,9 @@ namespace Obbemex.Forms.Core.Platform.Android.Extensions
             foreach (string propertyName in propertyNames)
             {
                 var objPropertyValue = obj.GetPropertyValue(propertyName);
-                // Uses reference equality on objects, so boxed values that are equal but
-                // separately boxed do not match.
-                if (objPropertyValue == propertyValue)
+                // Uses value equality, so boxed values that are equal match even when
+                // separately boxed.
+                if (object.Equals(objPropertyValue, propertyValue))
                 {
                     return propertyName;
                 }
