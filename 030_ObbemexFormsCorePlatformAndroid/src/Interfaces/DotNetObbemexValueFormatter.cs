@@ -36,8 +36,8 @@ namespace Obbemex.Forms.Core.Platform.Android.Interfaces
 				}
 			}
 
-			// A null value reaches this line and throws NullReferenceException.
-			return value.ToString();
+			// A null value yields an empty string.
+			return value == null ? string.Empty : value.ToString();
 
 		}
 
@@ -72,7 +72,7 @@ namespace Obbemex.Forms.Core.Platform.Android.Interfaces
 				}
 			}
 
-			return value.ToString();
+			return value == null ? string.Empty : value.ToString();
 
 		}
 
