@@ -24,16 +24,18 @@ namespace Obbemex.Forms.Core.Platform.Android
             base.OnElementChanged(e);
 
             var obbemexCheckBox = e.NewElement;
+            if (obbemexCheckBox == null)
+                return;
 
             checkBox = new CheckBox(base.Context);
             checkBox.Tag = this;
-
-            CheckboxPropertyChanged(obbemexCheckBox);
 
             // Setting a click listener replaces CheckBox's own toggle, so the native state changes
             // only when the element's IsChecked change comes back through
             // OnElementPropertyChanged.
             checkBox.SetOnClickListener(new ClickListener(obbemexCheckBox));
+
+            CheckboxPropertyChanged(obbemexCheckBox);
 
             SetNativeControl(checkBox);
         }
