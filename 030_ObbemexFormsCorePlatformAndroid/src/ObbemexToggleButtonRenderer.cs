@@ -22,9 +22,10 @@ namespace Obbemex.Forms.Core.Platform.Android
             base.OnElementChanged(e);
 
             var obbemexToggleButton = e.NewElement;
+            if (obbemexToggleButton == null)
+                return;
 
-            // A new native button is created on every element change, including when NewElement is
-            // null, in which case ButtonPropertyChanged dereferences null.
+            // A new native button is created on every element change that supplies a new element.
             button = new ObbemexToggleButton(Context);
             button.Tag = this;
 
