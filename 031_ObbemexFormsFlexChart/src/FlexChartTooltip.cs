@@ -88,10 +88,11 @@ namespace Obbemex.Forms.FlexChart
             // On iOS the tooltip is also raised so it draws above the other chart children.
             if (Device.OS == TargetPlatform.iOS)
             {
-                ChartBase.Children.Add(this);
+                if (!ChartBase.Children.Contains(this))
+                    ChartBase.Children.Add(this);
                 ChartBase.RaiseChild(this);
             }
-            else
+            else if (!ChartBase.Children.Contains(this))
                 ChartBase.Children.Add(this);
             SizeRequest dim = Measure(ChartBase.Width, ChartBase.Height, MeasureFlags.None);
         
