@@ -45,7 +45,8 @@ namespace Obbemex.Forms.FlexChart.Platform.Android.Extensions
                         // The point index is used as a position in ItemsSource, so it assumes
                         // points follow source order. The whole source is copied to a list on
                         // every hit, and an index past the end throws.
-                        object item = flexChart.ItemsSource.Cast<object>().ToList().ElementAt(obbemexHitTest.DataPoint.PointIndex);
+                        var source = flexChart.Series.ElementAtOrDefault(obbemexHitTest.DataPoint.SeriesIndex)?.ItemsSource ?? flexChart.ItemsSource;
+                        object item = source.Cast<object>().ToList().ElementAt(obbemexHitTest.DataPoint.PointIndex);
                         obbemexHitTest.DataPoint.DataObject = item;
                     }
                 }
