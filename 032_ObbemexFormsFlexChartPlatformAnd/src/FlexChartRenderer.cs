@@ -746,9 +746,9 @@ namespace Obbemex.Forms.FlexChart.Platform.Android
 
             if (propertyName == null || propertyName == FlexChart.AxisXProperty.PropertyName)
             {
-                if (model.AxisX.Position == Obbemex.Forms.ChartCore.ChartPositionType.Top || model.AxisX.Position == Obbemex.Forms.ChartCore.ChartPositionType.TopRight)
+                if (model.AxisX.Position == Obbemex.Forms.ChartCore.ChartPositionType.Left || model.AxisX.Position == Obbemex.Forms.ChartCore.ChartPositionType.Right)
                 {
-                    model.AxisX.Position = Obbemex.Forms.ChartCore.ChartPositionType.Left;
+                    model.AxisX.Position = Obbemex.Forms.ChartCore.ChartPositionType.Bottom;
                 }
                 // This replaces the native AxisX. The Axes block below adds chart.AxisX again, so
                 // it must run after this block.
@@ -770,9 +770,9 @@ namespace Obbemex.Forms.FlexChart.Platform.Android
 
             if (propertyName == null || propertyName == FlexChart.AxisYProperty.PropertyName)
             {
-                if (model.AxisY.Position == Obbemex.Forms.ChartCore.ChartPositionType.Right || model.AxisY.Position == Obbemex.Forms.ChartCore.ChartPositionType.Left)
+                if (model.AxisY.Position == Obbemex.Forms.ChartCore.ChartPositionType.Top || model.AxisY.Position == Obbemex.Forms.ChartCore.ChartPositionType.Bottom)
                 {
-                    model.AxisY.Position = Obbemex.Forms.ChartCore.ChartPositionType.Top;
+                    model.AxisY.Position = Obbemex.Forms.ChartCore.ChartPositionType.Left;
                 }
                 chart.AxisY = model.AxisY.ToAndroid(this, chart);
 
