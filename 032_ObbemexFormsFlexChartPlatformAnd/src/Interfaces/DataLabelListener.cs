@@ -162,9 +162,12 @@ namespace Obbemex.Forms.FlexChart.Platform.Android.Interfaces
                             renderer.Element.Parent = _flexChart;
                             var androidView = renderer.ViewGroup;
 
-                            // The view is laid out at the full chart size so it has a nonzero size
-                            // before it is drawn.
-                            androidView.Layout(0, 0, _javaFlexChart.Width, _javaFlexChart.Height);
+                            // The view is measured within the chart size and laid out at its own
+                            // size before it is drawn. The Forms view measures in dp; the native
+                            // view is laid out in pixels.
+                            double dpiToPixelRate = 1000 / 1000d.ConvertPixelsToDPI(_javaFlexChart.Context);
+                            var size = xamarinView.Measure(_javaFlexChart.Width / dpiToPixelRate, _javaFlexChart.Height / dpiToPixelRate).Request;
+                            androidView.Layout(0, 0, (int)(size.Width * dpiToPixelRate), (int)(size.Height * dpiToPixelRate));
                             _androidViewCache.Add(key, androidView);
 
                             if (isVisible)
