@@ -23,8 +23,8 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
                 {
                     // An NSDate counts seconds from 2001-01-01 00:00 UTC, which is made local
                     // here. For example, 86400 seconds gives 2 January 2001, local time.
-                    DateTime start = TimeZone.CurrentTimeZone.ToLocalTime(new DateTime(2001, 1, 1, 0, 0, 0));
-                    DateTime date = start.AddSeconds(((NSDate)value).SecondsSinceReferenceDate);
+                    DateTime start = new DateTime(2001, 1, 1, 0, 0, 0, DateTimeKind.Utc);
+                    DateTime date = start.AddSeconds(((NSDate)value).SecondsSinceReferenceDate).ToLocalTime();
                     return FormatDate(date, format);
                 }
                 if (value is NSNumber)
@@ -32,7 +32,7 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
                     return FormatNumber(((NSNumber)value).DoubleValue, format);
                 }
             }
-            return value.ToString();
+            return value != null ? value.ToString() : string.Empty;
         }
 
         public override string Format(NSObject value, string format, global::Obbemex.iOS.Core.ObbemexDataType dataType)
@@ -59,7 +59,7 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
                 // runtime type.
                 return Format(value, format);
             }
-            return value.ToString();
+            return value != null ? value.ToString() : string.Empty;
         }
 
         static string FormatDate(DateTime date, string format)
