@@ -122,10 +122,16 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS.Extensions
             native.SeriesIndex = lineMarker.SeriesIndex;
             
             native.HorizontalLineWidth = lineMarker.HorizontalLineWidth;
-            // Colors are converted per call; Color.Default goes through ToUIColor unchanged.
-            native.HorizontalLineColor = lineMarker.HorizontalLineColor.ToUIColor();
+            // Colors are converted per call; Color.Default leaves the native default in place.
+            if(lineMarker.HorizontalLineColor != Color.Default)
+            {
+                native.HorizontalLineColor = lineMarker.HorizontalLineColor.ToUIColor();
+            }
             native.VerticalLineWidth = lineMarker.VerticalLineWidth;
-            native.VerticalLineColor = lineMarker.VerticalLineColor.ToUIColor();
+            if(lineMarker.VerticalLineColor != Color.Default)
+            {
+                native.VerticalLineColor = lineMarker.VerticalLineColor.ToUIColor();
+            }
             return native;
         }
     }
