@@ -79,6 +79,8 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
         new public void Dispose()
         {
             #region clear event observer
+            if (this.xfChart != null)
+            {
 
             // remove listener of collection changed Event.
             this.xfChart.Series.CollectionChanged -= OnSeriesCollectionChanged;
@@ -109,6 +111,7 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
                     continue;
                 }
                 item.PropertyChanged -= OnAxisPropertyChanged;
+            }
             }
             #endregion
 
@@ -439,6 +442,7 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
                         // Removes run from the last old index down to the first, so each RemoveAt
                         // hits an index the earlier removals have not shifted. For
                         // OldStartingIndex 2 with 3 items this removes 4, then 3, then 2.
+                        ((global::Obbemex.Forms.FlexChart.ChartSeries)e.OldItems[i]).PropertyChanged -= OnSeriesPropertyChanged;
                         chart.Series.RemoveAt(e.OldStartingIndex + e.OldItems.Count - 1 - i);
                     }
 
@@ -1462,6 +1466,7 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
                     break;
 
                 case NotifyCollectionChangedAction.Reset:
+                    chart.ItemsSource = (IEnumerable)sender;
                     break;
             }
         }
