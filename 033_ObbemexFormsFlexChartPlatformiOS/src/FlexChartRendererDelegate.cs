@@ -10,6 +10,7 @@ using System;
 using Foundation;
 using UIKit;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Obbemex.Forms.FlexChart.Platform.iOS
 {
@@ -163,8 +164,8 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
                         // Tooltip data is an ordered array: width, height, chart type, series
                         // name, series index, point index, value, x value, then extra values that
                         // depend on the chart type.
-                        var width = double.Parse(data.GetItem<NSObject>(0).ToString());
-                        var height = double.Parse(data.GetItem<NSObject>(1).ToString());
+                        var width = double.Parse(data.GetItem<NSObject>(0).ToString(), CultureInfo.InvariantCulture);
+                        var height = double.Parse(data.GetItem<NSObject>(1).ToString(), CultureInfo.InvariantCulture);
                         var type = ((Obbemex.iOS.FlexChart.ChartType)int.Parse(data.GetItem<NSObject>(2).ToString())).FromNative();
                         // Centres the tooltip box on the point; for example x 100 and width 40
                         // gives left 80 and right 120.
@@ -175,20 +176,20 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
                         dataPoint.SeriesName = data.GetItem<NSObject>(3).ToString();
                         dataPoint.SeriesIndex = int.Parse(data.GetItem<NSObject>(4).ToString());
                         dataPoint.PointIndex = int.Parse(data.GetItem<NSObject>(5).ToString());
-                        dataPoint.Value = double.Parse(data.GetItem<NSObject>(6).ToString());
+                        dataPoint.Value = double.Parse(data.GetItem<NSObject>(6).ToString(), CultureInfo.InvariantCulture);
                         dataPoint.ValueX = data.GetItem<NSObject>(7).ToString();
                         if (type == ChartType.Candle || type == ChartType.Hloc)
                         {
                             // Financial types add high, low, open and close at positions 8 to 11;
                             // bubble adds its size at position 8.
-                            dataPoint.High = double.Parse(data.GetItem<NSObject>(8).ToString());
-                            dataPoint.Low = double.Parse(data.GetItem<NSObject>(9).ToString());
-                            dataPoint.Open = double.Parse(data.GetItem<NSObject>(10).ToString());
-                            dataPoint.Close = double.Parse(data.GetItem<NSObject>(11).ToString());
+                            dataPoint.High = double.Parse(data.GetItem<NSObject>(8).ToString(), CultureInfo.InvariantCulture);
+                            dataPoint.Low = double.Parse(data.GetItem<NSObject>(9).ToString(), CultureInfo.InvariantCulture);
+                            dataPoint.Open = double.Parse(data.GetItem<NSObject>(10).ToString(), CultureInfo.InvariantCulture);
+                            dataPoint.Close = double.Parse(data.GetItem<NSObject>(11).ToString(), CultureInfo.InvariantCulture);
                         }
                         else if(type == ChartType.Bubble)
                         {
-                            dataPoint.BubbleSize = double.Parse(data.GetItem<NSObject>(8).ToString());
+                            dataPoint.BubbleSize = double.Parse(data.GetItem<NSObject>(8).ToString(), CultureInfo.InvariantCulture);
                         }
                         tooltip.BindingContext = dataPoint;
                         tooltip.Show();
@@ -325,12 +326,14 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
                 labelView = cachedView;
             }
 
-            // A cached view is inserted again without being laid out or removed first, so it can
-            // appear more than once among the children.
+            // A cached view is inserted again only when it is not already among the children.
             if (cachedView != null)
             {
 
-                _model.Children.Insert(0, cachedView);
+                if (!_model.Children.Contains(cachedView))
+                {
+                    _model.Children.Insert(0, cachedView);
+                }
             }
             else
             {
@@ -339,6 +342,7 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
                 labelView.Layout(new Rectangle(region.Left, region.Top, region.Width, region.Height));
                 labelView.WidthRequest = region.Width;
                 labelView.HeightRequest = region.Height;
+                _labelViewCache[point] = labelView;
                
                 _model.Children.Insert(0, labelView);
             }
