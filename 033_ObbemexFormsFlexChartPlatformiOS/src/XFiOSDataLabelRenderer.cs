@@ -26,6 +26,7 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
         /// across renders instead of creating a new one each pass.
         /// </summary>
         private Dictionary<Point, Xamarin.Forms.View> ControlsCache = new Dictionary<Point, Xamarin.Forms.View>();
+        private Dictionary<Xamarin.Forms.View, EventHandler> SizeHandlers = new Dictionary<Xamarin.Forms.View, EventHandler>();
         public XFiOSDataLabelRenderer(FlexChart modelChart, ChartDataLabel modelLabel, FlexChartDataLabel nativeLabel, Obbemex.iOS.FlexChart.FlexChart nativeChart) : base(nativeChart, nativeLabel)
         {
             // Starting a new renderer drops every child the previous renderer added, so old labels
@@ -51,6 +52,7 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
             {
                 modelChart.Children.Clear();
                 ControlsCache.Clear();
+                SizeHandlers.Clear();
                 return;
             }
             var point = new Point(SeriesIndex, PointIndex);
@@ -61,27 +63,27 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
 
             if (cachedView == null)
             {
-                // The binding context is set only when the view is first created; a cached view
-                // keeps its first values even if the point's value changes later.
+                // A view is created only when none is cached; the binding context is refreshed
+                // on every render below.
                 var content = DataLabel.ContentTemplate.CreateContent();
 
                 // The template must produce a View; any other content gives null here and fails
                 // further down.
                 renderView = content as View;
-
-                renderView.BindingContext = new
-                {
-                    Value = y,
-                    ValueX = valueX,
-                    SeriesName = seriesName,
-                    PointIndex = PointIndex,
-                    BubbleSize = bubbleSize
-                };
             }
             else
             {
                 renderView = cachedView as View;
             }
+
+            renderView.BindingContext = new
+            {
+                Value = y,
+                ValueX = valueX,
+                SeriesName = seriesName,
+                PointIndex = PointIndex,
+                BubbleSize = bubbleSize
+            };
 
             // Layouts have no native renderer here; they are placed as Forms children, so only
             // non-layout views need a UIView.
@@ -166,9 +168,14 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
                 renderView.Layout(r);
 
                 // When the template's real size arrives, this repeats the placement with the
-                // measured size. A new handler is added on every render, including for cached
-                // views, so handlers pile up.
-                renderView.SizeChanged += (sender, e) =>                {
+                // measured size. The handler from the previous render is replaced, so only one
+                // runs per view.
+                EventHandler oldHandler;
+                if (SizeHandlers.TryGetValue(renderView, out oldHandler))
+                {
+                    renderView.SizeChanged -= oldHandler;
+                }
+                EventHandler sizeHandler = (sender, e) =>                {
                     var formX2 = (nfloat)rect.Left;
                     var formW2 = (nfloat)rect.Width;
                     var formY2 = (nfloat)rect.Top;
@@ -232,6 +239,8 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
                     Rectangle rect2 = new Rectangle(innerx2, innery2, renderView.Width, renderView.Height);
                     renderView.Layout(rect2);
                 };
+                renderView.SizeChanged += sizeHandler;
+                SizeHandlers[renderView] = sizeHandler;
 
                 if (cachedView != null)
                 {
