@@ -39,6 +39,11 @@ namespace Obbemex.Forms.FlexGrid
         private FlexGrid Grid;
 
         /// <summary>
+        /// Removes the handler from the collection view subscribed in InitializeGrid.
+        /// </summary>
+        private System.Action UnsubscribeCollectionView;
+
+        /// <summary>
         /// The <see cref="P:EmptyView"/> property.
         /// </summary>
         public static readonly BindableProperty EmptyViewProperty = BindablePropertyEx.Create(
@@ -89,7 +94,9 @@ namespace Obbemex.Forms.FlexGrid
             // to watch and the grid counts as empty.
             if (Grid.CollectionView != null)
             {
-                Grid.CollectionView.CollectionChanged += OnCollectionViewChanged;
+                var view = Grid.CollectionView;
+                view.CollectionChanged += OnCollectionViewChanged;
+                UnsubscribeCollectionView = () => { view.CollectionChanged -= OnCollectionViewChanged; };
             }
 
             UpdateEmptyView();
@@ -103,9 +110,10 @@ namespace Obbemex.Forms.FlexGrid
             (Grid as BindableObject).PropertyChanged -= OnPropertyChanged;
             // Must unsubscribe from the same view subscribed in InitializeGrid; on an ItemsSource
             // change that view may already have been replaced.
-            if (Grid.CollectionView != null)
+            if (UnsubscribeCollectionView != null)
             {
-                Grid.CollectionView.CollectionChanged -= OnCollectionViewChanged;
+                UnsubscribeCollectionView();
+                UnsubscribeCollectionView = null;
             }
         }
 
