@@ -70,7 +70,10 @@ namespace Obbemex.Forms.FlexGrid
     {
       var inpc = _dataItem as INotifyPropertyChanged;
       if (inpc != null)
+      {
+        inpc.PropertyChanged -= OnDataItemPropertyChanged;
         inpc.PropertyChanged += OnDataItemPropertyChanged;
+      }
     }
 
     protected override void OnDetached()
