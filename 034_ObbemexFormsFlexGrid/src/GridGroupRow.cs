@@ -63,7 +63,7 @@ namespace Obbemex.Forms.FlexGrid
 			{
 				if(_group == null) return ""; 
 				// With no matching column the group value is shown unformatted through ToString.
-				return AssociatedColumn != null ? AssociatedColumn.GetFormattedString(_group.Group) : _group.Group.ToString();
+				return AssociatedColumn != null ? AssociatedColumn.GetFormattedString(_group.Group) : (_group.Group != null ? _group.Group.ToString() : "");
 			}
 		}
 
