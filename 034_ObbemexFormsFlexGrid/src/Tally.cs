@@ -21,6 +21,7 @@ namespace Obbemex.Forms.FlexGrid
 			var sum = default(decimal);
 			var sum2 = default(decimal);
 			var cnt = default(decimal);
+			var seeded = false;
 			var doCalcSquares = agg == GridAggregate.Std || agg == GridAggregate.Var || agg == GridAggregate.StdPop || agg == GridAggregate.VarPop;
 
 			foreach (var row in rows)
@@ -41,10 +42,12 @@ namespace Obbemex.Forms.FlexGrid
 				if (val != null && TryConvertToDecimal(ref val))
 				{
 					var d = (decimal)val;
-					// The first value seeds min and max only when no row has been counted yet,
-					// including rows with no value.
-					if (cnt == 0)
+					// The first value seeds min and max, regardless of earlier rows with no value.
+					if (!seeded)
+					{
 						max = min = d;
+						seeded = true;
+					}
 
 					if (d < min)
 						min = d;
