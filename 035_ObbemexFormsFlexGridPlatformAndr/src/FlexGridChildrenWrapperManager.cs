@@ -166,6 +166,8 @@ namespace Obbemex.Forms.FlexGrid.Platform.Android
             if (fc > 0 && _columnFrozenWrapper == null)
             {
                 _columnFrozenWrapper = new XFFlexGridChildrenWrapper(FlexGridChildrenWrapperType.ColumnFrozen, _flexGrid, _javaFlexGrid);
+                if (fr > 0 && _columnAndRowWrapper == null)
+                    _columnAndRowWrapper = new XFFlexGridChildrenWrapper(FlexGridChildrenWrapperType.ColumnAndRowFrozen, _flexGrid, _javaFlexGrid);
                 SwapChildren();
             }
             // Only for removed columns
@@ -181,6 +183,8 @@ namespace Obbemex.Forms.FlexGrid.Platform.Android
             if (fr > 0 && _rowFrozenWrapper == null)
             {
                 _rowFrozenWrapper = new XFFlexGridChildrenWrapper(FlexGridChildrenWrapperType.RowFrozen, _flexGrid, _javaFlexGrid);
+                if (fc > 0 && _columnAndRowWrapper == null)
+                    _columnAndRowWrapper = new XFFlexGridChildrenWrapper(FlexGridChildrenWrapperType.ColumnAndRowFrozen, _flexGrid, _javaFlexGrid);
                 SwapChildren();
             }
             // Only for removed rows
@@ -210,8 +214,8 @@ namespace Obbemex.Forms.FlexGrid.Platform.Android
                 }
             }
 
-            // Records the new counts only after every swap, since each swap reads the old counts
-            // to find where views currently are.
+            // Records the new counts; each swap also records them, since each swap reads the old
+            // counts to find where views currently are.
             SetupOld();
         }
 
@@ -242,6 +246,8 @@ namespace Obbemex.Forms.FlexGrid.Platform.Android
                 // Add
                 newWrapper.Children.Add(kvp.Value);
             }
+
+            SetupOld();
         }
         #endregion
     }
