@@ -402,6 +402,7 @@ namespace Obbemex.Forms.FlexGrid.Platform.Android.Interfaces
 				else {
 					//Loading DetailView
 					if (this.cachedCSharpCellType == GridCellType.Cell && col == 0) {
+						cellKey = Tuple.Create (cellType, col, row);
 						if (_xamarinGridDetailsViewCache.ContainsKey (row)) {
 							var xView = _xamarinGridDetailsViewCache [row];
 							// this makes it visible
