@@ -130,6 +130,7 @@ namespace Obbemex.Forms.FlexGrid.Platform.Android.Interfaces
 				// measure, so the panel reports its natural height.
 				FlexGrid.AddView(parent);
 				parent.Measure(0, 0);
+				FlexGrid.RemoveView(parent);
 				// A null MaxHeight means there is no cap. Otherwise a taller panel is clipped to
 				// MaxHeight, and its row height is scaled from MaxHeight.
 				if (MaxHeight == null || MaxHeight.IntValue() >= parent.MeasuredHeight)
