@@ -116,8 +116,13 @@ namespace Obbemex.Forms.FlexGrid.Platform.iOS
 			if (!(v is Layout))
 				return false;
 
-			// A layout that is not Layout<View> gives null here and the loop would throw.
+			// A layout that is not Layout<View> gives null here; its single content is checked instead.
 			Layout<View> l = v as Layout<View>;
+
+			if (l == null) {
+				View inner = v is ContentView ? (v as ContentView).Content : (v is ScrollView ? (v as ScrollView).Content : null);
+				return inner is FlexGrid || (inner != null && TraverseView (inner));
+			}
 
 			foreach (View c in l.Children) 
 			{
@@ -440,7 +445,7 @@ namespace Obbemex.Forms.FlexGrid.Platform.iOS
 								UIImage img = UIGraphics.GetImageFromCurrentImageContext ();
 								UIGraphics.EndImageContext ();
 
-								if (mergedRange.RowSpan == 1 && mergedRange.ColumnSpan == 1)
+								if (img != null && mergedRange.RowSpan == 1 && mergedRange.ColumnSpan == 1)
 									_images [key] = img;
 
 								if (img != null) {
