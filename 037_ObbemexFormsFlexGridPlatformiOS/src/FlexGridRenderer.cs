@@ -63,14 +63,37 @@ namespace Obbemex.Forms.FlexGrid.Platform.iOS {
     /// This undoes the subscriptions to the model rows, model columns and collection view.
     /// </summary>
     public void Dispose() {
-      model.Rows.CollectionChanged -= handleRowsChanged;
-      model.Columns.CollectionChanged -= handleColumnsChanged;
+      if (model != null) {
+        model.Rows.CollectionChanged -= handleRowsChanged;
+        model.Columns.CollectionChanged -= handleColumnsChanged;
+        model.TopLeftCells.Rows.CollectionChanged -= handleHeadersChanged;
+        model.TopLeftCells.Columns.CollectionChanged -= handleHeadersChanged;
+        model.ScrollPositionChanged -= Scrollum;
 
-      if (model.CollectionView != null) {
-        ((INotifyCollectionChanged)model.CollectionView).CollectionChanged -= handleCollectionViewChanged;
+        foreach ( GridRow row in model.Rows ) {
+          row.PropertyChanged -= handleRowPropertyChanged;
+          removeObjectListener( row.DataItem );
+          var group = row.DataItem as IEnumerable;
+          if ( row is GridGroupRow && group != null ) {
+            if ( group is INotifyCollectionChanged )
+              ((INotifyCollectionChanged)group).CollectionChanged -= handleGroupCollectionChanged;
+            foreach ( object member in group )
+              removeObjectListener( member );
+          }
+        }
+
+        if (model.CollectionView != null) {
+          ((INotifyCollectionChanged)model.CollectionView).CollectionChanged -= handleCollectionViewChanged;
+        }
       }
 
       base.Dispose();
+    }
+
+    private void removeObjectListener( object item ) {
+      if ( item is INotifyPropertyChanged ) {
+        ((INotifyPropertyChanged)item).PropertyChanged -= handlePropertyChanged;
+      }
     }
 
     public override SizeRequest GetDesiredSize( double widthConstraint, double heightConstraint ) {
@@ -609,6 +632,27 @@ namespace Obbemex.Forms.FlexGrid.Platform.iOS {
       setRows( model );
     }
 
+    private void handleRowPropertyChanged( object sender, PropertyChangedEventArgs e ) {
+      int idx = model.Rows.IndexOf( sender as GridRow );
+      if ( idx < 0 ) { return; }
+
+      if ( e.PropertyName == "Height" ) {
+        grid.Rows[idx].Height = (int)( sender as GridRow ).Height;
+      }
+
+      if ( e.PropertyName == "MinHeight" ) {
+        // A negative model minimum is passed on as -1. Otherwise the value is truncated, so a
+        // MinHeight of -5 becomes -1 and 30.9 becomes 30.
+        grid.Rows[idx].MinHeight = ((int)( sender as GridRow ).MinHeight) < 0 ? -1 : (int)( sender as GridRow ).MinHeight;
+      }
+
+      if ( e.PropertyName == "MaxHeight" ) {
+        // An unbounded (positive infinity) maximum is passed on as -1. Finite values are
+        // truncated, so 40.7 becomes 40.
+        grid.Rows[idx].MaxHeight = ( sender as GridRow ).MaxHeight == double.PositiveInfinity ? -1 : (int)( sender as GridRow ).MaxHeight;
+      }
+    }
+
     private void addObjectListener( object item ) {
       if ( item is INotifyPropertyChanged ) {
         var npc = item as INotifyPropertyChanged;
@@ -745,7 +789,7 @@ namespace Obbemex.Forms.FlexGrid.Platform.iOS {
         // Keep local reference in order for closure in handler to work
         var __row = row;
 
-        // The index is captured once, when the handlers are attached. The height and visibility
+        // The index is captured once, when the handlers are attached. The visibility
         // handlers below always use it. If rows are inserted or moved later they keep pointing at
         // the old position until setRows runs again.
         int idx = model.Rows.IndexOf( row );
@@ -768,23 +812,8 @@ namespace Obbemex.Forms.FlexGrid.Platform.iOS {
           };
         }
 
-        row.PropertyChanged += ( object sender, PropertyChangedEventArgs e ) => {
-          if ( e.PropertyName == "Height" ) {
-            grid.Rows[idx].Height = (int)( sender as GridRow ).Height;
-          }
-
-          if ( e.PropertyName == "MinHeight" ) {
-            // A negative model minimum is passed on as -1. Otherwise the value is truncated, so a
-            // MinHeight of -5 becomes -1 and 30.9 becomes 30.
-            grid.Rows[idx].MinHeight = ((int)( sender as GridRow ).MinHeight) < 0 ? -1 : (int)( sender as GridRow ).MinHeight;
-          }
-
-          if ( e.PropertyName == "MaxHeight" ) {
-            // An unbounded (positive infinity) maximum is passed on as -1. Finite values are
-            // truncated, so 40.7 becomes 40.
-            grid.Rows[idx].MaxHeight = ( sender as GridRow ).MaxHeight == double.PositiveInfinity ? -1 : (int)( sender as GridRow ).MaxHeight;
-          }
-        };
+        row.PropertyChanged -= handleRowPropertyChanged;
+        row.PropertyChanged += handleRowPropertyChanged;
 
         if ( !(row is GridDetailRow) ) {
           // Detail rows get no visibility getter. Only the setter is wired for them.
