@@ -97,13 +97,17 @@ namespace Obbemex.Forms.FlexGrid.Platform.iOS
 
 		/// <summary>
 		/// Returns true when a nested layout holds a FlexGrid at any depth. A layout that is not a
-		/// Layout&lt;View&gt; makes the cast yield null.
+		/// Layout&lt;View&gt; has its single content searched instead.
 		/// </summary>
 		internal static bool TraverseView (View v)
 		{
 			if (!(v is Layout))
 				return false;
 			var layout = v as Layout<View>;
+			if (layout == null) {
+				View inner = v is ContentView ? (v as ContentView).Content : (v is ScrollView ? (v as ScrollView).Content : null);
+				return inner is FlexGrid || (inner != null && TraverseView (inner));
+			}
 			foreach (var child in layout.Children) {
 				if ((child is Layout) && TraverseView (child as Layout))
 					return true;
@@ -344,7 +348,7 @@ namespace Obbemex.Forms.FlexGrid.Platform.iOS
 									renderer.NativeView.Layer.RenderInContext (UIGraphics.GetCurrentContext ());
 									UIImage img2 = UIGraphics.GetImageFromCurrentImageContext ();
 									UIGraphics.EndImageContext ();
-									if (merged.RowSpan == 1 && merged.ColumnSpan == 1) {
+									if (merged.RowSpan == 1 && merged.ColumnSpan == 1 && img2 != null) {
 										_images [index] = img2;
 									}
 
