@@ -137,17 +137,21 @@ namespace Obbemex.Forms.FlexGrid.Platform.iOS
 					keyList.Add (val.ToString ());
 					valueList.Add (val);
 				}
-				// Unlike the other editor branches, a null ActiveEditorValue is not checked here
-				// and throws.
-				var editedDisplayKey = sender.ActiveEditorValue.ToString ();
-				// The edited value must match one DataMap key's ToString text exactly; IndexOf
-				// returns -1 otherwise and the index lookup throws.
-				var editedValue = valueList [keyList.IndexOf (editedDisplayKey)];
-				var editedDisplayValue = map.GetDisplayValue (editedValue);
-				// The Picker is matched by display text, so a display value missing from its Items
-				// gives -1, which clears the selection.
-				var selectedIndex = editingPicker.Items.IndexOf (editedDisplayValue.ToString ());
-				editingPicker.SelectedIndex = selectedIndex;
+				// As in the other editor branches, a null edited value leaves the picker as it was.
+				if (sender.ActiveEditorValue != null) {
+					var editedDisplayKey = sender.ActiveEditorValue.ToString ();
+					// The edited value must match one DataMap key's ToString text exactly; otherwise
+					// the picker is left as it was.
+					var editedKeyIndex = keyList.IndexOf (editedDisplayKey);
+					if (editedKeyIndex >= 0) {
+						var editedValue = valueList [editedKeyIndex];
+						var editedDisplayValue = map.GetDisplayValue (editedValue);
+						// The Picker is matched by display text, so a display value missing from its Items
+						// gives -1, which clears the selection.
+						var selectedIndex = editingPicker.Items.IndexOf (editedDisplayValue.ToString ());
+						editingPicker.SelectedIndex = selectedIndex;
+					}
+				}
 			} else if (editor is DatePicker) {
 				var editingDatePicker = (DatePicker)editor;
 				if (sender.ActiveEditorValue != null) {
