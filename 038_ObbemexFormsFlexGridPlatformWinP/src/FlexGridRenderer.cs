@@ -75,6 +75,7 @@ namespace Obbemex.Forms.FlexGrid.Platform.WinPhone
 			// Respond to collection resets
 			ObbemexGrid.ItemsSourceChanging += OnObbemexItemsSourceChanging;
 			ObbemexGrid.ItemsSourceChanged += OnObbemexItemsSourceChanged;
+			OnObbemexItemsSourceChanged(ObbemexGrid, EventArgs.Empty);
 
 			// Respond to property changes on the grid
 			ObbemexGrid.PropertyChanged += OnObbemexGridPropertyChanged;
@@ -273,9 +274,14 @@ namespace Obbemex.Forms.FlexGrid.Platform.WinPhone
 			ObbemexGrid.Columns.ItemPropertyChanged -= OnColumnPropertyChanged;
 			ObbemexGrid.Rows.CollectionChanged -= OnObbemexRowsChanged;
 			ObbemexGrid.Rows.ItemPropertyChanged -= OnRowPropertyChanged;
+			ObbemexGrid.RowHeaderColumns.CollectionChanged -= OnObbemexColumnsChanged;
+			ObbemexGrid.RowHeaderColumns.ItemPropertyChanged -= OnColumnPropertyChanged;
+			ObbemexGrid.ColumnHeaderRows.CollectionChanged -= OnObbemexRowsChanged;
+			ObbemexGrid.ColumnHeaderRows.ItemPropertyChanged -= OnRowPropertyChanged;
 			ObbemexGrid.ItemsSourceChanged -= OnObbemexItemsSourceChanged;
 			ObbemexGrid.ItemsSourceChanging -= OnObbemexItemsSourceChanging;
 			ObbemexGrid.PropertyChanged -= OnObbemexGridPropertyChanged;
+			OnObbemexItemsSourceChanging(ObbemexGrid, EventArgs.Empty);
 
 			NativeGrid.Loaded -= OnNativeGridLoaded;
 			NativeGrid.Click -= OnNativeGridClick;
@@ -290,6 +296,8 @@ namespace Obbemex.Forms.FlexGrid.Platform.WinPhone
 			NativeGrid.ScrollPositionChanged -= OnNativeScrollPositionChanged;
 			NativeGrid.PreviewKeyDown -= OnNativePreviewKeyDown;
 			NativeGrid.Columns.CollectionChanged -= OnNativeColumnsChanged;
+			NativeGrid.Rows.CollectionChanged -= OnNativeRowsChanged;
+			NativeGrid.ScrollPositionChanged -= OnNativeScrollChanged;
 			NativeGrid.GroupCollapsedChanging -= OnNativeGroupCollapsedChanging;
 			NativeGrid.GroupCollapsedChanged -= OnNativeGroupCollapsedChanged;
 		}
