@@ -94,7 +94,7 @@ namespace Obbemex.Forms.FlexPie
             var chartBaseX = ChartBase.X;
             // Example: chart width 300, tooltip width 80, x 250: 330 is past the edge, so x
             // becomes 220.
-            if (x + Width > chartBaseX + ChartBase.Width)
+            if (x + Width > ChartBase.Width)
             {
                 x = ChartBase.Width - Width;
             }
@@ -105,7 +105,7 @@ namespace Obbemex.Forms.FlexPie
         private double checkYOutOfBounds(double y)
         {
             var chartBaseY = ChartBase.Y;
-            if (y + Height > chartBaseY + ChartBase.Height)
+            if (y + Height > ChartBase.Height)
             {
                 y = ChartBase.Height - Height;
             }
