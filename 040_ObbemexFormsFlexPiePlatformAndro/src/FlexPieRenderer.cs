@@ -63,6 +63,7 @@ namespace Obbemex.Forms.FlexPie.Platform.Android
         private FlexPie model;
         private double dpiToPixelRate;
         private bool isMappingXamarinToNative = true;
+        private INotifyCollectionChanged observedItemsSource;
         #endregion END - Fields
 
         #region Default colors
@@ -116,6 +117,11 @@ namespace Obbemex.Forms.FlexPie.Platform.Android
                 typed_value = new TypedValue();
                 Context.Theme.ResolveAttribute(global::Android.Resource.Attribute.TextColorPrimary, typed_value, true);
                 textColorPrimaryDefault = Context.Resources.GetColor(typed_value.ResourceId);
+            }
+
+            if (e.NewElement == null)
+            {
+                return;
             }
 
             // The native control is created again on every element change.
@@ -586,6 +592,11 @@ namespace Obbemex.Forms.FlexPie.Platform.Android
 
                 // Only sources that raise CollectionChanged are kept in sync after the initial
                 // load.
+                if (this.observedItemsSource != null)
+                {
+                    this.observedItemsSource.CollectionChanged -= ItemsSource_CollectionChanged;
+                }
+                this.observedItemsSource = model.ItemsSource as INotifyCollectionChanged;
                 if (model.ItemsSource is INotifyCollectionChanged)
                 {
                     (model.ItemsSource as INotifyCollectionChanged).CollectionChanged -= ItemsSource_CollectionChanged;
@@ -707,8 +718,9 @@ namespace Obbemex.Forms.FlexPie.Platform.Android
                     // the event, so the native view gets the item as it is now.
                     collectionView.Set(e.OldStartingIndex, this.model.ItemsSource.Cast<object>().ElementAt(e.OldStartingIndex).ToXamarinObbemexObject());
                     break;
-                // Reset makes no change to the native collection.
+                // Reset rebuilds the native collection from the source.
                 case NotifyCollectionChangedAction.Reset:
+                    ResetItemsSource(this.model);
                     break;
                 case NotifyCollectionChangedAction.Move:
                     // A move is handled by rebuilding the whole native collection from the element
