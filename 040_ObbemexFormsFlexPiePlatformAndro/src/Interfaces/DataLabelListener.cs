@@ -158,8 +158,21 @@ namespace Obbemex.Forms.FlexPie.Platform.Android.Interfaces
                 return maxSizeF;
             }
 
-			// Views are built only when both caches are empty, so a data change does not rebuild
-			// existing labels.
+			// Views are built when both caches are empty. If the number of points no longer
+			// matches the cached views, the old views are removed and all labels are rebuilt.
+			int cachedCount = _xamarinViewCache.Count + _androidViewCache.Count;
+			if (cachedCount != 0 && cachedCount != valueList.Count)
+			{
+				var previousChangingView = _javaFlexPie.InChangingView;
+				_javaFlexPie.InChangingView = true;
+				foreach (var cachedPoint in _xamarinViewCache.Values)
+				{
+					_flexPie.Children.Remove(cachedPoint.View);
+				}
+				_javaFlexPie.InChangingView = previousChangingView;
+				_xamarinViewCache.Clear();
+				_androidViewCache.Clear();
+			}
 			if (_xamarinViewCache.Count == 0 && _androidViewCache.Count == 0)
             {
                 // Percent is value over the sum of all values. Values 1, 1 and 2 give 0.25, 0.25
