@@ -27,6 +27,8 @@ namespace Obbemex.Forms.Gauge.Platform.Android
 			base.OnElementChanged (e);
 
 			model = e.NewElement;
+			if (model == null)
+				return;
 
 			// The license key is set before the native gauge is built, here and wherever a gauge
 			// is created.
@@ -165,8 +167,8 @@ namespace Obbemex.Forms.Gauge.Platform.Android
 				notifier = col [e.NewStartingIndex];
 				notifier.PropertyChanged -= RangePropertyChanged;
 				notifier.PropertyChanged += RangePropertyChanged;
-				// A new range is converted and appended to the native list.
-				gauge.Ranges.Add (notifier.ToAndroid ());
+				// A new range is converted and inserted at the same index in the native list.
+				gauge.Ranges.Add (e.NewStartingIndex, notifier.ToAndroid ());
 				break;
 			case NotifyCollectionChangedAction.Remove:
 				gauge.Ranges.Remove (e.OldStartingIndex);
