@@ -57,7 +57,8 @@ namespace Obbemex.Forms.Gauge.Platform.iOS
 		/// </summary>
 		public void Dispose()
 		{
-            model.Pointer.PropertyChanged -= Pointer_PropertyChanged;
+            if (model.Pointer != null)
+                model.Pointer.PropertyChanged -= Pointer_PropertyChanged;
             model.Ranges.CollectionChanged -= Model_Ranges_CollectionChanged;
 		}
 
@@ -141,9 +142,9 @@ namespace Obbemex.Forms.Gauge.Platform.iOS
 			if (model.UpdateAnimation != null)
 				gauge.UpdateAnimation = model.UpdateAnimation.ToNative();
 
-			// Pointer and Ranges are dereferenced without a null check, unlike Face and Pointer
-			// above.
-			model.Pointer.PropertyChanged += Pointer_PropertyChanged;
+			// Ranges is dereferenced without a null check, unlike Face and Pointer.
+			if (model.Pointer != null)
+				model.Pointer.PropertyChanged += Pointer_PropertyChanged;
 			// Existing ranges are copied before subscribing, so items already present are not
 			// added twice.
 			SetGaugeRanges(gauge, model);
@@ -192,6 +193,15 @@ namespace Obbemex.Forms.Gauge.Platform.iOS
 						}
 					}
 					break;
+
+                case NotifyCollectionChangedAction.Move:
+                    {
+                        for (var i = 0; i < e.OldItems.Count; i++)
+                            gauge.Ranges.RemoveAt(e.OldStartingIndex + (e.OldItems.Count - 1 - i));
+                        for (var i = 0; i < e.NewItems.Count; i++)
+                            gauge.Ranges.Insert(e.NewStartingIndex + i, ((GaugeRange)e.NewItems[i]).ToNative(gauge));
+                    }
+                    break;
 
                 case NotifyCollectionChangedAction.Reset:
                     // Reset drops every native range; items still in the model are not re-added
