@@ -43,6 +43,8 @@ namespace Obbemex.Forms.Input.Platform.Android
 		protected override void OnElementChanged(ElementChangedEventArgs<ObbemexAutoComplete> e)
 		{
 			base.OnElementChanged(e);
+			if (e.NewElement == null)
+				return;
 			model = e.NewElement;
 			SetLicenseKey();
 			javaModel = new ObbemexAutoCompleteTextView(Context);
@@ -260,6 +262,7 @@ namespace Obbemex.Forms.Input.Platform.Android
 		private void ItemsSource_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
 		{
 			NotifyCollectionChangedAction action = e.Action;
+			this.androidViewCache.Clear();
 			switch (action)
 			{
 				case NotifyCollectionChangedAction.Add:
@@ -312,7 +315,7 @@ namespace Obbemex.Forms.Input.Platform.Android
 				this.generateCustomizedItemViews(itemWidth);
 				var cacheIndex = args.Index + "";
 				// The cache is keyed by the item index as a string. Views are built once per index
-				// and reused, so they are not rebuilt when an item at that index changes.
+				// and reused until the items change, which clears the cache.
 				var customizedView = this.androidViewCache[cacheIndex];
 				args.UsingCustomizedItemView = true;
 				args.View = customizedView;
