@@ -42,16 +42,18 @@ namespace Obbemex.Forms.Input.Platform.Android
         private Com.GrapeCity.Obbemex.Input.Combobox.ObbemexComboBox javaModel;
         private float density = 1f;
         /// <summary>
-        /// Native item views from the item template, keyed by item index as a string; entries are
-        /// only added, so a view stays tied to the index it was first built for.
+        /// Native item views from the item template, keyed by item index as a string; the cache is
+        /// emptied whenever the items change.
         /// </summary>
         protected Dictionary<string, global::Android.Views.View> androidViewCache = new Dictionary<string, global::Android.Views.View>();
+        private IEnumerable subscribedItemsSource;
 
         protected override void OnElementChanged(ElementChangedEventArgs<ObbemexDropDown> e)
 		{
 			// The base renderer runs first; this method then builds its own native combo box and
 			// installs it with SetNativeControl below.
 			base.OnElementChanged(e);//DropDownRenderer
+			UnhookModel();
 			model = e.NewElement as ObbemexComboBox;
 			SetLicenseKey();
 			javaModel = new Com.GrapeCity.Obbemex.Input.Combobox.ObbemexComboBox(Context);
@@ -102,6 +104,7 @@ namespace Obbemex.Forms.Input.Platform.Android
 
 			if (propertyName == null || ObbemexComboBox.ItemsSourceProperty.PropertyName == propertyName)
 			{
+				UnhookItemsSource();
 				// Gives the native widget an empty list to hold items before the first reset.
 				if (javaModel.ItemsSource == null)
 				{
@@ -131,6 +134,7 @@ namespace Obbemex.Forms.Input.Platform.Android
 					(model.ItemsSource as INotifyCollectionChanged).CollectionChanged -= ItemsSource_CollectionChanged;
 					(model.ItemsSource as INotifyCollectionChanged).CollectionChanged += ItemsSource_CollectionChanged;
 				}
+				subscribedItemsSource = model.ItemsSource;
 			}
 
 			if (propertyName == null || ObbemexComboBox.PlaceHolderProperty.PropertyName == propertyName)
@@ -393,6 +397,7 @@ namespace Obbemex.Forms.Input.Platform.Android
         /// </summary>
         void ResetItemsSource()
 		{
+			androidViewCache.Clear();
 			if (javaModel.CollectionView != null) {
 				(javaModel.CollectionView as IEditableCollectionView).BeginUpdate ();
 				(javaModel.CollectionView as IEditableCollectionView).Clear ();
@@ -432,10 +437,19 @@ namespace Obbemex.Forms.Input.Platform.Android
 		/// </summary>
 		private void ItemsSource_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
 		{
+			androidViewCache.Clear();
 			switch (e.Action)
 			{
 				case NotifyCollectionChangedAction.Add:
 					{
+						foreach (var newItem in e.NewItems)
+						{
+							if (newItem is INotifyPropertyChanged)
+							{
+								(newItem as INotifyPropertyChanged).PropertyChanged -= this.DatasoureItemPropertyChanged;
+								(newItem as INotifyPropertyChanged).PropertyChanged += this.DatasoureItemPropertyChanged;
+							}
+						}
 						// Several new items are added in one AddAll call at the start index; a
 						// single item goes through Add.
 						if (e.NewItems.Count > 1)
@@ -532,8 +546,8 @@ namespace Obbemex.Forms.Input.Platform.Android
         }
 
         /// <summary>
-        /// Builds a native view only for each index that has no cached view yet, so a cached view
-        /// is not rebuilt when its item changes.
+        /// Builds a native view only for each index that has no cached view yet; the cache is
+        /// emptied whenever the items change.
         /// </summary>
         protected void generateCustomizedItemViews(int itemWidth)
         {
@@ -559,6 +573,43 @@ namespace Obbemex.Forms.Input.Platform.Android
                     }
                 }
             }
+        }
+
+        private void UnhookItemsSource()
+        {
+            if (subscribedItemsSource is INotifyCollectionChanged)
+                (subscribedItemsSource as INotifyCollectionChanged).CollectionChanged -= ItemsSource_CollectionChanged;
+            if (subscribedItemsSource != null)
+            {
+                foreach (var data in subscribedItemsSource)
+                {
+                    if (data is INotifyPropertyChanged)
+                        (data as INotifyPropertyChanged).PropertyChanged -= this.DatasoureItemPropertyChanged;
+                }
+            }
+            subscribedItemsSource = null;
+        }
+
+        private void UnhookModel()
+        {
+            if (model != null)
+                model.SizeChanged -= model_SizeChanged;
+            UnhookItemsSource();
+            if (javaModel != null)
+            {
+                javaModel.DropDownOpenChanging -= Render_DropDownOpenChanging;
+                javaModel.DropDownOpenChanged -= Render_DropDownOpenChanged;
+                javaModel.SelectedIndexChanged -= Render_SelectedIndexChanged;
+                javaModel.TextChanged -= Render_TextChanged;
+                javaModel.GettingItemViewEvent -= Render_onGettingDropDownItemView;
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                UnhookModel();
+            base.Dispose(disposing);
         }
 
         private ViewGroup convertToNativeView(Xamarin.Forms.View view)
