@@ -42,6 +42,10 @@ namespace Obbemex.Forms.Input.Platform.Android
             }
             base.OnElementChanged(e);
             this.model = e.NewElement;
+            if (this.model == null)
+            {
+                return;
+            }
 
             this.SetLicenseKey();
 
