@@ -56,6 +56,10 @@ namespace Obbemex.Forms.Input.Platform.iOS
             if (_model.ListView.ItemTemplate != null)
             {
                 Xamarin.Forms.View view = _model.ListView.ItemTemplate.CreateContent() as Xamarin.Forms.View;
+                if (view == null)
+                {
+                    return label;
+                }
                 view.InputTransparent = true;
                 // The index points into the full items source, so ItemsSource must be indexable up
                 // to that position.
