@@ -47,6 +47,11 @@ namespace Obbemex.Forms.Input.Platform.iOS
 		private DropDownBaseRenderer baseRender = new DropDownBaseRenderer();
 
 		/// <summary>
+		/// Items source whose collection and item events are currently subscribed.
+		/// </summary>
+		private IEnumerable subscribedItemsSource;
+
+		/// <summary>
 		/// Fallback size used when the element leaves FontSize at the Forms default or NaN.
 		/// </summary>
 		nfloat FONT_SIZE_DEFAULT = 15;
@@ -63,6 +68,8 @@ namespace Obbemex.Forms.Input.Platform.iOS
 			nativeComboBox.IsAnimated = false;
 			nativeComboBox.IsDropDownOpen = false;
 
+			UnsubscribeItemsSource();
+
 			baseRender.Dispose();
 
 			base.Dispose();
@@ -75,6 +82,8 @@ namespace Obbemex.Forms.Input.Platform.iOS
 		/// <param name="e">E.</param>
 		protected override void OnElementChanged(Xamarin.Forms.Platform.iOS.ElementChangedEventArgs<ObbemexComboBox> e)
 		{
+			base.OnElementChanged(e);
+
 			// The element is cached so item property handlers can later walk its ItemsSource.
 			ObbemexComboBox xfView = e.NewElement;
 			this.xfComboBox = xfView;
@@ -311,6 +320,19 @@ namespace Obbemex.Forms.Input.Platform.iOS
 					this.nativeComboBox.SelectedValuePath = xfView.SelectedValuePath;
 					break;
 
+				// Set selected value; a native value that the delegate handed over goes back as is
+				case "SelectedValue":
+					this.nativeComboBox.SelectedValue = xfView.SelectedValue as NSObject ?? xfView.SelectedValue.ToNative();
+					break;
+
+				// Set selected item
+				case "SelectedItem":
+					if (xfView.ItemsSource != null && xfView.SelectedItem != null)
+					{
+						this.nativeComboBox.SelectedIndex = xfView.ItemsSource.Cast<object>().ToList().IndexOf(xfView.SelectedItem);
+					}
+					break;
+
 				// Set text
 				case "Text":
 					this.nativeComboBox.Text = xfView.Text;
@@ -331,6 +353,8 @@ namespace Obbemex.Forms.Input.Platform.iOS
 			{
 				this.nativeComboBox.CollectionView = new nativecore.ObbemexCollectionView();
 			}
+
+			UnsubscribeItemsSource();
 
 			//
 			// If items source of xf is not null
@@ -369,6 +393,8 @@ namespace Obbemex.Forms.Input.Platform.iOS
 						tmpItem.PropertyChanged += OnDatasoureItemPropertyChanged;
 					}
 				}
+
+				this.subscribedItemsSource = model.ItemsSource;
 			}
 
 			//
@@ -381,6 +407,34 @@ namespace Obbemex.Forms.Input.Platform.iOS
 				this.nativeComboBox.ItemsSource = itemList;
 			}
 		} // SetItemsSource
+
+		/// <summary>
+		/// Removes the handlers attached to the previously set items source.
+		/// </summary>
+		private void UnsubscribeItemsSource()
+		{
+			if (this.subscribedItemsSource == null)
+			{
+				return;
+			}
+
+			var oldIcc = this.subscribedItemsSource as INotifyCollectionChanged;
+			if (oldIcc != null)
+			{
+				oldIcc.CollectionChanged -= OnItemsSourceCollectionChanged;
+			}
+
+			foreach (var item in this.subscribedItemsSource)
+			{
+				var tmpItem = item as INotifyPropertyChanged;
+				if (tmpItem != null)
+				{
+					tmpItem.PropertyChanged -= OnDatasoureItemPropertyChanged;
+				}
+			}
+
+			this.subscribedItemsSource = null;
+		} // UnsubscribeItemsSource
 
 		/// <summary>
 		/// Gets the items source.
@@ -434,6 +488,7 @@ namespace Obbemex.Forms.Input.Platform.iOS
 
 				// Resetted
 				case NotifyCollectionChangedAction.Reset:
+					this.SetItemsSource(this.xfComboBox);
 					break;
 
 				// Item removed
