@@ -124,7 +124,7 @@ namespace Obbemex.Forms.Input.Platform.iOS
 						nativeDropDown.Header = h;
 					}
 					
-					if (model.DropDownMode == DropDownMode.Inline) {
+					if (model.DropDownMode == DropDownMode.Inline && model.DropDown != null) {
 						// The inline panel width is width minus height, e.g. 300 by 44 gives a 256
 						// by 200 panel.
 						nativeDropDown.DropDownView = model.DropDown.ToNative (new CoreGraphics.CGRect (0, 0, model.Width - model.Height, 200));
