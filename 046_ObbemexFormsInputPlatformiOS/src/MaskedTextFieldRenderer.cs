@@ -129,10 +129,10 @@ namespace Obbemex.Forms.Input.Platform.iOS
 				}
 				break;
 			
-			// Unlike OnElementChanged, Color.Default is passed through here, so resetting the text
-			// colour also reaches the native field.
+			// Unlike OnElementChanged, Color.Default is handled here by clearing the native colour,
+			// so resetting the text colour also reaches the native field.
 			case "TextColor":
-				nativeMasked.TextColor = model.TextColor.ToUIColor ();
+				nativeMasked.TextColor = model.TextColor == Color.Default ? null : model.TextColor.ToUIColor ();
 				break;
 			
 			case "Keyboard":
