@@ -28,6 +28,7 @@ namespace Obbemex.Forms.Input.Platform.WinPhone
 	public class ObbemexDropDownRenderer : ViewRenderer<ObbemexRelativeView, Obbemex.Input.ObbemexDropDown>
 	{
 		private CustomMessageBox CustomMessageBox;
+		private Xamarin.Forms.View AddedHeader;
 
 		protected ObbemexDropDown XDropDown { get; private set; }
 		protected Obbemex.Input.ObbemexDropDown NDropDown { get; private set; }
@@ -157,8 +158,11 @@ namespace Obbemex.Forms.Input.Platform.WinPhone
 				var header = XDropDown.Header;
 
 				// The header is added to the element's children before conversion and left there;
-				// nothing shown removes it when the header changes.
+				// the previously added header is removed first so only one is kept.
+				if (AddedHeader != null)
+					XDropDown.Children.Remove(AddedHeader);
 				XDropDown.Children.Add(header);
+				AddedHeader = header;
 				var rendererHeader = ViewToRendererConverter.Convert(
 						header, 
 						typeof(Xamarin.Forms.Platform.WinPhone.IVisualElementRenderer), 
@@ -169,6 +173,9 @@ namespace Obbemex.Forms.Input.Platform.WinPhone
 			}
 			else
 			{
+				if (AddedHeader != null)
+					XDropDown.Children.Remove(AddedHeader);
+				AddedHeader = null;
 				NDropDown.Header = null;
 			}
 		}
