@@ -28,10 +28,16 @@ namespace Obbemex.iOS.Core
                     case TypeCode.Single:
                     case TypeCode.Decimal:
                         return new NSNumber(Convert.ToDouble(value));
+                    case TypeCode.Int64:
+                        return new NSNumber((long)value);
+                    case TypeCode.UInt32:
+                        return new NSNumber((uint)value);
+                    case TypeCode.UInt64:
+                        return new NSNumber((ulong)value);
                     default:
                         // Every other primitive goes through Convert.ToInt32, which throws
-                        // OverflowException outside the Int32 range. For example, a long of
-                        // 3000000000 fails here, as does a char.
+                        // OverflowException outside the Int32 range. Long, uint and ulong
+                        // values are handled by their own cases above.
                         return new NSNumber(Convert.ToInt32(value));
                 }
             }
