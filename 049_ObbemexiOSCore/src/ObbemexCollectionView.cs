@@ -238,7 +238,7 @@ namespace Obbemex.iOS.Core
 		{
 			// Stops at the end of the target array instead of throwing. For example, 5 items
 			// copied to index 3 of a length-6 array write only 3 items.
-			for (int i = 0; i < Count && index + i < array.Length; i++) {
+			for (int i = 0; i < (int)_Items.Count && index + i < array.Length; i++) {
 				array.SetValue (this [i], index + i);
 			}
 		}
