@@ -54,7 +54,8 @@ namespace Obbemex.iOS.FlexChart
 				if (value == null)
 				{
 					cachedAnnotations = null;
-					_Annotations = null;
+					_Annotations = new NSMutableArray ();
+					return;
 				}
 
 				// The managed items are copied into a fresh native array, and the cache is then
@@ -91,7 +92,8 @@ namespace Obbemex.iOS.FlexChart
 				if (value == null)
 				{
 					cachedAxes = null;
-					_AxesArray = null;
+					_AxesArray = new NSMutableArray ();
+					return;
 				}
 
 				// As with Annotations, the items are copied into a new native array, and the cache
