@@ -133,7 +133,8 @@ namespace Obbemex.iOS.FlexChart {
 			set {
 				if (value == null) {
 					cachedPoints = null;
-					_Points = null;
+					_Points = new NSMutableArray ();
+					return;
 				}
 				// The caller's items are copied into a new native array. Later changes to the list
 				// that was passed in do not reach the chart.
