@@ -48,7 +48,8 @@ namespace Obbemex.iOS.FlexChart {
 			set {
 				if (value == null) {
 					cachedAnnotations = null;
-					_Annotations = null;
+					_Annotations = new NSMutableArray ();
+					return;
 				}
 				// The native property expects an NSMutableArray, so the managed list is copied
 				// element by element.
@@ -84,7 +85,8 @@ namespace Obbemex.iOS.FlexChart {
 			set {
 				if (value == null) {
 					cachedAxes = null;
-					_AxesArray = null;
+					_AxesArray = new NSMutableArray ();
+					return;
 				}
 				var arr = new NSMutableArray ();
 				foreach (var a in value) {
