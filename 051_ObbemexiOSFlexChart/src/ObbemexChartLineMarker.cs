@@ -202,7 +202,7 @@ namespace Obbemex.iOS.FlexChart
 			set
 			{
 				if (value == null) {
-					_DataPoints = null;
+					_DataPoints = new NSMutableArray ();
 					return;
 				}
 				// Elements are copied in enumeration order into a fresh NSMutableArray, and
