@@ -56,7 +56,7 @@ namespace Obbemex.iOS.FlexGrid
 		/// order "setBoundValue:forTarget:".
 		/// </summary>
 		public void SetBoundValue (object target, object value) {
-			_SetBoundValue (new Obbemex.iOS.Core.XamarinBridgeObject (target), Obbemex.iOS.Core.ObjectExtensions.BridgeToNative (value));
+			_SetBoundValue (Obbemex.iOS.Core.ObjectExtensions.BridgeToNative (value), new Obbemex.iOS.Core.XamarinBridgeObject (target));
 		}
 
 		public override IntPtr ClassHandle { get { return class_ptr; } }
