@@ -71,10 +71,12 @@ namespace Obbemex.iOS.FlexGrid
 		
 		public object DataItem {
 		    get {
-                // Reading DataItem only works when the native item is a XamarinBridgeObject.
-                // Otherwise `as` yields null and StoredValue throws NullReferenceException, which
+                // When the native item is a XamarinBridgeObject its stored value is returned.
+                // Otherwise the native item itself is returned, or null when there is none, which
                 // happens, for example, after a row is built from a plain NSObject.
-                return (_DataItem as XamarinBridgeObject).StoredValue;
+                var item = _DataItem;
+                var bridge = item as XamarinBridgeObject;
+                return bridge != null ? bridge.StoredValue : item;
             }
             set {
                 // The value is wrapped even when it is null. A round trip returns the same managed
