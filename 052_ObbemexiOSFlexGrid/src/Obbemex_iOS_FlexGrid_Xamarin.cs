@@ -119,6 +119,6 @@ namespace Obbemex.iOS.FlexGrid
 
 		// -(void)updateCell:(GridPanel * _Nonnull)panel row:(NSInteger)row column:(NSInteger)column context:(CGContext * _Nonnull)context range:(GridCellRange * _Nullable)range;
 		[Export ("updateCell:row:column:context:range:")]
-		void UpdateCell (GridPanel panel, int row, int column, CGContext context, [NullAllowed] GridCellRange range);
+		void UpdateCell (GridPanel panel, nint row, nint column, CGContext context, [NullAllowed] GridCellRange range);
 	}
 }
