@@ -180,8 +180,8 @@ namespace Obbemex.iOS.FlexGrid {
 		{
 			// The value is converted to its native form before the call, so a null value fails at
 			// this point, before the null checks in _SetBoundValue run. The bridged item is passed
-			// as the first argument.
-			_SetBoundValue (new Obbemex.iOS.Core.XamarinBridgeObject (target), value.BridgeToNative ());
+			// as the second argument.
+			_SetBoundValue (value.BridgeToNative (), new Obbemex.iOS.Core.XamarinBridgeObject (target));
 		}
 
 		/// <summary>
