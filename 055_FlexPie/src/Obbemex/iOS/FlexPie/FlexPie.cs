@@ -523,6 +523,8 @@ namespace Obbemex.iOS.FlexPie
 
 	}
 
+	_FlexPieDelegate __flexPieDelegate_var;
+
 	/// <summary>
 	/// Lazily installs the internal event-forwarding delegate as StrongDelegate. If the app has
 	/// already assigned its own StrongDelegate, that delegate is replaced here, so C# events and a
@@ -534,6 +536,7 @@ namespace Obbemex.iOS.FlexPie
 		if (del == null) {
 			del = new _FlexPieDelegate ();
 			StrongDelegate = del;
+			__flexPieDelegate_var = del;
 		}
 
 		return del;
