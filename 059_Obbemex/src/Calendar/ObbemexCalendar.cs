@@ -1462,7 +1462,7 @@ namespace Obbemex.Calendar
                     _changingSelection = true;
                     // Mirrors the list into SelectedDate using its first date, with the time part
                     // already removed by ActualSelectedDates.
-                    this.SelectedDate = ActualSelectedDates.FirstOrDefault();
+                    this.SelectedDate = ActualSelectedDates.Select(d => (DateTime?)d).FirstOrDefault();
                     this.Refresh(true);
                     OnSelectionChanged(new CalendarSelectionChangedEventArgs(SelectedDates));
                 }
@@ -1632,7 +1632,7 @@ namespace Obbemex.Calendar
             {
                 // The header moves one full header width for a full overflow. With StartOverflow
                 // 480 and translate 240, n is 0.5 and the header shifts half its width.
-                Double n = translate / (translate > 0 ? StartOverflow : EndOverflow);
+                Double n = translate == 0 ? 0 : translate / (translate > 0 ? StartOverflow : EndOverflow);
                 TranslateTo(_headersPanel, Orientation == CalendarOrientation.Horizontal ? _headersPanel.GetActualWidth() * n :
                     _headersPanel.GetActualHeight() * n);
             }
