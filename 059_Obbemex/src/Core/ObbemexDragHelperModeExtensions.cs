@@ -18,7 +18,7 @@ namespace Obbemex.Core
 
     public static bool IsInertial(this ObbemexDragHelperMode mode)
     {
-      return (mode & ObbemexDragHelperMode.Inertial) == ObbemexDragHelperMode.Inertial;
+      return (mode & ObbemexDragHelperMode.Inertia) == ObbemexDragHelperMode.Inertia;
     }
 
     /// <summary>
