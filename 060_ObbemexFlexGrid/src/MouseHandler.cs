@@ -113,7 +113,7 @@ namespace Obbemex.FlexGrid
         {
             // A press that lands on an adorner or another element over the grid must not begin a
             // grid drag, since the adorners have drag helpers of their own.
-            var element = VisualTreeHelper.FindElementsInHostCoordinates(e.GetPosition(null), null).FirstOrDefault(ui => ui is ObbemexFlexGrid);
+            var element = VisualTreeHelper.FindElementsInHostCoordinates(e.GetPosition(null), null).FirstOrDefault(ui => ui is ObbemexFlexGrid || ui == _grid.TopAdorner || ui == _grid.BottomAdorner);
             if (element != _grid)
             {
                 e.Cancel = true;
