@@ -69,7 +69,7 @@ namespace Obbemex.Gauge
 
 		private void UpdateContentLocation()
 		{
-			if (Context != null)
+			if (Context != null && Content != null)
 			{
 				// Forces layout so ActualWidth and ActualHeight are current; the final translate
 				// uses them to centre the element on the point, e.g. 40x20 shifts by (-20,-10).
