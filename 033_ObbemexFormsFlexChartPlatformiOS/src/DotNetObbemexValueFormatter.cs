@@ -42,8 +42,8 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
                 switch (dataType)
                 {
                     case Obbemex.iOS.Core.ObbemexDataType.Date:
-                        DateTime start = TimeZone.CurrentTimeZone.ToLocalTime(new DateTime(2001, 1, 1, 0, 0, 0));
-                        DateTime date = start.AddSeconds(((NSDate)value).SecondsSinceReferenceDate);
+                        DateTime start = new DateTime(2001, 1, 1, 0, 0, 0, DateTimeKind.Utc);
+                        DateTime date = start.AddSeconds(((NSDate)value).SecondsSinceReferenceDate).ToLocalTime();
                         return FormatDate(date, format);
                     case Obbemex.iOS.Core.ObbemexDataType.Number:
                         // The x/X/d/D specifiers only work on integer types, so the value is
