@@ -7,7 +7,7 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS.Extensions
         #region iOS to Forms
         /// <summary>
         /// Maps a native chart type to its Forms equivalent. Any native value not tested below,
-        /// such as Spline or SplineArea, comes back as Column.
+        /// such as SplineSymbols or SplineArea, comes back as Column.
         /// </summary>
         public static ChartType FromNative(this Obbemex.iOS.FlexChart.ChartType chartType)
         {
@@ -34,6 +34,8 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS.Extensions
                 type = ChartType.Candle;
             else if (chartType == Obbemex.iOS.FlexChart.ChartType.HighLowOpenClose)
                 type = ChartType.Hloc;
+            else if (chartType == Obbemex.iOS.FlexChart.ChartType.Spline)
+                type = ChartType.Spline;
 
             return type;
         }
