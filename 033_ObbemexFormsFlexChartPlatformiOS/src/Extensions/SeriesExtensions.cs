@@ -35,6 +35,10 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS.Extensions
             {
                 n_series.BorderColor = series.BorderColor.ToColor();
             }
+            if (series.Color != null)
+            {
+                n_series.Color = series.Color.ToColor();
+            }
             n_series.SymbolBorderWidth = series.SymbolBorderWidth;
             if (series.SymbolBorderColor != null)
             {
