@@ -118,12 +118,17 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS.Extensions
             returnValue.SeriesIndex = lineMarker.SeriesIndex;
 
             returnValue.HorizontalLineWidth = lineMarker.HorizontalLineWidth;
-            // Line colors are always converted, with no Color.Default check. A default model color
-            // is passed through ToUIColor as it stands.
-            returnValue.HorizontalLineColor = lineMarker.HorizontalLineColor.ToUIColor();
+            // Line colors are converted per call; Color.Default leaves the native default in place.
+            if (lineMarker.HorizontalLineColor != Xamarin.Forms.Color.Default)
+            {
+                returnValue.HorizontalLineColor = lineMarker.HorizontalLineColor.ToUIColor();
+            }
 
             returnValue.VerticalLineWidth = lineMarker.VerticalLineWidth;
-            returnValue.VerticalLineColor = lineMarker.VerticalLineColor.ToUIColor();
+            if (lineMarker.VerticalLineColor != Xamarin.Forms.Color.Default)
+            {
+                returnValue.VerticalLineColor = lineMarker.VerticalLineColor.ToUIColor();
+            }
 
             return returnValue;
         }
