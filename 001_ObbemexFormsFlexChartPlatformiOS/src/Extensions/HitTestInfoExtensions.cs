@@ -38,7 +38,7 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS.Extensions
 			{
 				// The item is found by position, so PointIndex must be a valid index into
 				// ItemsSource's enumeration order. Each hit copies the whole source into a list.
-				result.DataPoint.DataObject = chart.ItemsSource.Cast<object>().ToList().ElementAt(hitTestInfo.DataPoint.PointIndex);
+				result.DataPoint.DataObject = chart.ItemsSource.Cast<object>().ToList().ElementAtOrDefault(hitTestInfo.DataPoint.PointIndex);
 			}
 			if (hitTestInfo.Annotation != null)
 			{
