@@ -20,10 +20,10 @@ namespace Obbemex.Forms.Core.Platform.iOS
             {
                 if (value is NSDate)
                 {
-                    // Local time at the 2001-01-01 reference plus the NSDate seconds gives the
+                    // The 2001-01-01 UTC reference plus the NSDate seconds, made local, gives the
                     // local display time.
-                    var localDateTime = TimeZone.CurrentTimeZone.ToLocalTime(new DateTime(2001, 1, 1, 0, 0, 0));
-                    var time = localDateTime.AddSeconds(((NSDate)value).SecondsSinceReferenceDate);
+                    var reference = new DateTime(2001, 1, 1, 0, 0, 0, DateTimeKind.Utc);
+                    var time = reference.AddSeconds(((NSDate)value).SecondsSinceReferenceDate).ToLocalTime();
                     return FormatDate(time, format);
                 }
                 else if (value is NSNumber)
@@ -31,7 +31,7 @@ namespace Obbemex.Forms.Core.Platform.iOS
                     return FormatNumber(((NSNumber)value).DoubleValue, format);
                 }
             }
-            return value.ToString();
+            return value != null ? value.ToString() : string.Empty;
         }
 
         /// <summary>
@@ -45,8 +45,8 @@ namespace Obbemex.Forms.Core.Platform.iOS
                 switch (dataType)
                 {
                     case ObbemexDataType.Date:
-                        var localDateTime = TimeZone.CurrentTimeZone.ToLocalTime(new DateTime(2001, 1, 1, 0, 0, 0));
-                        var time = localDateTime.AddSeconds(((NSDate)value).SecondsSinceReferenceDate);
+                        var reference = new DateTime(2001, 1, 1, 0, 0, 0, DateTimeKind.Utc);
+                        var time = reference.AddSeconds(((NSDate)value).SecondsSinceReferenceDate).ToLocalTime();
 
                         return FormatDate(time, format);
                     case ObbemexDataType.Number:
@@ -55,7 +55,7 @@ namespace Obbemex.Forms.Core.Platform.iOS
                         return this.Format(value, format);
                 }
             }
-            return value.ToString();
+            return value != null ? value.ToString() : string.Empty;
         }
 
         /// <summary>
