@@ -451,6 +451,7 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
                 case NotifyCollectionChangedAction.Replace:
                     if (e.NewItems.Count > 0)
                     {
+                        ((global::Obbemex.Forms.FlexChart.ChartSeries)e.OldItems[0]).PropertyChanged -= OnSeriesPropertyChanged;
                         newSeries = (global::Obbemex.Forms.FlexChart.ChartSeries)e.NewItems[0];
                         newSeries.PropertyChanged += OnSeriesPropertyChanged;
                         this.chart.Series[e.OldStartingIndex] = newSeries.ToNative(this.chart);
