@@ -21,7 +21,7 @@ namespace Obbemex.Forms.FlexPie.Platform.Android.Extensions
 			hitTestInfo.DataPoint.PointIndex = javaHitTestInfo.DataPoint.PointIndex;
 			// ElementAt throws if PointIndex is past the end of ItemsSource, so the native points
 			// must stay in step with the items.
-			hitTestInfo.DataPoint.DataObject = flexPie.ItemsSource.Cast<object>().ElementAt(javaHitTestInfo.DataPoint.PointIndex);
+			hitTestInfo.DataPoint.DataObject = flexPie.ItemsSource.Cast<object>().ElementAtOrDefault(javaHitTestInfo.DataPoint.PointIndex);
 
 			// A hit test can carry no point; Point then keeps its default.
 			if (javaHitTestInfo.Point != null)
