@@ -6,10 +6,10 @@ namespace Obbemex.iOS.Core
 	{
 	    public static NSDate ToIOS(this DateTime dateTime)
 	    {
-	        // This is the native reference date, 2001-01-01, read as local time, so the difference
-	        // in seconds from it is the native interval.
-	        DateTime oldDate = TimeZone.CurrentTimeZone.ToLocalTime(new DateTime(2001,1,1,0,0,0));
-	        return NSDate.FromTimeIntervalSinceReferenceDate((dateTime - oldDate ).TotalSeconds);
+	        // This is the native reference date, 2001-01-01 UTC; the value is taken in universal time
+	        // too, so the difference in seconds from it is the native interval.
+	        DateTime oldDate = new DateTime(2001,1,1,0,0,0, DateTimeKind.Utc);
+	        return NSDate.FromTimeIntervalSinceReferenceDate((dateTime.ToUniversalTime() - oldDate ).TotalSeconds);
 	    }
 
 	    // convert NSTime to .NET time
