@@ -106,8 +106,8 @@ namespace Obbemex.iOS.Core
 
 		#region IList implementation
 		/// <summary>
-		/// The getter reads from the native items and unwraps them. The setter always wraps the
-		/// value, even when it is already an NSObject, unlike Add and Insert.
+		/// The getter reads from the native items and unwraps them. The setter wraps the value only
+		/// when it is not already an NSObject, as Add and Insert do.
 		/// </summary>
 		public object this[int index] {
 			get {
@@ -115,7 +115,7 @@ namespace Obbemex.iOS.Core
 				return (obj is XamarinBridgeObject) ? (obj as XamarinBridgeObject).StoredValue : obj;
 			}
 			set { 
-				_ReplaceObjectAtIndex (index, new XamarinBridgeObject (value));
+				_ReplaceObjectAtIndex (index, value is NSObject ? (NSObject)value : new XamarinBridgeObject (value));
 			}
 		}
 		#endregion
@@ -128,8 +128,8 @@ namespace Obbemex.iOS.Core
 		#endregion
 
 		/// <summary>
-		/// Returns the raw NSObject at each position, so managed values come back still wrapped in
-		/// XamarinBridgeObject.
+		/// Returns the item at each position, with bridged values unwrapped as in the indexer and
+		/// Items.
 		/// </summary>
 		public class ObbemexCollectionViewEnumerator : IEnumerator
 		{
@@ -144,7 +144,8 @@ namespace Obbemex.iOS.Core
 			#region IEnumerator implementation
 			object IEnumerator.Current {
 				get {
-					return collectionView._Items.GetItem<NSObject> ((nuint)position);
+					var obj = collectionView._Items.GetItem<NSObject> ((nuint)position);
+					return (obj is XamarinBridgeObject) ? (obj as XamarinBridgeObject).StoredValue : obj;
 				}
 			}
 
@@ -212,11 +213,12 @@ namespace Obbemex.iOS.Core
 		}
 
 		/// <summary>
-		/// Counts the source collection, which can differ from the item count when a filter is set.
+		/// Counts the native items that the indexer and enumerator read, so with a filter only the
+		/// visible items are counted.
 		/// </summary>
 		public int Count {
 			get {
-				return (int)_SourceCollection.Count;
+				return (int)_Items.Count;
 			}
 		}
 		#endregion
