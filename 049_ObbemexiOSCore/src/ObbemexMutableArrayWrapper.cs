@@ -181,9 +181,11 @@ namespace Obbemex.iOS.Core
 		/// <param name="item">Item.</param>
 		public int IndexOf(T item)
 		{
-			// The native not-found value is cast straight to int here rather than being mapped to
-			// -1.
-			return (int)_array.IndexOf(item is NSObject ? item as NSObject : new XamarinBridgeObject(item));
+			// The native not-found value is mapped to -1; any other index is cast to int.
+			var index = _array.IndexOf(item is NSObject ? item as NSObject : new XamarinBridgeObject(item));
+			if (index == (nuint)NSRange.NotFound)
+				return -1;
+			return (int)index;
 		}
 
 		/// <summary>
