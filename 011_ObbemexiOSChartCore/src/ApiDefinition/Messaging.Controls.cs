@@ -167,30 +167,39 @@ namespace ApiDefinition
 		public static extern uint UInt32_objc_msgSend_int_int (IntPtr receiver, IntPtr selector, int arg1, int arg2);
 
 		[DllImport (LIBOBJC_DYLIB, EntryPoint="objc_msgSendSuper")]
+		[return: MarshalAs (UnmanagedType.I1)]
 		public static extern bool bool_objc_msgSendSuper_bool (IntPtr receiver, IntPtr selector, bool arg1);
 
 		[DllImport (LIBOBJC_DYLIB, EntryPoint="objc_msgSendSuper")]
+		[return: MarshalAs (UnmanagedType.I1)]
 		public static extern bool bool_objc_msgSendSuper_bool_int_int (IntPtr receiver, IntPtr selector, bool arg1, int arg2, int arg3);
 
 		[DllImport (LIBOBJC_DYLIB, EntryPoint="objc_msgSendSuper")]
+		[return: MarshalAs (UnmanagedType.I1)]
 		public static extern bool bool_objc_msgSendSuper_int_int (IntPtr receiver, IntPtr selector, int arg1, int arg2);
 
 		[DllImport (LIBOBJC_DYLIB, EntryPoint="objc_msgSend")]
+		[return: MarshalAs (UnmanagedType.I1)]
 		public static extern bool bool_objc_msgSend_IntPtr_IntPtr_IntPtr (IntPtr receiver, IntPtr selector, IntPtr arg1, IntPtr arg2, IntPtr arg3);
 
 		[DllImport (LIBOBJC_DYLIB, EntryPoint="objc_msgSend")]
+		[return: MarshalAs (UnmanagedType.I1)]
 		public static extern bool bool_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr (IntPtr receiver, IntPtr selector, IntPtr arg1, IntPtr arg2, IntPtr arg3, IntPtr arg4);
 
 		[DllImport (LIBOBJC_DYLIB, EntryPoint="objc_msgSend")]
+		[return: MarshalAs (UnmanagedType.I1)]
 		public static extern bool bool_objc_msgSend_IntPtr_IntPtr_IntPtr_bool (IntPtr receiver, IntPtr selector, IntPtr arg1, IntPtr arg2, IntPtr arg3, bool arg4);
 
 		[DllImport (LIBOBJC_DYLIB, EntryPoint="objc_msgSend")]
+		[return: MarshalAs (UnmanagedType.I1)]
 		public static extern bool bool_objc_msgSend_bool (IntPtr receiver, IntPtr selector, bool arg1);
 
 		[DllImport (LIBOBJC_DYLIB, EntryPoint="objc_msgSend")]
+		[return: MarshalAs (UnmanagedType.I1)]
 		public static extern bool bool_objc_msgSend_bool_int_int (IntPtr receiver, IntPtr selector, bool arg1, int arg2, int arg3);
 
 		[DllImport (LIBOBJC_DYLIB, EntryPoint="objc_msgSend")]
+		[return: MarshalAs (UnmanagedType.I1)]
 		public static extern bool bool_objc_msgSend_int_int (IntPtr receiver, IntPtr selector, int arg1, int arg2);
 
 		[DllImport (LIBOBJC_DYLIB, EntryPoint="objc_msgSend")]
