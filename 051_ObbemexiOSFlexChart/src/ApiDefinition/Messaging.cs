@@ -79,13 +79,15 @@ namespace ApiDefinition
 		public static extern void void_objc_msgSendSuper_int (IntPtr receiver, IntPtr selector, int arg1);
 
 		/// <summary>
-		/// Marshalling bool across this boundary depends on the default bool marshalling. Keep the
-		/// native return type in mind before reusing these for other selectors.
+		/// The bool returned by the native side is marshalled as a one-byte value. Keep the native
+		/// return type in mind before reusing these for other selectors.
 		/// </summary>
 		[DllImport(LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+		[return: MarshalAs(UnmanagedType.I1)]
 		public static extern bool bool_objc_msgSend (IntPtr receiver, IntPtr selector);
 
 		[DllImport(LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+		[return: MarshalAs(UnmanagedType.I1)]
 		public static extern bool bool_objc_msgSendSuper (IntPtr receiver, IntPtr selector);
 
 		[DllImport(LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
@@ -156,9 +158,11 @@ namespace ApiDefinition
 		public static extern void void_objc_msgSendSuper (IntPtr receiver, IntPtr selector);
 
 		[DllImport(LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+		[return: MarshalAs(UnmanagedType.I1)]
 		public static extern bool bool_objc_msgSend_IntPtr_IntPtr (IntPtr receiver, IntPtr selector, IntPtr arg1, IntPtr arg2);
 
 		[DllImport(LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+		[return: MarshalAs(UnmanagedType.I1)]
 		public static extern bool bool_objc_msgSendSuper_IntPtr_IntPtr (IntPtr receiver, IntPtr selector, IntPtr arg1, IntPtr arg2);
 
 		[DllImport(LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
@@ -174,17 +178,21 @@ namespace ApiDefinition
 		public static extern void void_objc_msgSendSuper_IntPtr_IntPtr_bool_IntPtr (IntPtr receiver, IntPtr selector, IntPtr arg1, IntPtr arg2, bool arg3, IntPtr arg4);
 
 		[DllImport(LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+		[return: MarshalAs(UnmanagedType.I1)]
 		public static extern bool bool_objc_msgSend_IntPtr_IntPtr_IntPtr_int_IntPtr_int_IntPtr (IntPtr receiver, IntPtr selector, IntPtr arg1, IntPtr arg2, IntPtr arg3, int arg4, IntPtr arg5, int arg6, 
 			IntPtr arg7);
 
 		[DllImport(LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+		[return: MarshalAs(UnmanagedType.I1)]
 		public static extern bool bool_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_int_IntPtr_int_IntPtr (IntPtr receiver, IntPtr selector, IntPtr arg1, IntPtr arg2, IntPtr arg3, int arg4, IntPtr arg5, int arg6, 
 			IntPtr arg7);
 
 		[DllImport(LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+		[return: MarshalAs(UnmanagedType.I1)]
 		public static extern bool bool_objc_msgSend_IntPtr_IntPtr_int_IntPtr (IntPtr receiver, IntPtr selector, IntPtr arg1, IntPtr arg2, int arg3, IntPtr arg4);
 
 		[DllImport(LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+		[return: MarshalAs(UnmanagedType.I1)]
 		public static extern bool bool_objc_msgSendSuper_IntPtr_IntPtr_int_IntPtr (IntPtr receiver, IntPtr selector, IntPtr arg1, IntPtr arg2, int arg3, IntPtr arg4);
 
 		[DllImport(LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
@@ -204,6 +212,7 @@ namespace ApiDefinition
 		/// entry to use.
 		/// </summary>
 		[DllImport(LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+		[return: MarshalAs(UnmanagedType.I1)]
 		public static extern bool bool_objc_msgSendSuper_IntPtr (IntPtr receiever, IntPtr selector, IntPtr arg1);
 
 	}
