@@ -37,7 +37,7 @@ namespace Obbemex.iOS.ChartCore {
 				// property to push changes. For example, a list of 3 records becomes an
 				// NSMutableArray of 3 wrappers.
 				NSMutableArray a = new NSMutableArray ();
-				foreach (var o in itemsSource)
+				foreach (var o in itemsSource ?? new List<NSObject>())
 					a.Add(new XamarinBridgeObject(o));
 				_ItemsSource = a;
 			}
