@@ -30,9 +30,15 @@ namespace Obbemex.iOS.Core
 						return new NSNumber(Convert.ToDouble(value));
 					case TypeCode.Boolean:
 						return new NSNumber((bool)value);
+					case TypeCode.Int64:
+						return new NSNumber((long)value);
+					case TypeCode.UInt32:
+						return new NSNumber((uint)value);
+					case TypeCode.UInt64:
+						return new NSNumber((ulong)value);
 					default:
-						// Integer type codes are narrowed to Int32 here, so an Int64 or UInt32
-						// value that does not fit throws OverflowException.
+						// Other integer type codes are narrowed to Int32 here; Int64, UInt32 and
+						// UInt64 values are handled by their own cases above.
 						return new NSNumber(Convert.ToInt32(value));
 				}
 
