@@ -287,7 +287,8 @@ namespace Obbemex.iOS.FlexChart {
 			set {
 				if (value == null) {
 					cachedPoints = null;
-					_Points = null;
+					_Points = new NSMutableArray ();
+					return;
 				}
 				// The items are copied into a new native array. Later changes to the caller's list
 				// do not reach the chart.
