@@ -48,7 +48,7 @@ namespace Obbemex.Forms.FlexChart
             double chartRight = ChartBase.X;
             if (x < 0)
                 x = 0;
-            if (x + Width > chartRight + ChartBase.Width)
+            if (x + Width > ChartBase.Width)
                 x = ChartBase.Width - Width;
             return x;
         }
@@ -57,7 +57,7 @@ namespace Obbemex.Forms.FlexChart
             double chartBottom = ChartBase.Y;
             if (y < 0)
                 y = 0;
-            if (y + Height > chartBottom + ChartBase.Height)
+            if (y + Height > ChartBase.Height)
                 y = ChartBase.Height - Height;
             return y;
         }
