@@ -46,6 +46,8 @@ namespace Obbemex.Forms.Core.Platform.iOS
         protected override void OnElementChanged(ElementChangedEventArgs<ObbemexToggleButton> e)
         {
             base.OnElementChanged(e);
+            if (e.OldElement != null)
+                e.OldElement.PropertyChanged -= PropertyChanged;
             var model = e.NewElement;
             if (model == null)
                 return;
@@ -75,10 +77,13 @@ namespace Obbemex.Forms.Core.Platform.iOS
                     if (cache.ContainsKey(model.UncheckedImageSource))
                         nativeButton.SetImage(cache[model.UncheckedImageSource], UIControlState.Normal);
                     else
-                        GetImageFromImageSource(model.UncheckedImageSource).ContinueWith((arg) =>
+                    {
+                        var uncheckedSource = model.UncheckedImageSource;
+                        GetImageFromImageSource(uncheckedSource).ContinueWith((arg) =>
                       {
-                          InvokeOnMainThread(() => { try { nativeButton.SetImage(arg.Result, UIControlState.Normal); cache[model.UncheckedImageSource] = arg.Result; } catch (Exception) { } });
+                          InvokeOnMainThread(() => { try { if (model.UncheckedImageSource == uncheckedSource) nativeButton.SetImage(arg.Result, UIControlState.Normal); cache[uncheckedSource] = arg.Result; } catch (Exception) { } });
                       });
+                    }
                 }
             }
             if (a == null || a.PropertyName == "CheckedImageSource")
@@ -90,10 +95,13 @@ namespace Obbemex.Forms.Core.Platform.iOS
                     if (cache.ContainsKey(model.CheckedImageSource))
                         nativeButton.SetImage(cache[model.CheckedImageSource], UIControlState.Selected);
                     else
-                        GetImageFromImageSource(model.CheckedImageSource).ContinueWith((arg) =>
+                    {
+                        var checkedSource = model.CheckedImageSource;
+                        GetImageFromImageSource(checkedSource).ContinueWith((arg) =>
                         {
-                            InvokeOnMainThread(() => { try { nativeButton.SetImage(arg.Result, UIControlState.Selected); cache[model.CheckedImageSource] = arg.Result; } catch (Exception) { } });
+                            InvokeOnMainThread(() => { try { if (model.CheckedImageSource == checkedSource) nativeButton.SetImage(arg.Result, UIControlState.Selected); cache[checkedSource] = arg.Result; } catch (Exception) { } });
                         });
+                    }
                 }
             }
             if (a == null ||
