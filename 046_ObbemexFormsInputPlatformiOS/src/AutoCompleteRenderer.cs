@@ -43,6 +43,8 @@ namespace Obbemex.Forms.Input.Platform.iOS
 
         protected override void OnElementChanged(Xamarin.Forms.Platform.iOS.ElementChangedEventArgs<ObbemexAutoComplete> e)
         {
+            base.OnElementChanged(e);
+
             // A null new element means the renderer is being detached. The stored element is
             // cleared first and no native control is built.
             ObbemexAutoComplete xfAutoComplete = e.NewElement;
