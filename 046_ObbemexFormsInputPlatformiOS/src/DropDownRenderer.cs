@@ -33,6 +33,8 @@ namespace Obbemex.Forms.Input.Platform.iOS
 		}
 		protected override void OnElementChanged (ElementChangedEventArgs<ObbemexDropDown> e)
 		{
+			base.OnElementChanged (e);
+
 			var model = e.NewElement;
 
 			if (model == null)
