@@ -42,6 +42,8 @@ namespace Obbemex.Forms.Input.Platform.iOS
 		/// </summary>
 		protected override void OnElementChanged (ElementChangedEventArgs<ObbemexMaskedEntry> e)
 		{
+			base.OnElementChanged (e);
+
 			var model = e.NewElement;
 
 			if (model == null)
