@@ -21,6 +21,7 @@ namespace Obbemex.Forms.Core.Platform.iOS
 
         protected override void OnElementChanged(ElementChangedEventArgs<ObbemexCheckBox> e)
         {
+            base.OnElementChanged(e);
             var model = e.NewElement;
             if (model == null)
             {
