@@ -95,6 +95,8 @@ namespace Obbemex.Forms.FlexGrid.Platform.iOS
 
 		protected override void OnElementChanged(ElementChangedEventArgs<FlexGrid> e)
 		{
+			base.OnElementChanged(e);
+
 			// A null new element ends the method before any native setup is done.
 			model = e.NewElement;
 			if (model == null)
