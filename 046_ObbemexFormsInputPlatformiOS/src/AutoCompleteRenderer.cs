@@ -23,6 +23,7 @@ namespace Obbemex.Forms.Input.Platform.iOS
         private Obbemex.iOS.Input.ObbemexAutoComplete nativeAutoComplete;
         private ObbemexAutoComplete xfAutoComplete;
         DropDownBaseRenderer baseRender = new DropDownBaseRenderer();
+        private IEnumerable subscribedItemsSource;
         private nfloat FONT_SIZE_DEFAULT = 15;
         private NSString FONT_FAMILYNAME_DEFAULT = (NSString)"Helvetica";
 
@@ -37,6 +38,7 @@ namespace Obbemex.Forms.Input.Platform.iOS
         /// </summary>
         public new void Dispose()
         {
+            UnsubscribeItemsSource();
             baseRender.Dispose();
             base.Dispose();
         }
@@ -275,8 +277,10 @@ namespace Obbemex.Forms.Input.Platform.iOS
             {
                 nativeAutoComplete.CollectionView = new Obbemex.iOS.Core.ObbemexCollectionView();
             }
+            UnsubscribeItemsSource();
             if (model.ItemsSource != null)
             {
+                subscribedItemsSource = model.ItemsSource;
                 if (model.ItemsSource is INotifyCollectionChanged)
                 {
                     (model.ItemsSource as INotifyCollectionChanged).CollectionChanged -= OnItemsSourceCollectionChanged;
@@ -303,7 +307,26 @@ namespace Obbemex.Forms.Input.Platform.iOS
         }
 
         /// <summary>
-        /// Mirrors list changes into the native collection view. Move and Reset are ignored.
+        /// Removes the handlers attached to the items source set last.
+        /// </summary>
+        private void UnsubscribeItemsSource()
+        {
+            if (subscribedItemsSource is INotifyCollectionChanged)
+                (subscribedItemsSource as INotifyCollectionChanged).CollectionChanged -= OnItemsSourceCollectionChanged;
+            if (subscribedItemsSource != null)
+            {
+                foreach (var item in subscribedItemsSource)
+                {
+                    if (item is INotifyPropertyChanged)
+                        (item as INotifyPropertyChanged).PropertyChanged -= OnDatasoureItemPropertyChanged;
+                }
+            }
+            subscribedItemsSource = null;
+        }
+
+        /// <summary>
+        /// Mirrors list changes into the native collection view. Move is ignored; Reset sets the
+        /// items source again.
         /// </summary>
         private void OnItemsSourceCollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
         {
@@ -355,6 +378,7 @@ namespace Obbemex.Forms.Input.Platform.iOS
                     }
                 case NotifyCollectionChangedAction.Reset:
                     {
+                        SetItemsSource(xfAutoComplete);
                         break;
                     }
             }
