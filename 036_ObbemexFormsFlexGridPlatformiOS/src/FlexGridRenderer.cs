@@ -65,18 +65,51 @@ namespace Obbemex.Forms.FlexGrid.Platform.iOS
 		Obbemex.iOS.FlexGrid.GridCellRange selection = null;
 
 		/// <summary>
-		/// Expects an element to have been set, because it unsubscribes from model collections
-		/// without a null check.
+		/// Undoes the subscriptions to the model's rows, columns, headers, scroll position,
+		/// collection view, groups and items.
 		/// </summary>
 		public void Dispose()
 		{
-			model.Rows.CollectionChanged -= handleRowsChanged;
-			model.Columns.CollectionChanged -= handleColumnsChanged;
-			if (model.CollectionView != null)
+			if (model != null)
 			{
-				model.CollectionView.CollectionChanged -= handleCollectionViewChanged;
+				model.Rows.CollectionChanged -= handleRowsChanged;
+				model.Columns.CollectionChanged -= handleColumnsChanged;
+				model.TopLeftCells.Rows.CollectionChanged -= handleHeadersChanged;
+				model.TopLeftCells.Columns.CollectionChanged -= handleHeadersChanged;
+				model.ScrollPositionChanged -= Scrollum;
+
+				foreach (var row in model.Rows)
+				{
+					row.PropertyChanged -= handleRowPropertyChanged;
+					removeObjectListener(row.DataItem);
+					var group = row.DataItem as IEnumerable;
+					if (row is GridGroupRow && group != null)
+					{
+						if (group is INotifyCollectionChanged)
+						{
+							(group as INotifyCollectionChanged).CollectionChanged -= handleGroupCollectionChanged;
+						}
+						foreach (var member in group)
+						{
+							removeObjectListener(member);
+						}
+					}
+				}
+
+				if (model.CollectionView != null)
+				{
+					model.CollectionView.CollectionChanged -= handleCollectionViewChanged;
+				}
 			}
 			base.Dispose();
+		}
+
+		void removeObjectListener(object item)
+		{
+			if (item is INotifyPropertyChanged)
+			{
+				(item as INotifyPropertyChanged).PropertyChanged -= handlePropertyChanged;
+			}
 		}
 
 		public override SizeRequest GetDesiredSize(double widthConstraint, double heightConstraint)
@@ -864,6 +897,41 @@ namespace Obbemex.Forms.FlexGrid.Platform.iOS
 			setRows(model);
 		}
 
+		void handleRowPropertyChanged(object sender, PropertyChangedEventArgs e)
+		{
+			// The row's current position is looked up on each change.
+			int index = model.Rows.IndexOf(sender as GridRow);
+			if (index < 0)
+			{
+				return;
+			}
+
+			if (e.PropertyName == nameof(GridRow.Height))
+			{
+				Obbemex.iOS.FlexGrid.GridRow gridRow = grid.Rows[index];
+				gridRow.Height = (int)(sender as GridRow).Height;
+			}
+
+			if (e.PropertyName == nameof(GridRow.MinHeight))
+			{
+				Obbemex.iOS.FlexGrid.GridRow gridRow = grid.Rows[index];
+				var val = (int)(sender as GridRow).MinHeight;
+				// A negative minimum height is sent to the native row as -1. Zero and
+				// positive values pass through unchanged.
+				gridRow.MinHeight = (val < 0 ? -1 : Convert.ToInt32(val));
+			}
+
+			if (e.PropertyName == nameof(GridRow.MaxHeight))
+			{
+				Obbemex.iOS.FlexGrid.GridRow gridRow = grid.Rows[index];
+				var val = (sender as GridRow).MaxHeight;
+				// An unbounded maximum (PositiveInfinity) is sent as -1; any finite value
+				// is converted to an int.
+				gridRow.MaxHeight = (val == double.PositiveInfinity ? -1 : Convert.ToInt32(val));
+
+			}
+		}
+
 		void addObjectListener(object item)
 		{
 			if (item is INotifyPropertyChanged)
@@ -1052,35 +1120,8 @@ namespace Obbemex.Forms.FlexGrid.Platform.iOS
 
 				}
 
-				row.PropertyChanged += (sender, e) =>
-				{
-					if (e.PropertyName == nameof(row.Height))
-					{
-						// This handler uses the index captured when setRows ran, not the row's
-						// current position.
-						Obbemex.iOS.FlexGrid.GridRow gridRow = grid.Rows[index];
-						gridRow.Height = (int)(sender as GridRow).Height;
-					}
-
-					if (e.PropertyName == nameof(row.MinHeight))
-					{
-						Obbemex.iOS.FlexGrid.GridRow gridRow = grid.Rows[index];
-						var val = (int)(sender as GridRow).MinHeight;
-						// A negative minimum height is sent to the native row as -1. Zero and
-						// positive values pass through unchanged.
-						gridRow.MinHeight = (val < 0 ? -1 : Convert.ToInt32(val));
-					}
-
-					if (e.PropertyName == nameof(row.MaxHeight))
-					{
-						Obbemex.iOS.FlexGrid.GridRow gridRow = grid.Rows[index];
-						var val = (sender as GridRow).MaxHeight;
-						// An unbounded maximum (PositiveInfinity) is sent as -1; any finite value
-						// is converted to an int.
-						gridRow.MaxHeight = (val == double.PositiveInfinity ? -1 : Convert.ToInt32(val));
-
-					}
-				};
+				row.PropertyChanged -= handleRowPropertyChanged;
+				row.PropertyChanged += handleRowPropertyChanged;
 
 				if (row is Obbemex.Forms.FlexGrid.GridDetailRow == false)
 				{
