@@ -76,9 +76,8 @@ namespace Obbemex.iOS.FlexGrid
 			IsDirectBinding = GetType().Assembly == Messaging.this_assembly;
 		}
 		/// <summary>
-		/// The item is passed to the native initializer as is; DataItem's getter expects a
-		/// XamarinBridgeObject, so a plain NSObject here makes that getter throw
-		/// NullReferenceException.
+		/// The item is passed to the native initializer as is; DataItem's getter returns a
+		/// XamarinBridgeObject's stored value, and a plain NSObject given here as it is.
 		/// </summary>
 		[Export ("initWithData:")]
 		public GridRow (NSObject dataItem) : base (NSObjectFlag.Empty)
@@ -98,9 +97,9 @@ namespace Obbemex.iOS.FlexGrid
 		/// a wrapper and never reaches the null check below.
 		/// </summary>
 		public Object DataItem { 
-			// A missing item or one that is not a XamarinBridgeObject turns the "as" cast into
-			// null and this throws NullReferenceException.
-			get { return (_DataItem as XamarinBridgeObject).StoredValue; }
+			// A XamarinBridgeObject gives its stored value; any other native item is returned
+			// itself, and a missing one gives null.
+			get { var item = _DataItem; var bridge = item as XamarinBridgeObject; return bridge != null ? bridge.StoredValue : item; }
 			set { _DataItem = new XamarinBridgeObject( value); }
 		}
 
