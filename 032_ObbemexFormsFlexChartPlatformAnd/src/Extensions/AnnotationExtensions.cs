@@ -200,6 +200,10 @@ namespace Obbemex.Forms.FlexChart.Platform.Android.Extensions
                         var bytes = task.Result.toByteArray();
                         javaImageAnnotation.SetSourceBytes(bytes);
                     }
+                    else if (xfImageAnnotation.Source is FileImageSource)
+                    {
+                        javaImageAnnotation.Source = new FileImageSourceHandler().LoadImageAsync(xfImageAnnotation.Source, Xamarin.Forms.Forms.Context).Result;
+                    }
                 }
             }
             if (modelAnnotation is Obbemex.Forms.ChartCore.ChartTextAnnotation)
