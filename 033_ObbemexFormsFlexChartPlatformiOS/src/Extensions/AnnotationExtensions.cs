@@ -132,8 +132,8 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS.Extensions
 				ObbemexChartImageAnnotation imgNativeAnnotation = (ObbemexChartImageAnnotation)nativeAnnotation;
 				ChartImageAnnotation imgModelAnnotation = (ChartImageAnnotation)modelAnnotation;
 				if (propertyName == null || propertyName == ChartImageAnnotation.SourceProperty.PropertyName) {
-					// Only Uri and Stream sources are handled; with any other source the native
-					// image is left as it was.
+					// Only Uri, Stream and File sources are handled; with any other source the
+					// native image is left as it was.
 					if (imgModelAnnotation.Source is UriImageSource)
 					{
 						var imageUri = ((UriImageSource)imgModelAnnotation.Source).Uri.AbsoluteUri;
@@ -148,6 +148,10 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS.Extensions
 						var imgSource = NSData.FromStream (task.Result);
 						UIImage img = new UIImage (imgSource);
 						imgNativeAnnotation.Source = img;
+					}
+					else if (imgModelAnnotation.Source is FileImageSource)
+					{
+						imgNativeAnnotation.Source = new FileImageSourceHandler().LoadImageAsync(imgModelAnnotation.Source).Result;
 					}
 				}
 			}
