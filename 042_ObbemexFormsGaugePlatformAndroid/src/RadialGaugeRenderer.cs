@@ -27,6 +27,8 @@ namespace Obbemex.Forms.Gauge.Platform.Android
 			base.OnElementChanged (e);
 
 			model = e.NewElement;
+			if (model == null)
+				return;
 
 			// The license key is set before the native gauge is constructed.
 			GaugeRendererUtil.SetLicenseKey ();
@@ -164,7 +166,7 @@ namespace Obbemex.Forms.Gauge.Platform.Android
 				notifier = col [e.NewStartingIndex];
 				notifier.PropertyChanged -= RangePropertyChanged;
 				notifier.PropertyChanged += RangePropertyChanged;
-				gauge.Ranges.Add (notifier.ToAndroid ());
+				gauge.Ranges.Add (e.NewStartingIndex, notifier.ToAndroid ());
 				break;
 			case NotifyCollectionChangedAction.Remove:
 				gauge.Ranges.Remove (e.OldStartingIndex);
