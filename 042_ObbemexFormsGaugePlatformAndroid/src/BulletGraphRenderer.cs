@@ -35,6 +35,8 @@ namespace Obbemex.Forms.Gauge.Platform.Android
 			base.OnElementChanged (e);
 
 			model = e.NewElement;
+			if (model == null)
+				return;
 
 			// The license key is set before the native view is constructed, and every construction
 			// path here follows that order.
