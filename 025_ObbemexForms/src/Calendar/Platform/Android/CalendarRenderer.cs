@@ -171,7 +171,7 @@ namespace Obbemex.Forms.Calendar.Platform.Android
             {
                 if (javaCalendar.LayoutParameters != null && model.HeightRequest > 1)
                 {
-                    javaCalendar.LayoutParameters.Height = (int)model.HeightRequest;
+                    javaCalendar.LayoutParameters.Height = (int)(model.HeightRequest * FlexFrameLayout.Density + 0.5);
                 }
             }
             if (propertyName == null || propertyName == ObbemexCalendar.HeaderMonthFormatProperty.PropertyName)
