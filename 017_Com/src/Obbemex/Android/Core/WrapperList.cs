@@ -108,6 +108,7 @@ namespace Obbemex.Android.Core
                     }
 
                     this.BeginUpdate();
+                    this.Clear();
                     foreach (var item in _originalItemsSourceGeneric)
                     {
                         if (item is System.ComponentModel.INotifyPropertyChanged)
