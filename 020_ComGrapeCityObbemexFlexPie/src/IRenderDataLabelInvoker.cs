@@ -155,7 +155,7 @@ namespace Com.GrapeCity.Obbemex.FlexPie
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getDataLabelSizeF_Lcom_grapecity_obbemex_flexpie_FlexPie_Lcom_grapecity_obbemex_flexpie_FlexPieHitTestInfo_Lcom_grapecity_obbemex_chartcore_CanvasRenderEngine_;
+		IntPtr id_getDataLabelSizeF_Lcom_grapecity_obbemex_flexpie_FlexPie_Lcom_grapecity_obbemex_flexpie_FlexPieHitTestInfo_Lcom_grapecity_obbemex_chartcore_CanvasRenderEngine_;
 		/// <summary>
 		/// Forwards to the Java getDataLabelSizeF; the returned SizeF takes over the local
 		/// reference produced by the call.
@@ -198,7 +198,7 @@ namespace Com.GrapeCity.Obbemex.FlexPie
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getMaxDataLabelSizeF_Lcom_grapecity_obbemex_flexpie_FlexPie_Lcom_grapecity_obbemex_flexpie_PieDataLabel_Ljava_util_List_Ljava_util_List_Lcom_grapecity_obbemex_chartcore_CanvasRenderEngine_;
+		IntPtr id_getMaxDataLabelSizeF_Lcom_grapecity_obbemex_flexpie_FlexPie_Lcom_grapecity_obbemex_flexpie_PieDataLabel_Ljava_util_List_Ljava_util_List_Lcom_grapecity_obbemex_chartcore_CanvasRenderEngine_;
 		/// <summary>
 		/// The two ILists are converted to Java lists before the call and their local references
 		/// are deleted right after it, so they must not be kept by the Java side beyond the call.
@@ -248,7 +248,7 @@ namespace Com.GrapeCity.Obbemex.FlexPie
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_execute_arrayLjava_lang_Object_;
+		IntPtr id_execute_arrayLjava_lang_Object_;
 		/// <summary>
 		/// The managed params array is copied to a new Java array for the call; afterwards any
 		/// changes the Java side made are copied back into p0 and the temporary array is freed.
