@@ -44,7 +44,7 @@ namespace Java.Interop {
 		static Type Lookup (string[] mappings, string javaType)
 		{
 			string t = TypeManager.LookupTypeMapping (mappings, javaType);
-			return t == null ? null : Type.GetType (t);
+			return t == null ? null : Type.GetType (t.Replace ('/', '+'));
 		}
 		
 		static Type lookup_com_grapecity_obbemex_core_package (string klass)
