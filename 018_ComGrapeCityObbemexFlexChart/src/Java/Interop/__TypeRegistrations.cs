@@ -80,7 +80,7 @@ namespace Java.Interop {
 				return null;
 			// The stored name has no assembly part, so Type.GetType resolves it from the name
 			// alone. It returns null if no loaded type matches that name.
-			return System.Type.GetType (managedType);
+			return System.Type.GetType (managedType.Replace ('/', '+'));
 		}
 
 		/// <summary>
