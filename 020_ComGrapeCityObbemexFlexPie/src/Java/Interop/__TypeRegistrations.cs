@@ -25,7 +25,7 @@ namespace Java.Interop {
 			// unmapped.
 			if (type == null)
 				return null;
-			return System.Type.GetType (type);
+			return System.Type.GetType (type.Replace ('/', '+'));
 		}
 
 
