@@ -48,6 +48,7 @@ namespace Obbemex.Forms.FlexChart.Platform.Android
         protected Com.GrapeCity.Obbemex.FlexChart.FlexChart chart;
         
         private FlexChart model;
+        private INotifyCollectionChanged observedItemsSource;
 
         /// <summary>
         /// Android view default background color.
@@ -116,6 +117,8 @@ namespace Obbemex.Forms.FlexChart.Platform.Android
                 textColorPrimaryDefault = base.Context.Resources.GetColor(typedValue.ResourceId);
             }
             model = e.NewElement;
+            if (model == null)
+                return;
             SetLicenseKey();
             // A new native chart is created on every element change and replaces any earlier one.
             chart = new Com.GrapeCity.Obbemex.FlexChart.FlexChart(Context);
@@ -696,6 +699,9 @@ namespace Obbemex.Forms.FlexChart.Platform.Android
 
                     ResetItemsSource(model);
 
+                    if (observedItemsSource != null)
+                        observedItemsSource.CollectionChanged -= ItemsSource_CollectionChanged;
+                    observedItemsSource = model.ItemsSource as INotifyCollectionChanged;
                     if (model.ItemsSource != null && (model.ItemsSource is INotifyCollectionChanged))
                     {
                         (model.ItemsSource as INotifyCollectionChanged).CollectionChanged -= ItemsSource_CollectionChanged;
