@@ -136,6 +136,8 @@ namespace Obbemex.Forms.FlexGrid.Platform.Android
 			}
 
 			this.model = e.NewElement;
+			if (this.model == null)
+				return;
 
 			this.tracker = new VisualElementTracker(this);
 
