@@ -47,12 +47,16 @@ namespace Obbemex.Forms.Input.Platform.Android
         protected override void OnElementChanged(ElementChangedEventArgs<ObbemexDropDown> e)
         {
             base.OnElementChanged(e);
+            if (e.OldElement != null)
+                e.OldElement.SizeChanged -= model_SizeChanged;
 
             Resources resources = this.Context.Resources;
             DisplayMetrics metrics = resources.DisplayMetrics;
             density = metrics.Density;
 
             model = e.NewElement;
+            if (model == null)
+                return;
 
             SetLicenseKey();
 
