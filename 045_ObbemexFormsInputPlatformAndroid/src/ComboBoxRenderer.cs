@@ -55,6 +55,8 @@ namespace Obbemex.Forms.Input.Platform.Android
 			base.OnElementChanged(e);//DropDownRenderer
 			UnhookModel();
 			model = e.NewElement as ObbemexComboBox;
+			if (model == null)
+				return;
 			SetLicenseKey();
 			javaModel = new Com.GrapeCity.Obbemex.Input.Combobox.ObbemexComboBox(Context);
             javaModel.Tag = this;
