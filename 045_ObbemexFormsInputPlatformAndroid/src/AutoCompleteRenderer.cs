@@ -39,6 +39,7 @@ namespace Obbemex.Forms.Input.Platform.Android
 		private float density = 1.0f;
 
 		protected Dictionary<string, global::Android.Views.View> androidViewCache = new Dictionary<string, global::Android.Views.View>();
+		private INotifyCollectionChanged observedItemsSource;
 
 		protected override void OnElementChanged(ElementChangedEventArgs<ObbemexAutoComplete> e)
 		{
@@ -164,6 +165,9 @@ namespace Obbemex.Forms.Input.Platform.Android
 					}
 				}
 				ResetItemsSource();
+				if (observedItemsSource != null)
+					observedItemsSource.CollectionChanged -= ItemsSource_CollectionChanged;
+				observedItemsSource = model.ItemsSource as INotifyCollectionChanged;
 				if (model.ItemsSource != null && model.ItemsSource is INotifyCollectionChanged)
 				{
 					((INotifyCollectionChanged)model.ItemsSource).CollectionChanged -= ItemsSource_CollectionChanged;
@@ -220,6 +224,7 @@ namespace Obbemex.Forms.Input.Platform.Android
 
 		private void ResetItemsSource()
 		{
+			this.androidViewCache.Clear();
 			// With no CollectionView, nothing is copied. The Clear and Add calls are wrapped in
 			// BeginUpdate/EndUpdate so the native list sees them as one change.
 			if (this.javaModel.CollectionView != null)
