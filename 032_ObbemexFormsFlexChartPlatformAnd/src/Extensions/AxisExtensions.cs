@@ -184,18 +184,18 @@ namespace Obbemex.Forms.FlexChart.Platform.Android.Extensions
                     javaAxis.Format = X_FORMAT_DEFAULT;
                 }
             }
-            // Y cannot sit left or center and X cannot sit right or far; such values are rewritten
+            // Y cannot sit top or bottom and X cannot sit left or right; such values are rewritten
             // on the Forms axis itself. That raises another change for PositionProperty, which
             // then keeps the corrected value.
             if (propertyName == null || propertyName == ChartAxis.PositionProperty.PropertyName) {
                 if (axis.AxisType == ChartAxisType.Y) {
-                    if (axis.Position == Forms.ChartCore.ChartPositionType.Left || axis.Position == Forms.ChartCore.ChartPositionType.Center) {
-                        axis.Position = Forms.ChartCore.ChartPositionType.Right;
+                    if (axis.Position == Forms.ChartCore.ChartPositionType.Top || axis.Position == Forms.ChartCore.ChartPositionType.Bottom) {
+                        axis.Position = Forms.ChartCore.ChartPositionType.Left;
                     }
                 }
                 if (axis.AxisType == ChartAxisType.X) {
-                    if (axis.Position == Forms.ChartCore.ChartPositionType.Right || axis.Position == Forms.ChartCore.ChartPositionType.Far) {
-                        axis.Position = Forms.ChartCore.ChartPositionType.Center;
+                    if (axis.Position == Forms.ChartCore.ChartPositionType.Left || axis.Position == Forms.ChartCore.ChartPositionType.Right) {
+                        axis.Position = Forms.ChartCore.ChartPositionType.Bottom;
                     }
                 }
                 javaAxis.Position = ((Forms.ChartCore.ChartPositionType)axis.Position).ToAndroid();
