@@ -125,7 +125,7 @@ namespace Obbemex.Forms.FlexChart.Platform.Android.Interfaces
                         // indexes follow the ItemsSource order.
                         xamarinView.BindingContext = new
                         {
-                            Item = _flexChart.ItemsSource.Cast<object>().ElementAt(javaPointIndex),
+                            Item = (_flexChart.Series.ElementAtOrDefault(javaSeriesIndex)?.ItemsSource ?? _flexChart.ItemsSource).Cast<object>().ElementAt(javaPointIndex),
                             SeriesIndex = javaSeriesIndex,
                             SeriesName = javaChartSeriesType.Name,
                             XValue = javaXValue,
