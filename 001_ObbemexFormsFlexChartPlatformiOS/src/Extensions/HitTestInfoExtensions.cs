@@ -38,7 +38,8 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS.Extensions
 			{
 				// The item is found by position, so PointIndex must be a valid index into
 				// ItemsSource's enumeration order. Each hit copies the whole source into a list.
-				result.DataPoint.DataObject = chart.ItemsSource.Cast<object>().ToList().ElementAtOrDefault(hitTestInfo.DataPoint.PointIndex);
+				var source = chart.Series.ElementAtOrDefault(result.DataPoint.SeriesIndex)?.ItemsSource ?? chart.ItemsSource;
+				result.DataPoint.DataObject = source.Cast<object>().ToList().ElementAtOrDefault(hitTestInfo.DataPoint.PointIndex);
 			}
 			if (hitTestInfo.Annotation != null)
 			{
