@@ -103,6 +103,14 @@ namespace Obbemex.iOS.Tests
 		}
 
 		[Fact]
+		public void FormatterFormatsANullValueAsEmptyText ()
+		{
+			var formatter = (FormsChart.Platform.iOS.DotNetObbemexValueFormatter)RuntimeHelpers.GetUninitializedObject (typeof (FormsChart.Platform.iOS.DotNetObbemexValueFormatter));
+			Assert.Equal ("", formatter.Format (null, "n0"));
+			Assert.Equal ("", formatter.Format (null, "n0", Obbemex.iOS.Core.ObbemexDataType.Number));
+		}
+
+		[Fact]
 		public void DelegatesPassNativeTapsAndRenderingToTheControls ()
 		{
 			Xamarin.Forms.Forms.Init ();
