@@ -33,6 +33,32 @@ namespace Obbemex.iOS.Tests
 			public override double Y { get; set; }
 		}
 
+		// A native hit on no data point, as the runtime reports it: point index -1.
+		class ManagedDataPoint : NativeChart.ObbemexChartDataPoint
+		{
+			public ManagedDataPoint () : base (NSObjectFlag.Empty)
+			{
+			}
+
+			internal override NSObject _ValueX { get { return new NSString (""); } }
+			public override int PointIndex { get { return -1; } }
+			public override int SeriesIndex { get { return -1; } }
+			public override double Value { get { return 0; } }
+			public override string SeriesName { get { return null; } }
+		}
+
+		class ManagedHitTestInfo : NativeChart.ObbemexChartHitTestInfo
+		{
+			public ManagedHitTestInfo () : base (NSObjectFlag.Empty)
+			{
+			}
+
+			public override NativeCore.ChartElement ChartElement { get { return NativeCore.ChartElement.ChartArea; } }
+			public override Obbemex.iOS.Core.ObbemexPoint Point { get { return new ManagedPoint (); } }
+			public override NativeChart.ObbemexChartDataPoint DataPoint { get { return new ManagedDataPoint (); } }
+			public override NativeChart.ObbemexChartAnnotation Annotation { get { return null; } }
+		}
+
 		// The property names a handler of the renderer compares e.PropertyName with.
 		static List<string> Mapped (string code, string handler, string pattern)
 		{
@@ -108,6 +134,16 @@ namespace Obbemex.iOS.Tests
 			var formatter = (FormsChart.Platform.iOS.DotNetObbemexValueFormatter)RuntimeHelpers.GetUninitializedObject (typeof (FormsChart.Platform.iOS.DotNetObbemexValueFormatter));
 			Assert.Equal ("", formatter.Format (null, "n0"));
 			Assert.Equal ("", formatter.Format (null, "n0", Obbemex.iOS.Core.ObbemexDataType.Number));
+		}
+
+		[Fact]
+		public void HitOnNoDataPointGivesNoDataObject ()
+		{
+			Xamarin.Forms.Forms.Init ();
+			var chart = new FormsChart.FlexChart { ItemsSource = new [] { 1, 2 } };
+			var info = ChartExt.HitTestInfoExtensions.FromNative (new ManagedHitTestInfo (), chart, null);
+			Assert.Equal (-1, info.DataPoint.PointIndex);
+			Assert.Null (info.DataPoint.DataObject);
 		}
 
 		[Fact]
