@@ -147,6 +147,14 @@ namespace Obbemex.iOS.Tests
 		}
 
 		[Fact]
+		public void RendererDisposesAfterItsElementIsTakenAway ()
+		{
+			var renderer = new FormsChart.Platform.iOS.FlexChartRenderer ();
+			renderer.SetElement (null);
+			renderer.Dispose ();
+		}
+
+		[Fact]
 		public void DelegatesPassNativeTapsAndRenderingToTheControls ()
 		{
 			Xamarin.Forms.Forms.Init ();
