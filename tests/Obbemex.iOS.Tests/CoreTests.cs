@@ -20,6 +20,29 @@ namespace Obbemex.iOS.Tests
 		}
 
 		[Fact]
+		public void SummerDatesRoundTripThroughNSDateWhereClocksChange ()
+		{
+			var zone = Environment.GetEnvironmentVariable ("TZ");
+			Environment.SetEnvironmentVariable ("TZ", "Europe/Berlin");
+			TimeZoneInfo.ClearCachedData ();
+			try {
+				var date = new DateTime (2016, 7, 15, 9, 30, 0);
+				Assert.Equal (date, date.ToIOS ().FromIOS ());
+			} finally {
+				Environment.SetEnvironmentVariable ("TZ", zone);
+				TimeZoneInfo.ClearCachedData ();
+			}
+		}
+
+		[Fact]
+		public void IntegersBeyondInt32ConvertToNSNumbers ()
+		{
+			Assert.Equal (3000000000L, 3000000000L.ConvertToNSObject ().BridgeFromNative (typeof (long)));
+			Assert.Equal (3000000000u, 3000000000u.ConvertToNSObject ().BridgeFromNative (typeof (uint)));
+			Assert.Equal (3000000000UL, 3000000000UL.ConvertToNSObject ().BridgeFromNative (typeof (ulong)));
+		}
+
+		[Fact]
 		public void ValuesBridgeToFoundationAndBack ()
 		{
 			Assert.Equal ("abc", "abc".ConvertToNSObject ().BridgeFromNative ());
