@@ -20,6 +20,15 @@ namespace Obbemex.iOS.Tests
 			internal override NSObject _Max { get; set; }
 		}
 
+		class ManagedPolygon : ObbemexChartPolygonAnnotation
+		{
+			public ManagedPolygon () : base (NSObjectFlag.Empty)
+			{
+			}
+
+			internal override NSMutableArray _Points { get; set; }
+		}
+
 		[Fact]
 		public void AxisBridgesLogBaseDashesAndRange ()
 		{
@@ -33,6 +42,14 @@ namespace Obbemex.iOS.Tests
 			Assert.Null (axis._LogBase);
 			Assert.Null (axis.LogBase);
 			Assert.Null (axis.MajorGridDashes);
+		}
+
+		[Fact]
+		public void AssigningNullClearsPolygonPoints ()
+		{
+			var polygon = new ManagedPolygon { Points = new [] { new Obbemex.iOS.Core.ObbemexPoint (NSObjectFlag.Empty) } };
+			polygon.Points = null;
+			Assert.Empty (polygon.Points);
 		}
 	}
 }
