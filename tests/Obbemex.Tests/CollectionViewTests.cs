@@ -38,6 +38,18 @@ namespace Obbemex.Tests
         }
 
         [Fact]
+        public async Task SortPlacesAddedAndReplacedItemsByTheFirstKeyThenTheNext()
+        {
+            var people = People();
+            var view = new ObbemexCollectionView<Person>(people);
+            await view.SortAsync(new SortDescription("City"), new SortDescription("Age", SortDirection.Descending));
+            people.Add(new Person { Name = "Lena", City = "Lima", Age = 10 });
+            Assert.Equal(new[] { "Lena", "Cleo", "Bert", "Anna" }, view.Cast<Person>().Select(p => p.Name));
+            people[1] = new Person { Name = "Ines", City = "Lima", Age = 5 };
+            Assert.Equal(new[] { "Lena", "Ines", "Cleo", "Bert" }, view.Cast<Person>().Select(p => p.Name));
+        }
+
+        [Fact]
         public async Task SortOnAPathThatIsNotComparableThrowsAndKeepsTheOrder()
         {
             var view = new ObbemexCollectionView<Person>(People());
@@ -63,6 +75,17 @@ namespace Obbemex.Tests
         }
 
         [Fact]
+        public async Task FilterDropsARemovedItemThatNoLongerMatches()
+        {
+            var people = People();
+            var view = new ObbemexCollectionView<Person>(people);
+            await view.FilterAsync(new FilterUnaryExpression("Age", FilterOperation.GreaterThan, 40));
+            people[0].Age = 20;
+            people.RemoveAt(0);
+            Assert.Empty(view);
+        }
+
+        [Fact]
         public async Task GroupMakesAGroupPerKey()
         {
             var view = new ObbemexCollectionView<Person>(People());
@@ -71,6 +94,19 @@ namespace Obbemex.Tests
             Assert.Equal(new object[] { "Oslo", "Rome" }, groups.Select(g => g.Group));
             Assert.Equal(2, groups[0].Count);
             Assert.Equal(typeof(Person), view.GetItemType());
+        }
+
+        [Fact]
+        public async Task GroupAnnouncesANewGroupAsTheAddedItem()
+        {
+            var people = People();
+            var view = new ObbemexCollectionView<Person>(people);
+            await view.GroupAsync("City");
+            var added = new List<object>();
+            view.CollectionChanged += (s, e) => added.AddRange(e.NewItems.Cast<object>());
+            people.Add(new Person { Name = "Dora", City = "Pisa", Age = 30 });
+            Assert.Equal(new object[] { view[2] }, added);
+            Assert.Equal("Pisa", ((GroupItem<object, object>)added[0]).Group);
         }
 
         [Fact]
