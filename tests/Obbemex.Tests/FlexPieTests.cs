@@ -31,5 +31,20 @@ namespace Obbemex.Tests
             Assert.True(tooltip.IsVisible);
             Assert.True(pie.AllowRefreshRenderEngine);
         }
+
+        [Fact]
+        public void TheTooltipStaysInsideAPiePlacedOffItsParentsOrigin()
+        {
+            TestPlatform.Init();
+            var pie = new FlexPie();
+            pie.Layout(new Rectangle(50, 40, 300, 200));
+            var tooltip = (FlexPieTooltip)pie.Tooltip;
+            tooltip.Content = new Label { Text = "25%", WidthRequest = 40, HeightRequest = 20 };
+            tooltip.Left = 280;
+            tooltip.Top = 210;
+
+            tooltip.Show();
+            Assert.Equal(new Rectangle(260, 180, 40, 20), tooltip.Bounds);
+        }
     }
 }
