@@ -95,5 +95,22 @@ namespace Obbemex.Tests
             tooltip.Hide();
             Assert.False(tooltip.IsVisible);
         }
+
+        [Fact]
+        public void TheTooltipStaysInsideAChartPlacedOffItsParentsOrigin()
+        {
+            TestPlatform.Init();
+            var chart = new FlexChart();
+            chart.Layout(new Rectangle(50, 40, 300, 200));
+            var tooltip = (FlexChartTooltip)chart.Tooltip;
+            tooltip.Content = new Label { Text = "12", WidthRequest = 40, HeightRequest = 20 };
+            tooltip.Left = 280;
+            tooltip.Right = 300;
+            tooltip.Top = 10;
+            tooltip.Bottom = 195;
+
+            tooltip.Show();
+            Assert.Equal(new Rectangle(260, 180, 40, 20), tooltip.Bounds);
+        }
     }
 }
