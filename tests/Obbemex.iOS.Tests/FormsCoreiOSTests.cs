@@ -65,6 +65,14 @@ namespace Obbemex.iOS.Tests
 		}
 
 		[Fact]
+		public void FormatterGivesEmptyTextForANullValue ()
+		{
+			var formatter = (DotNetObbemexValueFormatter)RuntimeHelpers.GetUninitializedObject (typeof (DotNetObbemexValueFormatter));
+			Assert.Equal ("", formatter.Format (null, "d"));
+			Assert.Equal ("", formatter.Format (null, "d", Native.ObbemexDataType.Date));
+		}
+
+		[Fact]
 		public void RenderersAreCreatedForControlsHavingTheirProperties ()
 		{
 			var renderers = new Dictionary<Type, Type> { { typeof (ObbemexCheckBox), typeof (ObbemexCheckBoxRenderer) }, { typeof (ObbemexToggleButton), typeof (ObbemexToggleButtonRenderer) } };
