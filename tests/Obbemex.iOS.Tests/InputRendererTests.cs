@@ -46,6 +46,14 @@ namespace Obbemex.iOS.Tests
 		}
 
 		[Fact]
+		public void AnItemTemplateOfCellsGivesTheAutoCompleteAnEmptyLabel ()
+		{
+			var autoComplete = new ObbemexAutoComplete { ItemsSource = new [] { "Oslo" } };
+			autoComplete.ListView.ItemTemplate = new DataTemplate (typeof (TextCell));
+			Assert.IsType<UILabel> (Renderers.Peer<AutoCompleteRenderDelegate> (autoComplete).GetXamarinCustomView (null, 0));
+		}
+
+		[Fact]
 		public void RenderersAreCreatedForControlsHavingTheirProperties ()
 		{
 			Func<string, string> code = name => Renderers.Source ("046_ObbemexFormsInputPlatformiOS/src/" + name + ".cs");
