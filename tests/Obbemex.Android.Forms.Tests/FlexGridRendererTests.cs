@@ -1,6 +1,7 @@
 using System;
 using System.Collections.ObjectModel;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using Obbemex.Forms.FlexGrid.Platform.Android;
 using Obbemex.Forms.FlexGrid.Platform.Android.Interfaces.CollectionView;
@@ -74,6 +75,27 @@ namespace Obbemex.Android.Forms.Tests
             model.Value = true;
 
             Assert.True(native.ReadOnly);
+        }
+
+        [Fact]
+        public void HostedCellViewsMoveOnceBetweenLayersAsFrozenRowsAndColumnsChange()
+        {
+            var grid = ShowGrid(new Model<bool>());
+            // What the cell factory does when it hosts a Forms view in a cell: the renderer's
+            // layer manager takes it by row and column.
+            var manager = typeof(FlexGridRenderer).GetField("flexGridChildrenWrapperManager", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Platform.GetRenderer(grid));
+            var views = new[] { new Label(), new Label(), new Label() };
+            for (var i = 0; i < views.Length; i++)
+                manager.GetType().GetMethod("AddChild", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(manager, new object[] { i, i == 2 ? 1 : 0, views[i] });
+
+            // Frozen (rows, columns) in turn: columns set and cleared while rows stay, then rows
+            // set while columns stay.
+            foreach (var frozen in new[] { Tuple.Create(1, 0), Tuple.Create(1, 1), Tuple.Create(1, 0), Tuple.Create(0, 0), Tuple.Create(0, 1), Tuple.Create(1, 1) })
+            {
+                grid.FrozenRows = frozen.Item1;
+                grid.FrozenColumns = frozen.Item2;
+                Assert.All(views, v => Assert.Single(grid.Children.OfType<Layout<View>>().SelectMany(layer => layer.Children), v));
+            }
         }
 
         /// <summary>A grid over three people, its IsReadOnly bound to the model, shown by the platform.</summary>
