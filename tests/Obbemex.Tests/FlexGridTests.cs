@@ -84,6 +84,30 @@ namespace Obbemex.Tests
             Assert.IsType<GridGroupRow>(grid.Rows[3]);
         }
 
+        public class Stock
+        {
+            public string Shop { get; set; }
+            public string Region { get; set; }
+            public int? Count { get; set; }
+        }
+
+        [Fact]
+        public async Task AGroupWithAnEmptyKeyShowsItsHeaderAndTotalsOnlyTheValuesGiven()
+        {
+            TestPlatform.Init();
+            var grid = new FlexGrid
+            {
+                ItemsSource = new List<Stock> { new Stock { Shop = "Oslo" }, new Stock { Shop = "Bergen", Count = 20 }, new Stock { Shop = "Molde", Count = 40 } }
+            };
+            // Grouped by a path that no column shows, whose value is empty for every item.
+            grid.Columns.Remove(grid.Columns["Region"]);
+            grid.Columns["Count"].Aggregate = GridAggregate.Minimum;
+            await ((ISupportGrouping)grid.CollectionView).GroupAsync(new GroupDescription("Region"));
+            Assert.Equal(" (3 items)", Assert.IsType<GridGroupRow>(grid.Rows[0]).GroupContent);
+            // The first row's empty count adds nothing, so the minimum is the least count given.
+            Assert.Equal(20m, grid[0, 1]);
+        }
+
         [Fact]
         public void EditingWritesTheEditorValueBackUnlessCancelled()
         {
