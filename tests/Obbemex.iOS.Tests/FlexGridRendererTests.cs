@@ -54,6 +54,16 @@ namespace Obbemex.iOS.Tests
 		}
 
 		[Fact]
+		public void ADetailViewInASingleContentLayoutIsSearchedForANestedGrid ()
+		{
+			// What UpdateCell asks of a detail row's content before hosting it: only content without
+			// a nested grid lets touches pass through to the grid.
+			var traverse = typeof (NativeCellFactory).GetMethod ("TraverseView", BindingFlags.NonPublic | BindingFlags.Static);
+			Assert.True ((bool)traverse.Invoke (null, new object [] { new Frame { Content = new StackLayout { Children = { new FormsGrid.FlexGrid () } } } }));
+			Assert.False ((bool)traverse.Invoke (null, new object [] { new ScrollView { Content = new Label () } }));
+		}
+
+		[Fact]
 		public void RendererIsCreatedForFlexGridAndMapsPropertiesItHas ()
 		{
 			Assert.Equal (typeof (FlexGridRenderer), Renderers.Create (typeof (FormsGrid.FlexGrid)));
