@@ -51,6 +51,24 @@ namespace Obbemex.Android.Forms.Tests
                 Assert.Equal((55d, 55d), (reported, gauges[k].Value));
             }
         }
+
+        [Fact]
+        public void ARangeInsertedBeforeAnotherTakesTheSameIndexInTheNativeGauge()
+        {
+            var radial = new ObbemexRadialGauge();
+            var linear = new ObbemexLinearGauge();
+            radial.Ranges.Add(new GaugeRange { Max = 40, Name = "low" });
+            linear.Ranges.Add(new GaugeRange { Max = 40, Name = "low" });
+
+            RendererActivity.Show(radial, linear);
+
+            foreach (var gauge in new ObbemexGauge[] { radial, linear })
+            {
+                gauge.Ranges.Insert(0, new GaugeRange { Max = 20, Name = "lower" });
+                var ranges = RendererActivity.NativeOf<NativeGauge>(gauge).Ranges;
+                Assert.Equal(("lower", "low"), (((NativeRange)ranges.Get(0)).Name, ((NativeRange)ranges.Get(1)).Name));
+            }
+        }
     }
 
     /// <summary>
