@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using Android.Runtime;
 using Com.GrapeCity.Obbemex.Core;
@@ -53,6 +54,32 @@ namespace Obbemex.Android.Tests
         }
 
         [Fact]
+        public void ANewSourceReplacesTheItemsMirroredFromTheOldOne()
+        {
+            var first = new List<object> { "a", "b" };
+            var second = new List<object> { "c" };
+            var seriesList = new CSharpObservableList(first);
+            var wrapperList = new WrapperList((System.Collections.IList)first);
+
+            seriesList.ItemsSource = second;
+            wrapperList.ItemsSource = second;
+
+            Assert.Equal(1, seriesList.Size());
+            Assert.Equal(1, wrapperList.Size());
+            Assert.Equal("c", ((XamarinObbemexObjectImpl)wrapperList.Get(0)).CSharpObjectRef);
+        }
+
+        [Fact]
+        public void APathThroughAMissingValueReadsEmptyAndIgnoresTheWrite()
+        {
+            var bob = new XamarinObbemexObjectImpl(new Person { Name = "Bob" });
+
+            Assert.Equal(string.Empty, bob.GetPropertyValue("Home.City").ToString());
+            bob.SetPropertyValue("Home.City", new Java.Lang.String("Oslo"));
+            Assert.Equal(string.Empty, bob.GetPropertyValue("Nickname.Length").ToString());
+        }
+
+        [Fact]
         public void CollectionChangedEventCallsTheRegisteredHandler()
         {
             var list = new ObservableList();
@@ -75,6 +102,12 @@ namespace Obbemex.Android.Tests
             Assert.Equal("1234.50", formatter.Format(1234.5, "F2"));
             Assert.Equal("2016-11-03", formatter.Format(new DateTime(2016, 11, 3).ToAndroid(), "yyyy-MM-dd"));
             Assert.Equal(string.Empty, formatter.Format(null, "F2"));
+        }
+
+        [Fact]
+        public void FormatterKeepsTheTimeOfDayOfADate()
+        {
+            Assert.Equal("15:30", new DotNetObbemexValueFormatter().Format(new DateTime(2016, 11, 3, 15, 30, 0).ToAndroid(), "HH:mm"));
         }
     }
 }
