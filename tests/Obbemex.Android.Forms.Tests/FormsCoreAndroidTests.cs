@@ -41,7 +41,8 @@ namespace Obbemex.Android.Forms.Tests
             Assert.Equal(Color.Default, ((Java.Lang.Integer)null).FromAndroidColor());
             Assert.Equal(0L, new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).ToAndroid().Time);
             Assert.Equal(new DateTime(2016, 3, 1), new DateTime(2016, 3, 1, 15, 30, 0).ToAndroid().FromAndroid());
-            Assert.Equal((int)InputTypes.TextVariationEmailAddress, Keyboard.Email.ToAndroid());
+            Assert.Equal((int)(InputTypes.ClassText | InputTypes.TextVariationEmailAddress), Keyboard.Email.ToAndroid());
+            Assert.Equal((int)(InputTypes.ClassText | InputTypes.TextVariationUri), Keyboard.Url.ToAndroid());
 
             Assert.Equal("005", DotNetObbemexValueFormatter.Format(new Java.Lang.Integer(5), "000"));
             Assert.Equal("2016-03-01", DotNetObbemexValueFormatter.Format(new DateTime(2016, 3, 1).ToAndroid(), "yyyy-MM-dd", "Date"));
