@@ -65,6 +65,32 @@ namespace Obbemex.Android.Forms.Tests
             Assert.Equal(20, selected.HitTestInfo.DataPoint.Value);
             Assert.Equal("Sales 2016", selected.HitTestInfo.DataPoint.SeriesName);
         }
+
+        [Fact]
+        public void AHitOnASeriesWithItsOwnLongerItemsSourceGivesThatSourcesItem()
+        {
+            var app = AppActivity.ShowLicensed<ChartApp>();
+            var native = NativeOf(app.Chart);
+            var own = new List<Sale> { new Sale { Name = "Q1", Sales = 1 }, new Sale { Name = "Q2", Sales = 2 }, new Sale { Name = "Q3", Sales = 3 } };
+            app.Chart.Series.Add(new ChartSeries(app.Chart, "Sales 2017", "Sales") { ItemsSource = own });
+            ChartSelectionChangedEventArgs selected = null;
+            app.Chart.SelectionChanged += (sender, e) => selected = e;
+            var point = new SuperChartDataPoint(native, 2) { SeriesIndex = 1, PointIndex = 2, SeriesName = "Sales 2017", YValue = new Java.Lang.Double(3) };
+
+            var hitTest = new FlexChartHitTestInfo(native, new global::Android.Graphics.PointF(3, 4)) { DataPoint = point, ChartElement = Com.GrapeCity.Obbemex.ChartCore.ChartElement.SeriesPoint };
+            RendererActivity.CallJava(native, "onSelectionChanged", "(Lcom/grapecity/obbemex/flexchart/FlexChartHitTestInfo;)V", new JValue(hitTest));
+
+            Assert.Same(own[2], selected.HitTestInfo.DataPoint.DataObject);
+        }
+
+        [Fact]
+        public void AnXAxisAtTheTopStaysAtTheTop()
+        {
+            var app = AppActivity.ShowLicensed<TopAxisChartApp>();
+
+            Assert.Equal(Obbemex.Forms.ChartCore.ChartPositionType.Top, app.Chart.AxisX.Position);
+            Assert.Same(Com.GrapeCity.Obbemex.ChartCore.ChartPositionType.Top, NativeOf(app.Chart).AxisX.Position);
+        }
     }
 
     /// <summary>The sample key, and a page with a chart of two sales items whose chart type is bound to a model.</summary>
@@ -81,6 +107,15 @@ namespace Obbemex.Android.Forms.Tests
             Chart.BindingContext = Model;
             Chart.SetBinding(FlexChart.ChartTypeProperty, nameof(Model<ChartType>.Value));
             MainPage = new NavigationPage(new ContentPage { Title = "Chart", Content = Chart });
+        }
+    }
+
+    /// <summary>The chart app with its X axis placed at the top.</summary>
+    public class TopAxisChartApp : ChartApp
+    {
+        public TopAxisChartApp()
+        {
+            Chart.AxisX.Position = Obbemex.Forms.ChartCore.ChartPositionType.Top;
         }
     }
 
