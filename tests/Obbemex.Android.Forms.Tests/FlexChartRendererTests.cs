@@ -84,12 +84,14 @@ namespace Obbemex.Android.Forms.Tests
         }
 
         [Fact]
-        public void AnXAxisAtTheTopStaysAtTheTop()
+        public void AnXAxisAtTheTopAndAYAxisAtTheLeftKeepTheirSides()
         {
             var app = AppActivity.ShowLicensed<TopAxisChartApp>();
 
             Assert.Equal(Obbemex.Forms.ChartCore.ChartPositionType.Top, app.Chart.AxisX.Position);
             Assert.Same(Com.GrapeCity.Obbemex.ChartCore.ChartPositionType.Top, NativeOf(app.Chart).AxisX.Position);
+            Assert.Equal(Obbemex.Forms.ChartCore.ChartPositionType.Left, app.Chart.AxisY.Position);
+            Assert.Same(Com.GrapeCity.Obbemex.ChartCore.ChartPositionType.Left, NativeOf(app.Chart).AxisY.Position);
         }
     }
 
