@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.Linq;
 using Android.Runtime;
 using Com.GrapeCity.Obbemex.Core;
@@ -61,6 +62,21 @@ namespace Obbemex.Android.Forms.Tests
             Assert.Equal(1, app.Pie.SelectedIndex);
             Assert.Equal("Q2", selected.HitTestInfo.DataPoint.Name);
             Assert.Same(app.Items[1], selected.HitTestInfo.DataPoint.DataObject);
+        }
+
+        [Fact]
+        public void AReplacedItemsSourceNoLongerReachesThePieAndAClearedOneEmptiesIt()
+        {
+            var app = AppActivity.ShowLicensed<PieApp>();
+            var first = new ObservableCollection<Sale> { new Sale { Name = "A", Sales = 1 } };
+            var second = new ObservableCollection<Sale> { new Sale { Name = "B", Sales = 2 } };
+            app.Pie.ItemsSource = first;
+            app.Pie.ItemsSource = second;
+
+            first.Add(new Sale { Name = "C", Sales = 3 });
+            Assert.Equal(new[] { "B" }, NativeOf(app.Pie).CollectionView.Items.Cast<IXamarinObbemexObject>().Select(i => i.GetPropertyValue("Name").ToString()));
+            second.Clear();
+            Assert.Empty(NativeOf(app.Pie).CollectionView.Items);
         }
     }
 
