@@ -595,6 +595,7 @@ namespace Obbemex.Forms.FlexPie.Platform.iOS
 					}
 					break;
 				case NotifyCollectionChangedAction.Reset:
+					flexPie.ItemsSource=(IEnumerable)sender;
 					break;
 			}
 		}
