@@ -127,6 +127,8 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
         /// </param>
         protected override void OnElementChanged(ElementChangedEventArgs<global::Obbemex.Forms.FlexChart.FlexChart> e)
         {
+            base.OnElementChanged(e);
+
             global::Obbemex.Forms.FlexChart.FlexChart model = e.NewElement;
             this.xfChart = model;
             // xfChart is set even when the new element is null, so later handlers see the current
