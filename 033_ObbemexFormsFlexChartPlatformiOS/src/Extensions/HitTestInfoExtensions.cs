@@ -33,7 +33,8 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS.Extensions
             // order. When there is no ItemsSource, DataObject stays unset.
             if (chart.ItemsSource != null)
             {
-                n_hitTestInfo.DataPoint.DataObject = chart.ItemsSource.Cast<object>().ToList().ElementAtOrDefault(hitTestInfo.DataPoint.PointIndex);
+                var source = chart.Series.ElementAtOrDefault(n_hitTestInfo.DataPoint.SeriesIndex)?.ItemsSource ?? chart.ItemsSource;
+                n_hitTestInfo.DataPoint.DataObject = source.Cast<object>().ToList().ElementAtOrDefault(hitTestInfo.DataPoint.PointIndex);
             }
 
             // The annotation is found by its index in the native list, so the native and Forms
