@@ -33,29 +33,37 @@ namespace Obbemex.iOS.Tests
 			public override double Y { get; set; }
 		}
 
-		// A native hit on no data point, as the runtime reports it: point index -1.
+		// A native hit on a data point, as the runtime reports it; on no data point, index -1.
 		class ManagedDataPoint : NativeChart.ObbemexChartDataPoint
 		{
-			public ManagedDataPoint () : base (NSObjectFlag.Empty)
+			readonly int series, point;
+
+			public ManagedDataPoint (int series, int point) : base (NSObjectFlag.Empty)
 			{
+				this.series = series;
+				this.point = point;
 			}
 
 			internal override NSObject _ValueX { get { return new NSString (""); } }
-			public override int PointIndex { get { return -1; } }
-			public override int SeriesIndex { get { return -1; } }
+			public override int PointIndex { get { return point; } }
+			public override int SeriesIndex { get { return series; } }
 			public override double Value { get { return 0; } }
 			public override string SeriesName { get { return null; } }
 		}
 
 		class ManagedHitTestInfo : NativeChart.ObbemexChartHitTestInfo
 		{
-			public ManagedHitTestInfo () : base (NSObjectFlag.Empty)
+			readonly int series, point;
+
+			public ManagedHitTestInfo (int series = -1, int point = -1) : base (NSObjectFlag.Empty)
 			{
+				this.series = series;
+				this.point = point;
 			}
 
 			public override NativeCore.ChartElement ChartElement { get { return NativeCore.ChartElement.ChartArea; } }
 			public override Obbemex.iOS.Core.ObbemexPoint Point { get { return new ManagedPoint (); } }
-			public override NativeChart.ObbemexChartDataPoint DataPoint { get { return new ManagedDataPoint (); } }
+			public override NativeChart.ObbemexChartDataPoint DataPoint { get { return new ManagedDataPoint (series, point); } }
 			public override NativeChart.ObbemexChartAnnotation Annotation { get { return null; } }
 		}
 
@@ -144,6 +152,16 @@ namespace Obbemex.iOS.Tests
 			var info = ChartExt.HitTestInfoExtensions.FromNative (new ManagedHitTestInfo (), chart, null);
 			Assert.Equal (-1, info.DataPoint.PointIndex);
 			Assert.Null (info.DataPoint.DataObject);
+		}
+
+		[Fact]
+		public void HitOnASeriesWithItsOwnItemsSourceGivesThatSourcesItem ()
+		{
+			Xamarin.Forms.Forms.Init ();
+			var chart = new FormsChart.FlexChart { ItemsSource = new [] { 1, 2, 3 } };
+			chart.Series.Add (new FormsChart.ChartSeries { ItemsSource = new [] { "Q1", "Q2", "Q3" } });
+			var info = ChartExt.HitTestInfoExtensions.FromNative (new ManagedHitTestInfo (0, 2), chart, null);
+			Assert.Equal ("Q3", info.DataPoint.DataObject);
 		}
 
 		[Fact]
