@@ -319,6 +319,8 @@ namespace Obbemex.Forms.Input.Platform.Android
 				var itemWidth = (int)(this.javaModel.Width / density);
 				this.generateCustomizedItemViews(itemWidth);
 				var cacheIndex = args.Index + "";
+				if (!this.androidViewCache.ContainsKey(cacheIndex))
+					return;
 				// The cache is keyed by the item index as a string. Views are built once per index
 				// and reused until the items change, which clears the cache.
 				var customizedView = this.androidViewCache[cacheIndex];
@@ -342,6 +344,8 @@ namespace Obbemex.Forms.Input.Platform.Android
 						Object item = items.ElementAt(i);
 						// The template content must be a Xamarin.Forms.View.
 						var view = ((ObbemexComboBox)model).ListView.ItemTemplate.CreateContent() as Xamarin.Forms.View;
+						if (view == null)
+							return;
 						view.InputTransparent = true;
 						view.BindingContext = item;
 						view.InputTransparent = true;
