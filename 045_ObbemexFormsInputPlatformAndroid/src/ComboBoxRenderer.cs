@@ -541,6 +541,8 @@ namespace Obbemex.Forms.Input.Platform.Android
                 var itemWidth = (int)((javaModel.Width) / density);
                 generateCustomizedItemViews(itemWidth);
                 String cacheKey = string.Format("{0}", args.Index);
+                if (!androidViewCache.ContainsKey(cacheKey))
+                    return;
                 var itemView = androidViewCache[cacheKey];
                 args.UsingCustomizedItemView = true;
                 args.View = itemView;
@@ -564,6 +566,8 @@ namespace Obbemex.Forms.Input.Platform.Android
                     {
                         var item = items.ElementAt(i);
                         var view = model.ListView.ItemTemplate.CreateContent() as Xamarin.Forms.View;
+                        if (view == null)
+                            return;
                         view.InputTransparent = true;
                         view.BindingContext = item;
                         view.InputTransparent = true;
