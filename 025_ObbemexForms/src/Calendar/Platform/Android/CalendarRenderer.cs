@@ -43,7 +43,10 @@ namespace Obbemex.Forms.Calendar.Platform.Android
         {
             base.OnElementChanged(e);
 
+            ReleaseModel();
             model = e.NewElement;
+            if (model == null)
+                return;
             SetLicenseKey();
 
             javaCalendar = new Com.GrapeCity.Obbemex.Calendar.ObbemexCalendar(Context);
@@ -95,6 +98,25 @@ namespace Obbemex.Forms.Calendar.Platform.Android
             {
                 SetNativeControl(javaCalendar);
             }
+        }
+
+        /// <summary>
+        /// Stops following the model, at an element change and when the renderer is disposed.
+        /// </summary>
+        private void ReleaseModel()
+        {
+            if (model == null)
+                return;
+            model.SizeChanged -= model_SizeChanged;
+            model.ViewModeAnimation.PropertyChanged -= ViewModeAnimation_PropertyChanged;
+            model.NavigateAnimation.PropertyChanged -= NavigateAnimation_PropertyChanged;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                ReleaseModel();
+            base.Dispose(disposing);
         }
 
         private void NavigateAnimation_PropertyChanged(object sender, PropertyChangedEventArgs e)
