@@ -39,7 +39,6 @@ namespace Obbemex.Forms.Core.Platform.Android.Extensions
 
 			DateTime t = ZERO_DATE_TIME.AddMilliseconds(javaDate);
 			t = t.ToLocalTime();
-			t = new DateTime(t.Year, t.Month, t.Day);
 
 			return t;
 
