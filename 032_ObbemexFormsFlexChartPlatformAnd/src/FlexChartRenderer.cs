@@ -1259,11 +1259,13 @@ namespace Obbemex.Forms.FlexChart.Platform.Android
                     {
                         // Removing by index keeps the native list at the same positions as the
                         // model.
+                        ((ChartSeries)e.OldItems[0]).PropertyChanged -= series_PropertyChanged;
                         chart.Series.Remove(e.OldStartingIndex);
                         return;
                     }
                 case (NotifyCollectionChangedAction.Replace):
                     {
+                        ((ChartSeries)e.OldItems[0]).PropertyChanged -= series_PropertyChanged;
                         ChartSeries series = (ChartSeries)e.NewItems[0];
                         series.PropertyChanged += series_PropertyChanged;
                         chart.Series.Set(e.OldStartingIndex, series.ToAndroid( chart));
