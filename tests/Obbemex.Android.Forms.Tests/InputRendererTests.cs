@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using Android.Runtime;
 using Obbemex.Forms.Input;
 using Obbemex.Forms.Input.Platform.Android;
+using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Xunit;
 using NativeAutoComplete = Com.GrapeCity.Obbemex.Input.Autocomplete.ObbemexAutoCompleteTextView;
@@ -46,6 +47,27 @@ namespace Obbemex.Android.Forms.Tests
             var args = new NativeFilteringEventArgs();
             RendererActivity.CallJava(native, "onFiltering", "(Lcom/grapecity/obbemex/input/autocomplete/FilteringEventArgs;)V", new JValue(args));
             Assert.True(args.Handled);
+        }
+
+        [Fact]
+        public void AnItemTemplateOfCellsLeavesTheNativeItemViewsToTheComboBoxAndTheAutoComplete()
+        {
+            // A combo box makes its list view, which needs Forms started as the app's start does.
+            Xamarin.Forms.Forms.Init(new AppActivity(null), null);
+            var combo = new ObbemexComboBox { ItemsSource = new List<string> { "Apple" } };
+            var auto = new ObbemexAutoComplete { ItemsSource = new List<string> { "Pear" } };
+            combo.ListView.ItemTemplate = auto.ListView.ItemTemplate = new DataTemplate(typeof(TextCell));
+
+            RendererActivity.Show(combo, auto);
+
+            // The Java drop-downs ask for the view of their first item.
+            foreach (var native in new IJavaObject[] { RendererActivity.NativeOf<NativeComboBox>(combo), RendererActivity.NativeOf<NativeAutoComplete>(auto) })
+            {
+                var argsClass = JNIEnv.FindClass("com/grapecity/obbemex/input/combobox/GettingDropDownItemViewEventArgs");
+                var args = JNIEnv.StartCreateInstance(argsClass, JNIEnv.GetMethodID(argsClass, "<init>", "()V"));
+                RendererActivity.CallJava(native, "onGettingDropDownItemView", "(Lcom/grapecity/obbemex/input/combobox/GettingDropDownItemViewEventArgs;)V", new JValue(args));
+                Assert.False(JNIEnv.CallBooleanMethod(args, JNIEnv.GetMethodID(argsClass, "isUsingCustomizedItemView", "()Z")));
+            }
         }
 
         [Fact]
