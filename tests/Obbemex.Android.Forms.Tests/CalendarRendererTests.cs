@@ -37,5 +37,20 @@ namespace Obbemex.Android.Forms.Tests
             Assert.Equal(picked, reported);
             Assert.Equal(picked, calendar.SelectedDates);
         }
+
+        [Fact]
+        public void ARendererDisposedOfNoLongerFollowsItsCalendarsAnimations()
+        {
+            var calendar = new ObbemexCalendar();
+            RendererActivity.Show(calendar);
+            var native = RendererActivity.NativeOf<NativeCalendar>(calendar);
+
+            Platform.GetRenderer(calendar).Dispose();
+            calendar.ViewModeAnimation.Duration = 1234;
+            calendar.NavigateAnimation.Duration = 1234;
+
+            Assert.NotEqual(1234L, native.ViewModeAnimation.Duration);
+            Assert.NotEqual(1234L, native.NavigateAnimation.Duration);
+        }
     }
 }
