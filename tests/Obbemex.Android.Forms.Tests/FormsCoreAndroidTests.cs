@@ -40,7 +40,7 @@ namespace Obbemex.Android.Forms.Tests
             Assert.Equal(Color.FromRgba(0, 0, 255, 255), unchecked((int)0xFF0000FF).FromAndroidColor());
             Assert.Equal(Color.Default, ((Java.Lang.Integer)null).FromAndroidColor());
             Assert.Equal(0L, new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).ToAndroid().Time);
-            Assert.Equal(new DateTime(2016, 3, 1), new DateTime(2016, 3, 1, 15, 30, 0).ToAndroid().FromAndroid());
+            Assert.Equal(new DateTime(2016, 3, 1, 15, 30, 0), new DateTime(2016, 3, 1, 15, 30, 0).ToAndroid().FromAndroid());
             Assert.Equal((int)(InputTypes.ClassText | InputTypes.TextVariationEmailAddress), Keyboard.Email.ToAndroid());
             Assert.Equal((int)(InputTypes.ClassText | InputTypes.TextVariationUri), Keyboard.Url.ToAndroid());
 
