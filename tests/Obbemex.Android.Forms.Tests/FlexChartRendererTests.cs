@@ -84,6 +84,22 @@ namespace Obbemex.Android.Forms.Tests
         }
 
         [Fact]
+        public void ASeriesThatARemoveOrAReplaceTakesOutCanStillBeChanged()
+        {
+            var app = AppActivity.ShowLicensed<ChartApp>();
+            var removed = app.Chart.Series[0];
+            app.Chart.Series.RemoveAt(0);
+            var replaced = new ChartSeries(app.Chart, "Sales 2017", "Sales");
+            app.Chart.Series.Add(replaced);
+            app.Chart.Series[0] = new ChartSeries(app.Chart, "Sales 2018", "Sales");
+
+            removed.Name = "Old";
+            replaced.Name = "Older";
+
+            Assert.Equal("Sales 2018", ((SuperChartSeries)NativeOf(app.Chart).Series.Get(0)).Name);
+        }
+
+        [Fact]
         public void AnXAxisAtTheTopAndAYAxisAtTheLeftKeepTheirSides()
         {
             var app = AppActivity.ShowLicensed<TopAxisChartApp>();
