@@ -10,6 +10,7 @@ namespace Obbemex.Forms.Core.Platform.iOS
         private Obbemex.iOS.Core.ObbemexCheckBox checkBox;
         protected override void OnElementChanged(ElementChangedEventArgs<ObbemexCheckBox> e)
         {
+            base.OnElementChanged(e);
             var model = e.NewElement;
             if (model == null)
                 return;
