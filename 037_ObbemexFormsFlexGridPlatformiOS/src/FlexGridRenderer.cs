@@ -109,6 +109,7 @@ namespace Obbemex.Forms.FlexGrid.Platform.iOS {
     }
 
     protected override void OnElementChanged( ElementChangedEventArgs<FlexGrid> e ) {
+      base.OnElementChanged( e );
       this.model = e.NewElement;
 
       if (model == null) { return; }
