@@ -80,7 +80,7 @@ namespace Obbemex.Forms.Core.Platform.Android.Interfaces
 		{
 			try
 			{
-				// Uses the local calendar date only, so time-of-day format parts come out as zero.
+				// Formats the local date and time.
 				return date.FromAndroid().ToString(format);
 			}
 			catch (System.Exception)
