@@ -120,7 +120,8 @@ namespace Obbemex.Forms.FlexChart.Platform.Android
             if (model == null)
                 return;
             SetLicenseKey();
-            // A new native chart is created on every element change and replaces any earlier one.
+            // A new native chart is created on every element change that supplies a new element and
+            // replaces any earlier one.
             chart = new Com.GrapeCity.Obbemex.FlexChart.FlexChart(Context);
             // The renderer is stored on the native view's Tag so the collection handlers can reach
             // the Forms element again through chart.Tag.

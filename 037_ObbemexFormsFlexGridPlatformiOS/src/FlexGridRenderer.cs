@@ -60,7 +60,8 @@ namespace Obbemex.Forms.FlexGrid.Platform.iOS {
     }
 
     /// <summary>
-    /// This undoes the subscriptions to the model rows, model columns and collection view.
+    /// Undoes the subscriptions to the model's rows, columns, headers, scroll position,
+    /// collection view, groups and items.
     /// </summary>
     public void Dispose() {
       if (model != null) {

@@ -124,7 +124,7 @@ namespace Obbemex.Forms.FlexPie.Platform.Android
                 return;
             }
 
-            // The native control is created again on every element change.
+            // The native control is created again on every element change that supplies a new element.
             this.model = e.NewElement;
             SetLicenseKey();
             this.flexPie = new PlatformFlexPie(Element, Context);

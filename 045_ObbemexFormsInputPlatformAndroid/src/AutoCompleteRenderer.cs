@@ -342,7 +342,8 @@ namespace Obbemex.Forms.Input.Platform.Android
 					if (!this.androidViewCache.ContainsKey(cacheIndex))
 					{
 						Object item = items.ElementAt(i);
-						// The template content must be a Xamarin.Forms.View.
+						// Template content that is not a Xamarin.Forms.View (such as a Cell) builds no view,
+						// and the native item view is left in place.
 						var view = ((ObbemexComboBox)model).ListView.ItemTemplate.CreateContent() as Xamarin.Forms.View;
 						if (view == null)
 							return;

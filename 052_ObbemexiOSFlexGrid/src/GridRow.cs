@@ -90,8 +90,8 @@ namespace Obbemex.iOS.FlexGrid
 		public GridRow (NSObject dataItem)
 			: base (NSObjectFlag.Empty)
 		{
-            // The raw NSObject is passed unwrapped. To read it back through DataItem, pass a
-            // XamarinBridgeObject.
+            // The raw NSObject is passed unwrapped; DataItem returns it as it is, while a
+            // XamarinBridgeObject gives its stored value.
             if (dataItem == null)
                 throw new ArgumentNullException ("dataItem");
             IsDirectBinding = GetType ().Assembly == global::ApiDefinition.Messaging.this_assembly;

@@ -36,8 +36,9 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS.Extensions
 			result.DataPoint.SeriesName = hitTestInfo.DataPoint.SeriesName;
 			if (chart.ItemsSource != null)
 			{
-				// The item is found by position, so PointIndex must be a valid index into
-				// ItemsSource's enumeration order. Each hit copies the whole source into a list.
+				// The item is found by position in the hit series' own ItemsSource, or the chart's when
+				// the series has none; an index outside it leaves DataObject null. Each hit copies the
+				// whole source into a list.
 				var source = chart.Series.ElementAtOrDefault(result.DataPoint.SeriesIndex)?.ItemsSource ?? chart.ItemsSource;
 				result.DataPoint.DataObject = source.Cast<object>().ToList().ElementAtOrDefault(hitTestInfo.DataPoint.PointIndex);
 			}

@@ -42,9 +42,9 @@ namespace Obbemex.Forms.FlexChart.Platform.Android.Extensions
 
                     if (flexChart.ItemsSource != null && javaHitTest.ChartElement == Com.GrapeCity.Obbemex.ChartCore.ChartElement.SeriesPoint)
                     {
-                        // The point index is used as a position in ItemsSource, so it assumes
-                        // points follow source order. The whole source is copied to a list on
-                        // every hit, and an index past the end throws.
+                        // The point index is used as a position in the series' own ItemsSource, or
+                        // the chart's when the series has none, so it assumes points follow source order.
+                        // The whole source is copied to a list on every hit, and an index past the end throws.
                         var source = flexChart.Series.ElementAtOrDefault(obbemexHitTest.DataPoint.SeriesIndex)?.ItemsSource ?? flexChart.ItemsSource;
                         object item = source.Cast<object>().ToList().ElementAt(obbemexHitTest.DataPoint.PointIndex);
                         obbemexHitTest.DataPoint.DataObject = item;

@@ -121,8 +121,8 @@ namespace Obbemex.Forms.FlexChart.Platform.Android.Interfaces
 
                         xamarinView = _flexChart.DataLabel.ContentTemplate.CreateContent() as Xamarin.Forms.View;
 
-                        // Item is looked up by point index in ItemsSource. This assumes point
-                        // indexes follow the ItemsSource order.
+                        // Item is looked up by point index in the series' own ItemsSource, or the
+                        // chart's when the series has none. This assumes point indexes follow that source's order.
                         xamarinView.BindingContext = new
                         {
                             Item = (_flexChart.Series.ElementAtOrDefault(javaSeriesIndex)?.ItemsSource ?? _flexChart.ItemsSource).Cast<object>().ElementAt(javaPointIndex),

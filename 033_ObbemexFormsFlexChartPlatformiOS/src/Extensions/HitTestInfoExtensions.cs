@@ -29,8 +29,9 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS.Extensions
 
             n_hitTestInfo.DataPoint.SeriesName = hitTestInfo.DataPoint.SeriesName;
 
-            // PointIndex is used as a position in the chart-level ItemsSource, in enumeration
-            // order. When there is no ItemsSource, DataObject stays unset.
+            // PointIndex is used as a position in the hit series' own ItemsSource, or else the
+            // chart-level one, in enumeration order. With no chart-level ItemsSource, or an index
+            // outside the source, DataObject stays unset.
             if (chart.ItemsSource != null)
             {
                 var source = chart.Series.ElementAtOrDefault(n_hitTestInfo.DataPoint.SeriesIndex)?.ItemsSource ?? chart.ItemsSource;

@@ -19,8 +19,8 @@ namespace Obbemex.Forms.FlexPie.Platform.Android.Extensions
 			hitTestInfo.DataPoint.Value = javaHitTestInfo.DataPoint.Value;
 			hitTestInfo.DataPoint.Percentage = javaHitTestInfo.DataPoint.Percentage;
 			hitTestInfo.DataPoint.PointIndex = javaHitTestInfo.DataPoint.PointIndex;
-			// ElementAt throws if PointIndex is past the end of ItemsSource, so the native points
-			// must stay in step with the items.
+			// A PointIndex past the end of ItemsSource leaves DataObject null, so the native points
+			// should stay in step with the items.
 			hitTestInfo.DataPoint.DataObject = flexPie.ItemsSource.Cast<object>().ElementAtOrDefault(javaHitTestInfo.DataPoint.PointIndex);
 
 			// A hit test can carry no point; Point then keeps its default.

@@ -89,8 +89,8 @@ namespace Obbemex.Android.Core
 
             try
             {
-                // FromAndroid keeps only the local calendar day, so time-of-day specifiers such as
-                // "HH:mm" always print midnight.
+                // FromAndroid keeps the local time of day, so time-of-day specifiers such as
+                // "HH:mm" print the date's own time.
                 DateTime dateTime = date.FromAndroid();
                 
                 return dateTime.ToString(format);

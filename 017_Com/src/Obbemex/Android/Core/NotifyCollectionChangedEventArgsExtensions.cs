@@ -25,7 +25,7 @@ namespace Obbemex.Android.Core
         }
 
         /// <summary>
-        /// Only Add, Remove, Replace and Reset are mapped.
+        /// Add, Remove, Replace and Reset map to themselves; Move is reported as Reset.
         /// </summary>
         public static NotifyCollectionChangedAction ToAndroid(this System.Collections.Specialized.NotifyCollectionChangedAction action)
         {
