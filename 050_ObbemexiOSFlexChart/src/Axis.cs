@@ -11,7 +11,7 @@ namespace Obbemex.iOS.FlexChart
 	// @interface ObbemexAxis : NSObject
 	/// <summary>
 	/// Binding of the native ObbemexAxis, generated from its definition (the classic copy's
-	/// FlexChart.linux.cs). LogBase, the grid dashes, Min and Max are bridged in Axis.extras.cs.
+	/// Axis.cs). LogBase, the grid dashes, Min and Max are bridged in Axis.extras.cs.
 	/// </summary>
 	[Register("ObbemexAxis", true)]
 	public partial class Axis : NSObject
