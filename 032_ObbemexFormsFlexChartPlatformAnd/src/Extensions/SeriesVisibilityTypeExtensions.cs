@@ -7,7 +7,7 @@ namespace Obbemex.Forms.FlexChart.Platform.Android.Extensions
     /// Maps series visibility by position: 0 Visible, 1 Plot, 2 Legend, 3 Hidden. Both directions
     /// must keep these pairs.
     /// </summary>
-    public static class SeriesVisibilityTypeExtensionsy
+    public static class SeriesVisibilityTypeExtensions
     {
         /// <summary>
         /// A native value not listed falls back to 0, which is Visible.
