@@ -84,7 +84,7 @@ namespace Obbemex.Forms.FlexChart
             {
                 // Unboxing needs the stored value to be exactly a double. A boxed int or float
                 // would throw here.
-                return (double)(object)GetValue(OpacityProperty);
+                return (double)GetValue(OpacityProperty);
             }
             set
             {
@@ -96,7 +96,7 @@ namespace Obbemex.Forms.FlexChart
         {
             get
             {
-                return (string)(object)GetValue(BindingProperty);
+                return (string)GetValue(BindingProperty);
             }
             set
             {
@@ -107,7 +107,7 @@ namespace Obbemex.Forms.FlexChart
         {
             get
             {
-                return (string)(object)GetValue(BindingXProperty);
+                return (string)GetValue(BindingXProperty);
             }
             set
             {
@@ -124,7 +124,7 @@ namespace Obbemex.Forms.FlexChart
         {
             get
             {
-                return (ChartType?)(object)GetValue(ChartTypeProperty);
+                return (ChartType?)GetValue(ChartTypeProperty);
             }
             set
             {
@@ -136,7 +136,7 @@ namespace Obbemex.Forms.FlexChart
         {
             get
             {
-                return (IEnumerable)(object)GetValue(ItemsSourceProperty);
+                return (IEnumerable)GetValue(ItemsSourceProperty);
             }
             set
             {
@@ -148,7 +148,7 @@ namespace Obbemex.Forms.FlexChart
         {
             get
             {
-                return (string)(object)GetValue(NameProperty);
+                return (string)GetValue(NameProperty);
             }
             set
             {
@@ -160,7 +160,7 @@ namespace Obbemex.Forms.FlexChart
         {
             get
             {
-                return (Color)(object)GetValue(ColorProperty);
+                return (Color)GetValue(ColorProperty);
             }
             set
             {
@@ -172,7 +172,7 @@ namespace Obbemex.Forms.FlexChart
         {
             get
             {
-                return (Color)(object)GetValue(BorderColorProperty);
+                return (Color)GetValue(BorderColorProperty);
             }
             set
             {
@@ -184,7 +184,7 @@ namespace Obbemex.Forms.FlexChart
         {
             get
             {
-                return (double)(object)GetValue(BorderWidthProperty);
+                return (double)GetValue(BorderWidthProperty);
             }
             set
             {
@@ -196,7 +196,7 @@ namespace Obbemex.Forms.FlexChart
         {
             get
             {
-                return (Color)(object)GetValue(SymbolColorProperty);
+                return (Color)GetValue(SymbolColorProperty);
             }
             set
             {
@@ -212,7 +212,7 @@ namespace Obbemex.Forms.FlexChart
         {
             get
             {
-                return (Color)(object)GetValue(SymbolBorderColorProperty);
+                return (Color)GetValue(SymbolBorderColorProperty);
             }
             set
             {
@@ -224,7 +224,7 @@ namespace Obbemex.Forms.FlexChart
         {
             get
             {
-                return (double)(object)GetValue(SymbolBorderWidthProperty);
+                return (double)GetValue(SymbolBorderWidthProperty);
             }
             set
             {
@@ -236,7 +236,7 @@ namespace Obbemex.Forms.FlexChart
         {
             get
             {
-                return (ChartSeriesVisibilityType)(object)GetValue(VisibilityProperty);
+                return (ChartSeriesVisibilityType)GetValue(VisibilityProperty);
             }
             set
             {
@@ -247,7 +247,7 @@ namespace Obbemex.Forms.FlexChart
         {
             get
             {
-                return (string)(object)GetValue(AxisXProperty);
+                return (string)GetValue(AxisXProperty);
             }
             set
             {
@@ -258,7 +258,7 @@ namespace Obbemex.Forms.FlexChart
         {
             get
             {
-                return (string)(object)GetValue(AxisYProperty);
+                return (string)GetValue(AxisYProperty);
             }
             set
             {
