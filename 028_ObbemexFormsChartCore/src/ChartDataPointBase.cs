@@ -35,7 +35,7 @@ namespace Obbemex.Forms.ChartCore
         {
             // Holds the source item this point was built from, so templates can bind to its
             // fields.
-            get { return (object)GetValue(DataObjectProperty); }
+            get { return GetValue(DataObjectProperty); }
             internal set { SetValue(DataObjectProperty, value); }
         }
     }
