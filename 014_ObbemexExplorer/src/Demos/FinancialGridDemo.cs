@@ -173,11 +173,9 @@ namespace ObbemexExplorer.Demos
 				if (val > 0)
 				{
 					
-				ImageSource ims = ImageSource.FromResource("ObbemexExplorer.Images.arrow-up-green.png");
-				return ims;
+				return ImageSource.FromResource("ObbemexExplorer.Images.arrow-up-green.png");
 				}
-				ImageSource imsd = ImageSource.FromResource("ObbemexExplorer.Images.arrow-down-red.png");
-				return imsd;
+				return ImageSource.FromResource("ObbemexExplorer.Images.arrow-down-red.png");
 
 		}
 
