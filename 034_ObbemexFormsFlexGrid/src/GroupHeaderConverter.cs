@@ -40,8 +40,7 @@ namespace Obbemex.Forms.FlexGrid
 				  });
 
 				// Argument order must follow the values list: name, value, level, count.
-				var str = string.Format(format, gg.GroupName, gg.GroupText, gg.Level, gg.ChildrenRows.Count());
-				return str;
+				return string.Format(format, gg.GroupName, gg.GroupText, gg.Level, gg.ChildrenRows.Count());
 			}
 			return value;
 		}
