@@ -202,8 +202,8 @@ namespace Obbemex.Forms.FlexGrid
                     // The grid is hidden by opacity, so it stays in the layout and keeps its size
                     // while the placeholder covers it. Without an EmptyView the grid is never
                     // hidden.
-                    var opacity = Grid.Opacity == 1;
-                    if (opacity != haveItems)
+                    var isOpaque = Grid.Opacity == 1;
+                    if (isOpaque != haveItems)
                     {
                         Grid.Opacity = haveItems ? 1 : 0;
                     }
