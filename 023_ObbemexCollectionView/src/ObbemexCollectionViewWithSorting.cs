@@ -101,12 +101,12 @@ namespace Obbemex.CollectionView
                     throw new Exception(string.Format("The expression '{0}' is not IComparable", sd.SortPath));
                 }
 
-                var exp1 = Expression.Lambda(propertyExpression, itemParameter);
+                var propertyLambda = Expression.Lambda(propertyExpression, itemParameter);
                 // The Convert boxes value-type keys, such as int, so every selector returns
                 // IComparable.
-                var exp2 = Expression.Convert(Expression.Invoke(exp1, itemParameter), typeof(IComparable));
-                var exp3 = Expression.Lambda(exp2, itemParameter);
-                var selector = (Func<T, IComparable>)exp3.Compile();
+                var comparableBody = Expression.Convert(Expression.Invoke(propertyLambda, itemParameter), typeof(IComparable));
+                var selectorLambda = Expression.Lambda(comparableBody, itemParameter);
+                var selector = (Func<T, IComparable>)selectorLambda.Compile();
 
                 sortSelectors.Add(selector);
             }
