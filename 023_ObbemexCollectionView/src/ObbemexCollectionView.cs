@@ -212,11 +212,11 @@ namespace Obbemex.CollectionView
                 itemType = typeof(object);
             }
 
-            var genclToOpen = typeof(ObbemexCollectionView<>);
-            var concreteCl = genclToOpen.MakeGenericType(itemType);
+            var openType = typeof(ObbemexCollectionView<>);
+            var concreteType = openType.MakeGenericType(itemType);
             // Picks the first declared constructor with one parameter, the one taking
             // IEnumerable<T>.
-            var ctor = concreteCl.GetTypeInfo().DeclaredConstructors.First(c => c.GetParameters().Length == 1);
+            var ctor = concreteType.GetTypeInfo().DeclaredConstructors.First(c => c.GetParameters().Length == 1);
 
             // Cast<T> turns the untyped source into IEnumerable<T>; an item that cannot be cast
             // throws when the sequence is enumerated.
