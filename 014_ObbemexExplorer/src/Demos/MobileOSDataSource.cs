@@ -54,7 +54,7 @@ namespace ObbemexExplorer.Demos
 
 	public class MarketShare
 	{
-		double _date;
+		double _year;
 		long _os1;
 		long _os2;
 		long _os3;
@@ -68,14 +68,14 @@ namespace ObbemexExplorer.Demos
 		}
 
 		/// <summary>
-		/// This holds a whole year in a double, backed by the field _date.
+		/// This holds a whole year in a double, backed by the field _year.
 		/// </summary>
 		public double Year {
 			get {
-				return _date;
+				return _year;
 			}
 			set {
-				_date = value;
+				_year = value;
 			}
 		}
 
