@@ -45,7 +45,6 @@ namespace Obbemex.Forms.FlexChart
 
         private double checkXOutOfBounds(double x)
         {
-            double chartRight = ChartBase.X;
             if (x < 0)
                 x = 0;
             if (x + Width > ChartBase.Width)
@@ -54,7 +53,6 @@ namespace Obbemex.Forms.FlexChart
         }
         private double checkYOutOfBounds(double y)
         {
-            double chartBottom = ChartBase.Y;
             if (y < 0)
                 y = 0;
             if (y + Height > ChartBase.Height)
