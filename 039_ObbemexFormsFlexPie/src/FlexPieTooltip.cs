@@ -91,7 +91,6 @@ namespace Obbemex.Forms.FlexPie
 
         private double checkXOutOfBounds(double x)
         {
-            var chartBaseX = ChartBase.X;
             // Example: chart width 300, tooltip width 80, x 250: 330 is past the edge, so x
             // becomes 220.
             if (x + Width > ChartBase.Width)
@@ -104,7 +103,6 @@ namespace Obbemex.Forms.FlexPie
 
         private double checkYOutOfBounds(double y)
         {
-            var chartBaseY = ChartBase.Y;
             if (y + Height > ChartBase.Height)
             {
                 y = ChartBase.Height - Height;
