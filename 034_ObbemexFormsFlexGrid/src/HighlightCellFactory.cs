@@ -50,8 +50,8 @@ namespace Obbemex.Forms.FlexGrid
             // Only data cells are highlighted, and only when their content is a label.
             if (cellType == GridCellType.Cell)
             {
-                var text = cellContent as Label;
-                if (text != null)
+                var label = cellContent as Label;
+                if (label != null)
                 {
                     // Highlighting follows the entry's text as it is now, even in WhenCompleted
                     // mode before the filter has run.
@@ -64,8 +64,8 @@ namespace Obbemex.Forms.FlexGrid
                             : new[] { query }
                             ) as string[];
 
-                        var l = text.Text;
-                        var matches = GetMatches(l, queryParts).ToArray();
+                        var labelText = label.Text;
+                        var matches = GetMatches(labelText, queryParts).ToArray();
 
                         // With no matches the label keeps the plain text set by the inner factory.
                         if (matches.Length > 0)
@@ -80,21 +80,21 @@ namespace Obbemex.Forms.FlexGrid
                             {
                                 if (match.Item2 > start)
                                 {
-                                    span.Spans.Add(new Span() { Text = l.Substring(start, match.Item2 - start) });
+                                    span.Spans.Add(new Span() { Text = labelText.Substring(start, match.Item2 - start) });
                                 }
                                 // Takes the length from the query part but the text from the
                                 // label, so the cell's own casing is shown.
-                                span.Spans.Add(new Span() { Text = l.Substring(match.Item2, match.Item1.Length), ForegroundColor = _behavior.HighlightColor });
+                                span.Spans.Add(new Span() { Text = labelText.Substring(match.Item2, match.Item1.Length), ForegroundColor = _behavior.HighlightColor });
 
                                 start = match.Item2 + match.Item1.Length;
                             }
 
-                            if (start < l.Length)
+                            if (start < labelText.Length)
                             {
-                                span.Spans.Add(new Span() { Text = l.Substring(start) });
+                                span.Spans.Add(new Span() { Text = labelText.Substring(start) });
                             }
 
-                            text.FormattedText = span;
+                            label.FormattedText = span;
                         }
                     }
                 }
