@@ -33,19 +33,19 @@ namespace Obbemex.Forms.Core
 				var assembly = typeof(ColorEx).GetTypeInfo().Assembly;
 				if (Device.OS == TargetPlatform.WinPhone)
 				{
-					var sbt =
+					var platformType =
 						Type.GetType("Obbemex.Forms.Core.SystemBrushes, Obbemex.Forms.Core.Platform.WinPhone, Version=" +
 						assembly.GetName().Version + ", Culture=neutral, PublicKeyToken=null");
 					// The platform property must be static, since it is read with a null target,
 					// and must hold a Color, or the unboxing cast fails.
-					return (Color)sbt.GetRuntimeProperty("PhoneBackgroundColor").GetValue(null);
+					return (Color)platformType.GetRuntimeProperty("PhoneBackgroundColor").GetValue(null);
 				}
 				if (Device.OS == TargetPlatform.Android)
 				{
-					var sbt =
+					var platformType =
 						Type.GetType("Obbemex.Forms.Core.Platform.Android.ThemeColors, Obbemex.Forms.Core.Platform.Android, Version=" +
 						assembly.GetName().Version + ", Culture=neutral, PublicKeyToken=null");
-					return (Color)sbt.GetRuntimeProperty("ThemeColorBackground").GetValue(null);
+					return (Color)platformType.GetRuntimeProperty("ThemeColorBackground").GetValue(null);
 				}
 				if(Device.OS == TargetPlatform.iOS)
 				{
@@ -74,17 +74,17 @@ namespace Obbemex.Forms.Core
 				var assembly = typeof(ColorEx).GetTypeInfo().Assembly;
 				if (Device.OS == TargetPlatform.WinPhone)
 				{
-					var sbt =
+					var platformType =
 						Type.GetType("Obbemex.Forms.Core.SystemBrushes, Obbemex.Forms.Core.Platform.WinPhone, Version=" +
 						assembly.GetName().Version + ", Culture=neutral, PublicKeyToken=null");
-					return (Color)sbt.GetRuntimeProperty("PhoneForegroundColor").GetValue(null);
+					return (Color)platformType.GetRuntimeProperty("PhoneForegroundColor").GetValue(null);
 				}
 				if (Device.OS == TargetPlatform.Android)
 				{
-					var sbt =
+					var platformType =
 						Type.GetType("Obbemex.Forms.Core.Platform.Android.ThemeColors, Obbemex.Forms.Core.Platform.Android, Version=" +
 						assembly.GetName().Version + ", Culture=neutral, PublicKeyToken=null");
-					return (Color)sbt.GetRuntimeProperty("ThemeColorForeground").GetValue(null);
+					return (Color)platformType.GetRuntimeProperty("ThemeColorForeground").GetValue(null);
 				}
 				if (Device.OS == TargetPlatform.iOS)
 				{
@@ -107,17 +107,17 @@ namespace Obbemex.Forms.Core
 
 				if (Device.OS == TargetPlatform.WinPhone)
 				{
-					var sbt =
+					var platformType =
 						Type.GetType("Obbemex.Forms.Core.SystemBrushes, Obbemex.Forms.Core.Platform.WinPhone, Version=" +
 						assembly.GetName().Version + ", Culture=neutral, PublicKeyToken=null");
-					return (bool)sbt.GetRuntimeProperty("IsDarkTheme").GetValue(null);
+					return (bool)platformType.GetRuntimeProperty("IsDarkTheme").GetValue(null);
 				}
 				if (Device.OS == TargetPlatform.Android)
 				{
-					var sbt =
+					var platformType =
 						Type.GetType("Obbemex.Forms.Core.Platform.Android.ThemeColors, Obbemex.Forms.Core.Platform.Android, Version=" +
 						assembly.GetName().Version + ", Culture=neutral, PublicKeyToken=null");
-					return (bool)sbt.GetRuntimeProperty("IsDarkTheme").GetValue(null);
+					return (bool)platformType.GetRuntimeProperty("IsDarkTheme").GetValue(null);
 				}
 				// iOS reports a light theme, which matches the white background and black
 				// foreground returned for it above.
