@@ -69,7 +69,7 @@ namespace Obbemex.Android.Core
                 object reflectedObject = GetSecondToLastObject(propertyName);
                 if (reflectedObject != null)
                 {
-                    PropertyInfo property = reflectedObject.GetType().GetProperty(GetSecondToLastPropertyName(propertyName));
+                    PropertyInfo property = reflectedObject.GetType().GetProperty(GetLastPropertyName(propertyName));
                     if (property != null)
                     {
                         object value = property.GetValue(reflectedObject, null);
@@ -90,7 +90,7 @@ namespace Obbemex.Android.Core
             {
                 return;
             }
-            PropertyInfo propertyInfo = reflectedObject.GetType().GetProperty(GetSecondToLastPropertyName(propertyName));
+            PropertyInfo propertyInfo = reflectedObject.GetType().GetProperty(GetLastPropertyName(propertyName));
             if (propertyInfo == null)
             {
                 return;
@@ -115,10 +115,9 @@ namespace Obbemex.Android.Core
         #endregion
         
         /// <summary>
-        /// Despite its name, this returns the last segment of the path. For example, "A.B.C" gives
-        /// "C".
+        /// Returns the last segment of the path. For example, "A.B.C" gives "C".
         /// </summary>
-        private string GetSecondToLastPropertyName(string propertyName)
+        private string GetLastPropertyName(string propertyName)
         {
 
             if (propertyName.Contains("."))
