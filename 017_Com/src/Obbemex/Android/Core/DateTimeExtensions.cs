@@ -27,11 +27,11 @@ namespace Obbemex.Android.Core
 
         public static DateTime FromAndroid(this Date date)
         {
-            long ticks = date.Time;
+            long milliseconds = date.Time;
 
             // Epoch milliseconds are rebuilt as a UTC instant and then shown in the device's local
             // zone.
-            DateTime dateTime = ZERO_DATE_TIME.AddMilliseconds(ticks);
+            DateTime dateTime = ZERO_DATE_TIME.AddMilliseconds(milliseconds);
             
             dateTime = dateTime.ToLocalTime();
 
