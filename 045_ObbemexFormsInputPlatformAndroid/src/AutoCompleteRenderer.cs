@@ -99,7 +99,7 @@ namespace Obbemex.Forms.Input.Platform.Android
 			if (propertyName == null || propertyName == ObbemexComboBox.IsEditableProperty.PropertyName)
 				this.javaModel.Enabled = model.IsEditable;
 			if (propertyName == null || propertyName == ObbemexComboBox.PlaceHolderProperty.PropertyName)
-				this.javaModel.Hint = (string)model.PlaceHolder;
+				this.javaModel.Hint = model.PlaceHolder;
 
 			if (propertyName == null || propertyName == ObbemexAutoComplete.HighlightBackgroundColorProperty.PropertyName)
 			{
