@@ -537,16 +537,16 @@ namespace Obbemex.Forms.FlexPie.Platform.Android
             {
                 if (model.SelectedDashes != null)
                 {
-                    int count2 = model.SelectedDashes.Length;
-                    float[] floatp2 = new float[count2];
-                    for (int i = 0; i < count2; i++)
+                    int length = model.SelectedDashes.Length;
+                    float[] intervals = new float[length];
+                    for (int i = 0; i < length; i++)
                     {
                         // Each dash length is converted from dp to pixels. At a rate of 2.0, a 4
                         // dp dash becomes 8 px.
-                        double par2 = ((IEnumerable<double>)model.SelectedDashes).ElementAt(i) * this.dpiToPixelRate;
-                        floatp2[i] = (float)par2;
+                        double dashSize = ((IEnumerable<double>)model.SelectedDashes).ElementAt(i) * this.dpiToPixelRate;
+                        intervals[i] = (float)dashSize;
                     }
-                    this.flexPie.SelectedBorderPathEffect = new global::Android.Graphics.DashPathEffect(floatp2, 0f);
+                    this.flexPie.SelectedBorderPathEffect = new global::Android.Graphics.DashPathEffect(intervals, 0f);
                 }
                 else
                 {
