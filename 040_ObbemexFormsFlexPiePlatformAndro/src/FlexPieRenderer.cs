@@ -543,7 +543,7 @@ namespace Obbemex.Forms.FlexPie.Platform.Android
                     {
                         // Each dash length is converted from dp to pixels. At a rate of 2.0, a 4
                         // dp dash becomes 8 px.
-                        double dashSize = ((IEnumerable<double>)model.SelectedDashes).ElementAt(i) * this.dpiToPixelRate;
+                        double dashSize = model.SelectedDashes.ElementAt(i) * this.dpiToPixelRate;
                         intervals[i] = (float)dashSize;
                     }
                     this.flexPie.SelectedBorderPathEffect = new global::Android.Graphics.DashPathEffect(intervals, 0f);
