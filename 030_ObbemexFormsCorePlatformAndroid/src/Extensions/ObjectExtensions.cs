@@ -4,7 +4,7 @@ using Java.Lang;
 
 namespace Obbemex.Forms.Core.Platform.Android.Extensions
 {
-	public static class ObjectExtensionsTwo
+	public static class ObjectExtensions
 	{
 
         /// <summary>
