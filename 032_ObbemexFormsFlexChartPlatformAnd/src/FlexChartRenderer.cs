@@ -136,12 +136,12 @@ namespace Obbemex.Forms.FlexChart.Platform.Android
             chart.Rendered += flexChart_Rendered;
             chart.Rendering += flexChart_Rendering;
             chart.Tapped += flexChart_Tapped;
-            ((FlexChart)model).HitTestFunc = xPoint =>
+            model.HitTestFunc = xPoint =>
             {
                 return chart.HitTest((int)xPoint.X, (int)xPoint.Y).FromAndroid(model);
             };
             ((ChartBase)model).RefreshAction = (full) => { chart.RefreshChart(); };
-            ((FlexChart)model).GetSelectionAction += () =>
+            model.GetSelectionAction += () =>
             {
                 // -1 stands for no selection. It is also the result when the native selection is
                 // not found in the native series list.
@@ -151,14 +151,14 @@ namespace Obbemex.Forms.FlexChart.Platform.Android
                     seriesIndex = chart.Series.IndexOf(chart.Selection);
                 }
                 if (seriesIndex == -1) return null;
-                return ((FlexChart)model).Series.ElementAt(seriesIndex);
+                return model.Series.ElementAt(seriesIndex);
             };
-            ((FlexChart)model).SetSelectionAction += (selection) =>
+            model.SetSelectionAction += (selection) =>
             {
                 // Model and native series are kept at the same positions, so the model index is
                 // used directly on the native list. A selection that is not in the model is
                 // ignored.
-                int index = ((FlexChart)model).Series.IndexOf(selection);
+                int index = model.Series.IndexOf(selection);
                 if (index > -1)
                 {
                     chart.Selection = (SuperChartSeries)chart.Series.Get(index);
@@ -304,7 +304,7 @@ namespace Obbemex.Forms.FlexChart.Platform.Android
 
                 // The item is taken by point index from the model ItemsSource, which assumes the
                 // point index matches the item's position in the list.
-                var item = ((List<object>)model.ItemsSource.Cast<object>().ToList())?.ElementAt(javaChartDataPoint.PointIndex);
+                var item = model.ItemsSource.Cast<object>().ToList()?.ElementAt(javaChartDataPoint.PointIndex);
 
                 ChartPlotElementLoadingEventArgs eventArgs = new ChartPlotElementLoadingEventArgs(defaultPlotElement, seriesIndex, javaChartDataPoint.PointIndex, item);
 
@@ -400,7 +400,7 @@ namespace Obbemex.Forms.FlexChart.Platform.Android
                     // below, which takes priority.
                     if (eventArgs.PlotElement.Content.BackgroundColor !=  Xamarin.Forms.Color.Default)
                     {
-                        JavaColor color = ((Xamarin.Forms.Color)eventArgs.PlotElement.Content.BackgroundColor).ToAndroid();
+                        JavaColor color = eventArgs.PlotElement.Content.BackgroundColor.ToAndroid();
                         backgroundColor = color.ToArgb();
                     }
                     if (eventArgs.PlotElement.Content.Scale != 1)
@@ -414,14 +414,14 @@ namespace Obbemex.Forms.FlexChart.Platform.Android
                     {
                         if (eventArgs.PlotElement.Color != Xamarin.Forms.Color.Default)
                         {
-                            JavaColor color = ((Xamarin.Forms.Color)eventArgs.PlotElement.Color).ToAndroid();
+                            JavaColor color = eventArgs.PlotElement.Color.ToAndroid();
                             backgroundColor = color.ToArgb();
                         }
 
                         Java.Lang.Object colorBrush = null;
                         if (eventArgs.PlotElement.BorderColor != Xamarin.Forms.Color.Default)
                         {
-                            JavaColor color = ((Xamarin.Forms.Color)eventArgs.PlotElement.BorderColor).ToAndroid();
+                            JavaColor color = eventArgs.PlotElement.BorderColor.ToAndroid();
                             colorBrush = color.ToArgb();
                         }
 
@@ -442,7 +442,7 @@ namespace Obbemex.Forms.FlexChart.Platform.Android
                         Java.Lang.Object symbolColorBrush = null;
                         if (eventArgs.PlotElement.SymbolBorderColor != Xamarin.Forms.Color.Default)
                         {
-                            JavaColor color = ((Xamarin.Forms.Color)eventArgs.PlotElement.SymbolBorderColor).ToAndroid();
+                            JavaColor color = eventArgs.PlotElement.SymbolBorderColor.ToAndroid();
                             symbolColorBrush = color.ToArgb();
                         }
 
@@ -534,13 +534,13 @@ namespace Obbemex.Forms.FlexChart.Platform.Android
                     // e.NewItems, which also serves the Replace events built in
                     // DatasoureItemPropertyChanged.
                     var element = (VisualElementRenderer<FlexChart>)chart.Tag;
-                    (chart.CollectionView as IEditableCollectionView).Set(e.OldStartingIndex, ((FlexChart)element.Element).ItemsSource.Cast<object>().ElementAt(e.OldStartingIndex).ToXamarinObbemexObject());
+                    (chart.CollectionView as IEditableCollectionView).Set(e.OldStartingIndex, element.Element.ItemsSource.Cast<object>().ElementAt(e.OldStartingIndex).ToXamarinObbemexObject());
 
                     break;
                 case NotifyCollectionChangedAction.Reset:
 
                     // Reset rebuilds the native list from the current model contents.
-                    ResetItemsSource((FlexChart)((VisualElementRenderer<FlexChart>)chart.Tag).Element);
+                    ResetItemsSource(((VisualElementRenderer<FlexChart>)chart.Tag).Element);
                     break;
 
             }
