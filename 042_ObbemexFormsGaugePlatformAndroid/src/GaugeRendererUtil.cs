@@ -193,8 +193,7 @@ namespace Obbemex.Forms.Gauge.Platform.Android
 			// Lets the shared model take a snapshot of the native view as encoded bitmap bytes.
 			model.GetImageFunc = () => {
 				var bitmap = gauge.ToBitmap ();
-				var ret = bitmap.ToByteArray ();
-				return ret;
+				return bitmap.ToByteArray ();
 			};
 			GaugePropertyChanged (gauge, model, null);
 		}
