@@ -23,8 +23,7 @@ namespace Obbemex.Forms.Core.Platform.Android.Extensions
 			long ticks = utc.Ticks - ZERO_DATE_TIME.Ticks;
 			TimeSpan ts = new TimeSpan(ticks);
 
-			Date jdate = new Date((long)ts.TotalMilliseconds);
-			return jdate;
+			return new Date((long)ts.TotalMilliseconds);
 
 		}
 
