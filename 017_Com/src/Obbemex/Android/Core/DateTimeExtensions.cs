@@ -21,8 +21,7 @@ namespace Obbemex.Android.Core
             long ticks = utcDateTime.Ticks - ZERO_DATE_TIME.Ticks;
             TimeSpan timeSpan = new TimeSpan(ticks);
 
-            Date date = new Date((long)timeSpan.TotalMilliseconds);
-            return date;
+            return new Date((long)timeSpan.TotalMilliseconds);
         }
 
         public static DateTime FromAndroid(this Date date)
