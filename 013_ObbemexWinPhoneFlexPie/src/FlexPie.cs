@@ -460,7 +460,7 @@ namespace Obbemex.WinPhone.FlexPie
 
             var pieSlice = pe as PieSlice;
             var pi = pieSlice._pi;
-            double others = pi.RadiusX;
+            double radius = pi.RadiusX;
             double a = _Math.ClampAngle(pieSlice.Angle);
             // Labels follow the rotated pie: the slice angle plus the series rotation gives the
             // angle on screen.
@@ -475,7 +475,7 @@ namespace Obbemex.WinPhone.FlexPie
             {
                 // Center labels sit at half the radius and stay centred on the anchor (alignment
                 // 1, 1).
-                others *= (0.5f);
+                radius *= (0.5f);
             }
             else
             {
@@ -554,11 +554,11 @@ namespace Obbemex.WinPhone.FlexPie
             {
                 // The offset scales with the label radius. For example, radius 100, Outside,
                 // offset 0.1 and angle 0 put the anchor 110 px right of the centre.
-                xShift = Math.Cos((a2)) * dblOffset * others;
-                yShift = Math.Sin((a2)) * dblOffset * others;
+                xShift = Math.Cos((a2)) * dblOffset * radius;
+                yShift = Math.Sin((a2)) * dblOffset * radius;
             }
-            Point pt = new Point(pi.Center.X + xShift + others * Math.Cos(a2),
-                                     pi.Center.Y + yShift + others * Math.Sin(a2));
+            Point pt = new Point(pi.Center.X + xShift + radius * Math.Cos(a2),
+                                     pi.Center.Y + yShift + radius * Math.Sin(a2));
             return GetRenderPoint(labelSize, pt, halign, valign);
         }
 
