@@ -533,7 +533,7 @@ namespace Obbemex.WinPhone.FlexPie
             }
 
             // Convert angle into radians
-            a2 *= (3.1415926535897931 / 180);
+            a2 *= (Math.PI / 180);
             var xShift = 0.0;
             var yShift = 0.0;
 
@@ -821,7 +821,7 @@ namespace Obbemex.WinPhone.FlexPie
              var pi = pieSlice._pi;
              double num = pi.Sweep * 0.5;
              double num2 = num + pi.Angle;
-             num2 = num2 * 3.1415926535897931 / 180.0;
+             num2 = num2 * Math.PI / 180.0;
              // Radius fraction = SelectedItemOffset + the middle of the ring. For example,
              // InnerRadius 0.4 and offset 0.1 give 0.1 + 0.4 + 0.3 = 0.8, which is 80 px for a
              // radius of 100.
