@@ -819,16 +819,16 @@ namespace Obbemex.WinPhone.FlexPie
          private Point CalculatePieSliceCenter(PieSlice pieSlice)
          {
              var pi = pieSlice._pi;
-             double num = pi.Sweep * 0.5;
-             double num2 = num + pi.Angle;
-             num2 = num2 * Math.PI / 180.0;
+             double halfSweep = pi.Sweep * 0.5;
+             double midAngle = halfSweep + pi.Angle;
+             midAngle = midAngle * Math.PI / 180.0;
              // Radius fraction = SelectedItemOffset + the middle of the ring. For example,
              // InnerRadius 0.4 and offset 0.1 give 0.1 + 0.4 + 0.3 = 0.8, which is 80 px for a
              // radius of 100.
-             double num3 = this.SelectedItemOffset + this.InnerRadius + (1 - this.InnerRadius) * 0.5;
-             double num4 = pi.RadiusX * num3;
-             double x = pi.Center.X + num4 * Math.Cos(num2);
-             double y = pi.Center.Y + num4 * Math.Sin(num2);
+             double radiusFraction = this.SelectedItemOffset + this.InnerRadius + (1 - this.InnerRadius) * 0.5;
+             double radius = pi.RadiusX * radiusFraction;
+             double x = pi.Center.X + radius * Math.Cos(midAngle);
+             double y = pi.Center.Y + radius * Math.Sin(midAngle);
 
              return new Point(x,y);
          }
