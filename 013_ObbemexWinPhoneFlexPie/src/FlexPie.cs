@@ -579,15 +579,13 @@ namespace Obbemex.WinPhone.FlexPie
             double viewWidth = this.ViewElement.ActualWidth;
             // Scales a radius by the view size. For example, width 480, original 240 and current
             // 100 give 200.
-            var ret = (viewWidth / orginalRadius) * currentR;
-            return ret;
+            return (viewWidth / orginalRadius) * currentR;
         }
 
         private double ToViewRadiusY(double orginalRadius, double currentR)
         {
             double viewHeight = this.ViewElement.ActualHeight;
-            var ret = (viewHeight / orginalRadius) * currentR;
-            return ret;
+            return (viewHeight / orginalRadius) * currentR;
         }
 
         private Point GetRenderPoint(Size size, Point pos, int halign, int valign)
@@ -812,8 +810,7 @@ namespace Obbemex.WinPhone.FlexPie
 
          private PlotElementEventArgs CreatePlotElementTapped(InnerDataPoint dataPoint, Rect rect)
          {
-             var eventArgs = new PlotElementEventArgs(rect, dataPoint);
-             return eventArgs;
+             return new PlotElementEventArgs(rect, dataPoint);
          }
 
          private Point CalculatePieSliceCenter(PieSlice pieSlice)
