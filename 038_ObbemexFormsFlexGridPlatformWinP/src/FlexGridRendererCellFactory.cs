@@ -285,7 +285,7 @@ namespace Obbemex.Forms.FlexGrid.Platform.WinPhone
         /// </summary>
         private UIElement GetNativeElement(View view, Xamarin.Forms.Element parent)
         {
-            var xpF = view.ToFrameworkElement(parent);
+            var frameworkElement = view.ToFrameworkElement(parent);
 
             //force open of dropdown UI
             var xPicker = view as Xamarin.Forms.Picker;
@@ -293,7 +293,7 @@ namespace Obbemex.Forms.FlexGrid.Platform.WinPhone
             {
                 // This relies on the Picker's native layout being a panel whose first child is a
                 // grid holding the ListPicker. Any other layout fails here on a null.
-                var xpList = (xpF as System.Windows.Controls.Panel).Children.Cast<UIElement>().FirstOrDefault() as System.Windows.Controls.Grid;
+                var xpList = (frameworkElement as System.Windows.Controls.Panel).Children.Cast<UIElement>().FirstOrDefault() as System.Windows.Controls.Grid;
                 var npLst = xpList.Children.Cast<UIElement>().FirstOrDefault() as Microsoft.Phone.Controls.ListPicker;
 
                 // The open is queued on the dispatcher so it runs after the element has been put
@@ -308,7 +308,7 @@ namespace Obbemex.Forms.FlexGrid.Platform.WinPhone
             var xDatePicker = view as Xamarin.Forms.DatePicker;
             if (xDatePicker != null)
             {
-                Xamarin.Forms.Platform.WinPhone.DatePickerRenderer xpDateTimeRend = xpF as Xamarin.Forms.Platform.WinPhone.DatePickerRenderer;
+                Xamarin.Forms.Platform.WinPhone.DatePickerRenderer xpDateTimeRend = frameworkElement as Xamarin.Forms.Platform.WinPhone.DatePickerRenderer;
 
                 var npDate = xpDateTimeRend.Control as Microsoft.Phone.Controls.DatePicker;
                 if (npDate != null)
@@ -331,7 +331,7 @@ namespace Obbemex.Forms.FlexGrid.Platform.WinPhone
             var xTimePicker = view as Xamarin.Forms.TimePicker;
             if (xTimePicker != null)
             {
-                Xamarin.Forms.Platform.WinPhone.TimePickerRenderer xTimeRend = xpF as Xamarin.Forms.Platform.WinPhone.TimePickerRenderer;
+                Xamarin.Forms.Platform.WinPhone.TimePickerRenderer xTimeRend = frameworkElement as Xamarin.Forms.Platform.WinPhone.TimePickerRenderer;
 
                 var npTime = xTimeRend.Control as Microsoft.Phone.Controls.TimePicker;
                 if (npTime != null)
@@ -349,7 +349,7 @@ namespace Obbemex.Forms.FlexGrid.Platform.WinPhone
                 }
             }
 
-            return xpF;
+            return frameworkElement;
         }
 
         public override void DisposeCell(ObbemexFlexGrid grid, CellType cellType, FrameworkElement cell)
