@@ -319,8 +319,8 @@ namespace Obbemex.Forms.FlexGrid.Platform.WinPhone
                     npDate.Dispatcher.BeginInvoke(
                         () =>
                         {
-                            System.Windows.Controls.Button dt = npDate.GetChildren<System.Windows.Controls.Button>().FirstOrDefault();
-                            var butAP = new ButtonAutomationPeer(dt);
+                            System.Windows.Controls.Button but = npDate.GetChildren<System.Windows.Controls.Button>().FirstOrDefault();
+                            var butAP = new ButtonAutomationPeer(but);
                             var butInv = butAP.GetPattern(PatternInterface.Invoke) as IInvokeProvider;
                             butInv.Invoke();
                         });
