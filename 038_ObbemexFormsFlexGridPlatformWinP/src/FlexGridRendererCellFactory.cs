@@ -271,8 +271,7 @@ namespace Obbemex.Forms.FlexGrid.Platform.WinPhone
             var r = rng.ToRange();
             View content = CellFactory.CreateCellEditor(r);
 
-            FrameworkElement frm = GetNativeElement(content, _grid) as FrameworkElement;
-            bdr.Child = frm;
+            bdr.Child = GetNativeElement(content, _grid) as FrameworkElement;
 
             bdr.Padding = new System.Windows.Thickness();
             bdr.Tag = content;
