@@ -78,7 +78,7 @@ namespace Obbemex.Forms.Input.Platform.WinPhone
 				mode: System.Windows.Data.BindingMode.TwoWay);
 			NMask.SetBinding(System.Windows.Controls.Control.BackgroundProperty, XMask, x => x.BackgroundColor, converter: new DelegateConverter(value => GetBackgroundColor((Xamarin.Forms.Color)value).ToBrush()));
 			NMask.SetBinding(System.Windows.Controls.Control.ForegroundProperty, XMask, x => x.TextColor, converter: new DelegateConverter(value => GetForegroundColor((Xamarin.Forms.Color)value).ToBrush()));
-			NMask.SetBinding(System.Windows.Controls.Control.FontSizeProperty, XMask, x => (double)x.FontSize);
+			NMask.SetBinding(System.Windows.Controls.Control.FontSizeProperty, XMask, x => x.FontSize);
 			NMask.SetBinding(System.Windows.Controls.Control.FontFamilyProperty, XMask, x => x.FontFamily, converter: XFontFamilyConverter.Instance);
 			NMask.SetBinding(ObbemexTextBoxBase.WatermarkProperty, XMask, x => x.Placeholder);
 		}
