@@ -305,14 +305,14 @@ namespace Obbemex.Forms.FlexChart.Platform.WinPhone
         /// </summary>
         private void UpdateLabelAttributes()
         {
-            var @as = this.chartAxis.LabelFontAttributes;
+            var fontAttributes = this.chartAxis.LabelFontAttributes;
 
-            if ((@as & Xamarin.Forms.FontAttributes.Italic) == Xamarin.Forms.FontAttributes.Italic)
+            if ((fontAttributes & Xamarin.Forms.FontAttributes.Italic) == Xamarin.Forms.FontAttributes.Italic)
             {
                 this.axis.FontStyle = System.Windows.FontStyles.Italic;
             }
 
-            if ((@as & Xamarin.Forms.FontAttributes.Bold) == Xamarin.Forms.FontAttributes.Bold)
+            if ((fontAttributes & Xamarin.Forms.FontAttributes.Bold) == Xamarin.Forms.FontAttributes.Bold)
             {
                 this.axis.FontWeight = System.Windows.FontWeights.Bold;
             }
