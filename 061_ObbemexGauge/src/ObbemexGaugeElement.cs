@@ -76,13 +76,13 @@ namespace Obbemex.Gauge
 				Content.UpdateLayout();
 
 				double align = Context.Gauge.GetAlignedOffset(this.CalculatedLocation, 0, Alignment, AlignmentOffset);
-				Transform transform1 = Context.Gauge.GetTransform(this.From, align, false);
+				Transform transform = Context.Gauge.GetTransform(this.From, align, false);
 
 				Content.RenderTransform = new TransformGroup()
 				{
 					Children =
 					{
-						transform1,
+						transform,
 						new TranslateTransform() { X = -Content.ActualWidth / 2, Y = -Content.ActualHeight / 2 }
 					}
 				};
