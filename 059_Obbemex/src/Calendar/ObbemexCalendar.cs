@@ -2842,7 +2842,7 @@ namespace Obbemex.Calendar
                 Int32 prevDecade = prevFirstYear;
                 // Horizontal layout uses three separate 3 x 4 grids, each starting at its own
                 // first year, with IsInDecade judged against that grid's decade.
-                for (Int32 row = 0; row < 3; row++)
+                for (Int32 row = 0; row < DECADE_ROWS; row++)
                 {
                     for (Int32 column = -DECADE_COLUMNS; column < 0; column++)
                     {
@@ -2858,7 +2858,7 @@ namespace Obbemex.Calendar
                 }
                 //current decade
                 Int32 starDecade = currentFirstYear;
-                for (Int32 row = 0; row < 3; row++)
+                for (Int32 row = 0; row < DECADE_ROWS; row++)
                 {
                     for (Int32 column = 0; column < DECADE_COLUMNS; column++)
                     {
@@ -2874,7 +2874,7 @@ namespace Obbemex.Calendar
                 }
                 //next decade
                 Int32 currentNextDecade = nextFirstYear;
-                for (Int32 row = 0; row < 3; row++)
+                for (Int32 row = 0; row < DECADE_ROWS; row++)
                 {
                     for (Int32 column = DECADE_COLUMNS; column < DECADE_COLUMNS * 2; column++)
                     {
