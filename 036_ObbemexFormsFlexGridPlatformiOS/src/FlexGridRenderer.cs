@@ -166,11 +166,11 @@ namespace Obbemex.Forms.FlexGrid.Platform.iOS
 				// A null name applies every property at once, for the first setup.
 				setGridProperty(model, null);
 
-				model.TopLeftCells.Rows.CollectionChanged += (sender, ezzzz) =>
+				model.TopLeftCells.Rows.CollectionChanged += (sender, args) =>
 				{
 					Console.WriteLine("HEADER-CHANGED");
 				};
-				model.TopLeftCells.Columns.CollectionChanged += (sender, ezzzz) =>
+				model.TopLeftCells.Columns.CollectionChanged += (sender, args) =>
 				{
 					Console.WriteLine("HEADER-CHANGED");
 				};

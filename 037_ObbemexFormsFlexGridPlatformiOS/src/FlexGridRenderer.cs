@@ -142,10 +142,10 @@ namespace Obbemex.Forms.FlexGrid.Platform.iOS {
 
         setGridProperty( model, null );
 
-        model.TopLeftCells.Rows.CollectionChanged += ( object sender, NotifyCollectionChangedEventArgs ezzzz )
+        model.TopLeftCells.Rows.CollectionChanged += ( object sender, NotifyCollectionChangedEventArgs args )
           => Console.WriteLine( "HEADER-CHANGED" );
 
-        model.TopLeftCells.Columns.CollectionChanged += ( object sender, NotifyCollectionChangedEventArgs ezzzz )
+        model.TopLeftCells.Columns.CollectionChanged += ( object sender, NotifyCollectionChangedEventArgs args )
           => Console.WriteLine( "HEADER-CHANGED" );
 
         // Add listeners for these additions/subtractions
