@@ -76,7 +76,7 @@ namespace Obbemex.Forms.FlexGrid.Platform.iOS
 				model.Columns.CollectionChanged -= handleColumnsChanged;
 				model.TopLeftCells.Rows.CollectionChanged -= handleHeadersChanged;
 				model.TopLeftCells.Columns.CollectionChanged -= handleHeadersChanged;
-				model.ScrollPositionChanged -= Scrollum;
+				model.ScrollPositionChanged -= handleScrollPositionChanged;
 
 				foreach (var row in model.Rows)
 				{
@@ -271,8 +271,8 @@ namespace Obbemex.Forms.FlexGrid.Platform.iOS
 				};
 
 				// Removing the handler before adding it keeps one subscription.
-				model.ScrollPositionChanged -= Scrollum;
-				model.ScrollPositionChanged += Scrollum;
+				model.ScrollPositionChanged -= handleScrollPositionChanged;
+				model.ScrollPositionChanged += handleScrollPositionChanged;
 
 			}
 			SetNativeControl(grid);
@@ -660,7 +660,7 @@ namespace Obbemex.Forms.FlexGrid.Platform.iOS
 			return font;
 		}
 
-		protected void Scrollum(object sender, EventArgs e2)
+		protected void handleScrollPositionChanged(object sender, EventArgs e2)
 		{
 			if (grid.IsScrolledToBottom())
 			{

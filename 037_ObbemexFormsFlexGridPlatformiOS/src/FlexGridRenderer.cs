@@ -69,7 +69,7 @@ namespace Obbemex.Forms.FlexGrid.Platform.iOS {
         model.Columns.CollectionChanged -= handleColumnsChanged;
         model.TopLeftCells.Rows.CollectionChanged -= handleHeadersChanged;
         model.TopLeftCells.Columns.CollectionChanged -= handleHeadersChanged;
-        model.ScrollPositionChanged -= Scrollum;
+        model.ScrollPositionChanged -= handleScrollPositionChanged;
 
         foreach ( GridRow row in model.Rows ) {
           row.PropertyChanged -= handleRowPropertyChanged;
@@ -179,9 +179,9 @@ namespace Obbemex.Forms.FlexGrid.Platform.iOS {
         model.GetViewRangeAction      = () => grid.Cells.ViewRange.FromNative();
 
         // Detaching before attaching keeps a single scroll handler.
-        model.ScrollPositionChanged -= Scrollum;
+        model.ScrollPositionChanged -= handleScrollPositionChanged;
 
-        model.ScrollPositionChanged += Scrollum;
+        model.ScrollPositionChanged += handleScrollPositionChanged;
       }
 
       base.SetNativeControl( grid );
@@ -447,7 +447,7 @@ namespace Obbemex.Forms.FlexGrid.Platform.iOS {
       return font;
     }
 
-    protected void Scrollum( object sender, EventArgs e2 ) {
+    protected void handleScrollPositionChanged( object sender, EventArgs e2 ) {
       if ( grid.IsScrolledToBottom() ) {
         BringMoreItems();
       }
