@@ -73,12 +73,12 @@ namespace Obbemex.Forms.FlexPie.Platform.iOS
 		/// </summary>
 		public void Dispose()
 		{
-			((ChartTooltip)this.xfFlexPie.Tooltip).PropertyChanged-=OnTooltipPropertyChanged;
-			((ChartLegend)this.xfFlexPie.Legend).PropertyChanged-=OnLegendPropertyChanged;
-			((Obbemex.Forms.Core.ObbemexAnimation)this.xfFlexPie.LoadAnimation).PropertyChanged-=OnLoadAnimationPropertyChanged;
-			((Obbemex.Forms.Core.ObbemexAnimation)this.xfFlexPie.SelectAnimation).PropertyChanged -=OnSelectAnimationPropertyChanged;
-			((Obbemex.Forms.Core.ObbemexAnimation)this.xfFlexPie.UpdateAnimation).PropertyChanged-=OnUpdateAnimationPropertyChanged;
-			((PieDataLabel)this.xfFlexPie.DataLabel).PropertyChanged -= OnDataLabelPropertyChanged;
+			this.xfFlexPie.Tooltip.PropertyChanged-=OnTooltipPropertyChanged;
+			this.xfFlexPie.Legend.PropertyChanged-=OnLegendPropertyChanged;
+			this.xfFlexPie.LoadAnimation.PropertyChanged-=OnLoadAnimationPropertyChanged;
+			this.xfFlexPie.SelectAnimation.PropertyChanged -=OnSelectAnimationPropertyChanged;
+			this.xfFlexPie.UpdateAnimation.PropertyChanged-=OnUpdateAnimationPropertyChanged;
+			this.xfFlexPie.DataLabel.PropertyChanged -= OnDataLabelPropertyChanged;
 			if (hookedItemsSource != null)
 			{
 				unhookItemsSource(hookedItemsSource);
@@ -188,15 +188,15 @@ namespace Obbemex.Forms.FlexPie.Platform.iOS
 			var mode = (ChartTooltip)sender;
 			if (VisualElement.IsVisibleProperty.PropertyName == e.PropertyName)
 			{
-				((ObbemexBaseTooltipView)flexPie.Tooltip.Content).IsVisible=mode.IsVisible;
+				flexPie.Tooltip.Content.IsVisible=mode.IsVisible;
 			}
 			else if (ChartTooltip.ShowDelayProperty.PropertyName == e.PropertyName)
 			{
-				((ObbemexBaseTooltipView)flexPie.Tooltip.Content).ShowDelay = mode.ShowDelay/1000;
+				flexPie.Tooltip.Content.ShowDelay = mode.ShowDelay/1000;
 			}
 			else if (ChartTooltip.HideDelayProperty.PropertyName == e.PropertyName)
 			{
-				((ObbemexBaseTooltipView)flexPie.Tooltip.Content).HideDelay=   mode.HideDelay/1000;
+				flexPie.Tooltip.Content.HideDelay=   mode.HideDelay/1000;
 			}
 			else if (VisualElement.BackgroundColorProperty.PropertyName == e.PropertyName)
 			{
@@ -207,15 +207,15 @@ namespace Obbemex.Forms.FlexPie.Platform.iOS
 			}
 			else if (VisualElement.OpacityProperty.PropertyName == e.PropertyName)
 			{
-				((ObbemexBaseTooltipView)flexPie.Tooltip.Content).Opacity = mode.Opacity;
+				flexPie.Tooltip.Content.Opacity = mode.Opacity;
 			}
 			else if (ChartTooltip.GapProperty.PropertyName == e.PropertyName)
 			{
-				((ObbemexBaseTooltipView)flexPie.Tooltip.Content).Gap = mode.Gap;
+				flexPie.Tooltip.Content.Gap = mode.Gap;
 			}
 			else if (ChartTooltip.ThresholdProperty.PropertyName == e.PropertyName)
 			{
-				((ObbemexBaseTooltipView)flexPie.Tooltip.Content).Threshold = mode.Threshold;
+				flexPie.Tooltip.Content.Threshold = mode.Threshold;
 			}
 
 		}
@@ -747,15 +747,15 @@ namespace Obbemex.Forms.FlexPie.Platform.iOS
 		}
 		void setTooltip(FlexPie model)
 		{
-			((ObbemexBaseTooltipView)flexPie.Tooltip.Content).IsVisible=model.Tooltip.IsVisible;
-			((ObbemexBaseTooltipView)flexPie.Tooltip.Content).ShowDelay=model.Tooltip.ShowDelay/1000;
-			((ObbemexBaseTooltipView)flexPie.Tooltip.Content).HideDelay=model.Tooltip.HideDelay/1000;
-			((ObbemexBaseTooltipView)flexPie.Tooltip.Content).Opacity = model.Tooltip.Opacity;
-			((ObbemexBaseTooltipView)flexPie.Tooltip.Content).Gap = model.Tooltip.Gap;
-			((ObbemexBaseTooltipView)flexPie.Tooltip.Content).Threshold = model.Tooltip.Threshold;
+			flexPie.Tooltip.Content.IsVisible=model.Tooltip.IsVisible;
+			flexPie.Tooltip.Content.ShowDelay=model.Tooltip.ShowDelay/1000;
+			flexPie.Tooltip.Content.HideDelay=model.Tooltip.HideDelay/1000;
+			flexPie.Tooltip.Content.Opacity = model.Tooltip.Opacity;
+			flexPie.Tooltip.Content.Gap = model.Tooltip.Gap;
+			flexPie.Tooltip.Content.Threshold = model.Tooltip.Threshold;
 			if (Color.Default != model.Tooltip.BackgroundColor)
 				flexPie.Tooltip.BackgroundColor=model.Tooltip.BackgroundColor.ToUIColor();
-			((ObbemexBaseTooltipView)flexPie.Tooltip.Content).IsCustomized = model.Tooltip.Content!=null;
+			flexPie.Tooltip.Content.IsCustomized = model.Tooltip.Content!=null;
 
 		}
 		void setPalette(FlexPie model)
