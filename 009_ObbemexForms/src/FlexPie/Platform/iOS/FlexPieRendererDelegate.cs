@@ -36,7 +36,7 @@ namespace Obbemex.Forms.FlexPie.Platform.iOS
 
         public override void Rendering (ObbemexView sender)
         {
-            ((ObbemexRelativeView)_model).InvokeRenderingEvent(); 
+            _model.InvokeRenderingEvent(); 
         }
 
         public override void Rendered (ObbemexView sender)
@@ -46,7 +46,7 @@ namespace Obbemex.Forms.FlexPie.Platform.iOS
             LicenseChecker.GetInstance(); // initialize
             LicenseManager.Validate(); 
 
-            ((ObbemexRelativeView)_model).InvokeRenderedEvent(); 
+            _model.InvokeRenderedEvent(); 
         }
 
         public override void HandleTooltip (Obbemex.iOS.FlexPie.FlexPie sender, ObbemexPoint point, bool isVisible, Foundation.NSArray data)
@@ -61,7 +61,7 @@ namespace Obbemex.Forms.FlexPie.Platform.iOS
             {
                 // Items 2 to 5 of data are the slice name, index, value and percentage, parsed
                 // from their string forms.
-                NSTimer.CreateScheduledTimer(TimeSpan.FromMilliseconds(((ChartTooltip)tooltip).ShowDelay), t =>
+                NSTimer.CreateScheduledTimer(TimeSpan.FromMilliseconds(tooltip.ShowDelay), t =>
                 {
 					var pieDataPoint = new PieDataPoint();
 					pieDataPoint.Name = data.GetItem<NSObject>(2).ToString();
@@ -73,16 +73,16 @@ namespace Obbemex.Forms.FlexPie.Platform.iOS
 					// Width and Height are known for centring above the point.
 					_model.Children.Add(tooltip);
 					_model.Children.Remove(tooltip);
-                    ((ChartTooltip)tooltip).Left = point.X - tooltip.Width / 2;
-                    ((ChartTooltip)tooltip).Top = point.Y - tooltip.Height;
-                    ((ChartTooltip)tooltip).Show();
+                    tooltip.Left = point.X - tooltip.Width / 2;
+                    tooltip.Top = point.Y - tooltip.Height;
+                    tooltip.Show();
                 });
             }
             else if (tooltip.IsVisible)
             {
-                NSTimer.CreateScheduledTimer(TimeSpan.FromMilliseconds(((ChartTooltip)tooltip).HideDelay), t =>
+                NSTimer.CreateScheduledTimer(TimeSpan.FromMilliseconds(tooltip.HideDelay), t =>
                 {
-                    ((ChartTooltip)tooltip).Hide();
+                    tooltip.Hide();
                 });
             }
         }
@@ -91,7 +91,7 @@ namespace Obbemex.Forms.FlexPie.Platform.iOS
         {
             // Coordinates are truncated to whole points.
             var newPoint = new Xamarin.Forms.Point((int)point.X, (int)point.Y);
-            var newArgs = ((ObbemexRelativeView)_model).InvokeTappedEvent(newPoint);
+            var newArgs = _model.InvokeTappedEvent(newPoint);
             // A null event argument counts as not handled.
             return (newArgs != null) ? newArgs.Handled : false;
         }
