@@ -178,7 +178,7 @@ namespace Obbemex.Forms.Calendar.Platform.iOS
             // Only the strings "d", "ddd" and "dddd" are mapped specially. Any other value becomes
             // the three-character format.
             if(model.DayOfWeekFormat != null)
-                calendar.DayOfWeekFormat = ((string)model.DayOfWeekFormat).ToNative();
+                calendar.DayOfWeekFormat = model.DayOfWeekFormat.ToNative();
 
             if(model.DayOfWeekTextColor != Color.Default)
                 calendar.DayOfWeekTextColor = model.DayOfWeekTextColor.ToUIColor();
@@ -266,14 +266,14 @@ namespace Obbemex.Forms.Calendar.Platform.iOS
             // dimension.
             if(model.WidthRequest > 1)
             {
-                CGRect initialLayout = (CGRect) calendar.Frame;
+                CGRect initialLayout = calendar.Frame;
                 calendar.XFCalendarSize = new CGSize(model.WidthRequest, 
                     Convert.ToDouble(calendar.XFCalendarSize.Height));
             }
 
             if(model.HeightRequest > 1)
             {
-                CGRect initialLayout = (CGRect) calendar.Frame;
+                CGRect initialLayout = calendar.Frame;
                 calendar.XFCalendarSize = new CGSize(
                     Convert.ToDouble(calendar.XFCalendarSize.Width), model.HeightRequest);
             }
@@ -485,7 +485,7 @@ namespace Obbemex.Forms.Calendar.Platform.iOS
             {
                 if(model.DayOfWeekFormat != null)
                     calendar.DayOfWeekFormat = 
-                        ((string)model.DayOfWeekFormat).ToNative();
+                        model.DayOfWeekFormat.ToNative();
             }
             
             else if(e.PropertyName == null ||
