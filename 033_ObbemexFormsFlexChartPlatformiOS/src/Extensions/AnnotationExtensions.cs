@@ -272,20 +272,20 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS.Extensions
 				}
 
 				if (propertyName == null || propertyName == ChartShapeAnnotation.ColorProperty.PropertyName) {
-					polygonNativeAnnotation.Color = ((ChartShapeAnnotation)polygonModelAnnotation).Color.ToUIColor ();
+					polygonNativeAnnotation.Color = polygonModelAnnotation.Color.ToUIColor ();
 				}
 
 				if (propertyName == null || propertyName == ChartShapeAnnotation.BorderColorProperty.PropertyName) {
-					polygonNativeAnnotation.BorderColor = ((ChartShapeAnnotation)polygonModelAnnotation).BorderColor.ToUIColor ();
+					polygonNativeAnnotation.BorderColor = polygonModelAnnotation.BorderColor.ToUIColor ();
 				}
 
 				if (propertyName == null || propertyName == ChartShapeAnnotation.BorderWidthProperty.PropertyName) {
-					if (!double.IsNaN (((ChartShapeAnnotation)polygonModelAnnotation).BorderWidth)) {
-						polygonNativeAnnotation.BorderWidth = (float)((ChartShapeAnnotation)polygonModelAnnotation).BorderWidth;
+					if (!double.IsNaN (polygonModelAnnotation.BorderWidth)) {
+						polygonNativeAnnotation.BorderWidth = (float)polygonModelAnnotation.BorderWidth;
 					}
 				}
 				if (propertyName == null || propertyName == ChartTextAnnotation.TextProperty.PropertyName) {
-					polygonNativeAnnotation.Text = ((ChartTextAnnotation)polygonModelAnnotation).Text;				
+					polygonNativeAnnotation.Text = polygonModelAnnotation.Text;				
 				}
 			}
 		}
