@@ -595,7 +595,7 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
             }
             else if (global::Obbemex.Forms.FlexChart.ChartLineMarker.SeriesIndexProperty.PropertyName == e.PropertyName)
             {
-                chart.LineMarker.SeriesIndex = (int)marker.SeriesIndex;
+                chart.LineMarker.SeriesIndex = marker.SeriesIndex;
             }
             else if (global::Obbemex.Forms.FlexChart.ChartLineMarker.HorizontalLineWidthProperty.PropertyName == e.PropertyName)
             {
@@ -1316,7 +1316,7 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
             s.PropertyChanged += OnSeriesPropertyChanged;
             // Each series subscribes to OnSeriesPropertyChanged before being added, so later edits
             // are forwarded.
-            Obbemex.iOS.FlexChart.Series series = new Obbemex.iOS.FlexChart.Series(this.chart, (String)s.Binding, (String)s.Name);
+            Obbemex.iOS.FlexChart.Series series = new Obbemex.iOS.FlexChart.Series(this.chart, s.Binding, s.Name);
             if (s.BorderColor != Xamarin.Forms.Color.Default)
             {
                 series.BorderColor = s.BorderColor.ToUIColor();
@@ -1415,7 +1415,7 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
                 foreach (var element in itemsSource)
                 {
                     addObjectListener(element);
-                    items.Add((NSObject)new XamarinObbemexObject(element));
+                    items.Add(new XamarinObbemexObject(element));
                 }
             }
             return items;
@@ -1925,7 +1925,7 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
             // Helvetica is the default family. It is overwritten only when a non-default,
             // non-empty family is given.
             symbolicTraitsFontDictionary.SetValueForKey(this.FONT_FAMILYNAME_DEFAULT, CTFontDescriptorAttributeKey.FamilyName);
-            UIKit.UIFont newFont = UIKit.UIFont.SystemFontOfSize((nfloat)this.FONT_SIZE_DEFAULT);
+            UIKit.UIFont newFont = UIKit.UIFont.SystemFontOfSize(this.FONT_SIZE_DEFAULT);
 
             // Set Property
             if (fontfamily != Xamarin.Forms.Font.Default.FontFamily && fontfamily != string.Empty)
@@ -1954,7 +1954,7 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
             symbolicTraitsFontDictionary.SetValueForKey(AttributesDictionary, CTFontDescriptorAttributeKey.Traits);
             // The descriptor is first built at the default size, 15, and rebuilt at fontsize only
             // when a real size was given.
-            newFont = UIKit.UIFont.FromDescriptor(chart.GetDescriptor(symbolicTraitsFontDictionary), (nfloat)this.FONT_SIZE_DEFAULT);
+            newFont = UIKit.UIFont.FromDescriptor(chart.GetDescriptor(symbolicTraitsFontDictionary), this.FONT_SIZE_DEFAULT);
 
             if (fontsize != Xamarin.Forms.Font.Default.FontSize && !double.IsNaN(fontsize))
             {
