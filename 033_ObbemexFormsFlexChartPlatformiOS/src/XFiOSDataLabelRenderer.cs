@@ -73,7 +73,7 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
             }
             else
             {
-                renderView = cachedView as View;
+                renderView = cachedView;
             }
 
             renderView.BindingContext = new
@@ -88,7 +88,7 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
             // Layouts have no native renderer here; they are placed as Forms children, so only
             // non-layout views need a UIView.
             var renderer = renderView is Layout ? null : Xamarin.Forms.Platform.iOS.RendererFactory.GetRenderer(renderView);
-            var uiView = renderView is Layout ? null : renderer.NativeView as UIView;
+            var uiView = renderView is Layout ? null : renderer.NativeView;
             var formX = (nfloat)rect.Left;
             var formW = (nfloat)rect.Width;
             var formY = (nfloat)rect.Top;
@@ -106,11 +106,11 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
                 case ChartLabelPosition.Bottom:
                     // Example: rect left 100, width 40, label width 30 gives x = 100 + 20 - 15 =
                     // 105, centred under the point.
-                    labelX = formX + (nfloat)(formW / 2) - labelW / 2;
+                    labelX = formX + formW / 2 - labelW / 2;
                     labelY = formY + formH;
                     break;
                 case ChartLabelPosition.Center:
-                    labelX = formX + (nfloat)(formW / 2) - labelW / 2;
+                    labelX = formX + formW / 2 - labelW / 2;
                     labelY = formY + formH / 2 - labelH / 2;
                     break;
                 case ChartLabelPosition.Left:
@@ -122,7 +122,7 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
                     labelY = formY + formH / 2 - labelH / 2;
                     break;
                 case ChartLabelPosition.Top:
-                    labelX = formX + (nfloat)(formW / 2) - labelW / 2;
+                    labelX = formX + formW / 2 - labelW / 2;
                     // The extra 5 leaves a gap between the label and the top of the point.
                     labelY = formY - labelH - 5;
                     break;
@@ -187,11 +187,11 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
                     switch (DataLabel.Position)
                     {
                         case ChartLabelPosition.Bottom:
-                            labelX2 = formX2 + (nfloat)(formW2 / 2) - labelW2 / 2;
+                            labelX2 = formX2 + formW2 / 2 - labelW2 / 2;
                             labelY2 = formY2 + formH2;
                             break;
                         case ChartLabelPosition.Center:
-                            labelX2 = formX2 + (nfloat)(formW2 / 2) - labelW2 / 2;
+                            labelX2 = formX2 + formW2 / 2 - labelW2 / 2;
                             labelY2 = formY2 + formH2 / 2 - labelH2 / 2;
                             break;
                         case ChartLabelPosition.Left:
@@ -203,7 +203,7 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
                             labelY2 = formY2 + formH2 / 2 - labelH2 / 2;
                             break;
                         case ChartLabelPosition.Top:
-                            labelX2 = formX2 + (nfloat)(formW2 / 2) - labelW2 / 2;
+                            labelX2 = formX2 + formW2 / 2 - labelW2 / 2;
                             labelY2 = formY2 - labelH2 - 5;
                             break;
                         default:
