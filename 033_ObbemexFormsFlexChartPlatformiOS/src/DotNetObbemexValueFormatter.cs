@@ -50,7 +50,7 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
                         // formatted as a long. For example, 255 with "X" gives "FF".
                         if (format.Contains("x") || format.Contains("X") || format.Contains("d") || format.Contains("D"))
                         {
-                            long valNum = (long)((NSNumber)value).LongValue;
+                            long valNum = ((NSNumber)value).LongValue;
                             return FormatIntNumber(valNum, format);
                         }
                         return FormatNumber(((NSNumber)value).DoubleValue, format);
