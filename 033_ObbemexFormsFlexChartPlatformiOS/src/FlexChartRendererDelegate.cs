@@ -38,7 +38,7 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS
             _model = model;
             _nativeChart = nativeChart;
             _render = render;
-            (_render.Element as FlexChart).SizeChanged += Element_SizeChanged;
+            _render.Element.SizeChanged += Element_SizeChanged;
         }
 
         /// <summary>
