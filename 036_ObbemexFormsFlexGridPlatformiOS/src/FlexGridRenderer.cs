@@ -692,14 +692,13 @@ namespace Obbemex.Forms.FlexGrid.Platform.iOS
 		{
 			// ItemsSource is read from the current element each time, so a changed source is
 			// picked up on the next load.
-			var dataSource = ((VisualElementRenderer<FlexGrid>)this).Element.ItemsSource as Obbemex.CollectionView.ISupportIncrementalLoading;
+			var dataSource = Element.ItemsSource as Obbemex.CollectionView.ISupportIncrementalLoading;
 
 			// Loading only happens when the ItemsSource supports incremental loading and still
 			// reports more items. Any other source makes bottom scrolling do nothing.
 			if (dataSource != null && dataSource.HasMoreItems)
 			{
-				Obbemex.CollectionView.ISupportIncrementalLoading ds = dataSource as Obbemex.CollectionView.ISupportIncrementalLoading;
-				await ds.LoadMoreItemsAsync();
+				await dataSource.LoadMoreItemsAsync();
 			}
 		}
 
@@ -785,7 +784,7 @@ namespace Obbemex.Forms.FlexGrid.Platform.iOS
 			switch (e.Action)
 			{
 				case NotifyCollectionChangedAction.Add:
-					var newItems = (IEnumerable<GridColumn>)e.NewItems.Cast<GridColumn>();
+					var newItems = e.NewItems.Cast<GridColumn>();
 					for (var loc = 0; loc < newItems.Count(); loc++)
 					{
 						grid.Columns.Insert(e.NewStartingIndex + loc, newItems.ElementAt(loc).ToNative());
@@ -801,7 +800,7 @@ namespace Obbemex.Forms.FlexGrid.Platform.iOS
 						grid.Columns.RemoveAt(e.OldStartingIndex + (e.OldItems.Count - 1 - loc));
 					}
 
-					newItems = (IEnumerable<GridColumn>)e.NewItems.Cast<GridColumn>();
+					newItems = e.NewItems.Cast<GridColumn>();
 					for (var loc = 0; loc < newItems.Count(); loc++)
 					{
 						grid.Columns.Insert(e.NewStartingIndex + loc, newItems.ElementAt(loc).ToNative());
@@ -1108,14 +1107,14 @@ namespace Obbemex.Forms.FlexGrid.Platform.iOS
 						int indx = model.Rows.IndexOf(row);
 						Obbemex.iOS.FlexGrid.GridGroupRow gridRow = (Obbemex.iOS.FlexGrid.GridGroupRow)grid.Rows[indx];
 
-						return (bool)gridRow.IsCollapsed;
+						return gridRow.IsCollapsed;
 					};
 
 					groupRow.SetIsCollapsedAction = (param) =>
 					{
 						int indx = model.Rows.IndexOf(row);
 						Obbemex.iOS.FlexGrid.GridGroupRow gridRow = (Obbemex.iOS.FlexGrid.GridGroupRow)grid.Rows[indx];
-						gridRow.IsCollapsed = (bool)param;
+						gridRow.IsCollapsed = param;
 					};
 
 				}
@@ -1128,7 +1127,7 @@ namespace Obbemex.Forms.FlexGrid.Platform.iOS
 					row.GetIsVisibleAction = () =>
 					{
 						Obbemex.iOS.FlexGrid.GridRow gridRow = grid.Rows[index];
-						return (bool)gridRow.IsVisible;
+						return gridRow.IsVisible;
 					};
 				}
 
@@ -1136,7 +1135,7 @@ namespace Obbemex.Forms.FlexGrid.Platform.iOS
 				{
 					Obbemex.iOS.FlexGrid.GridRow gridRow = grid.Rows[index];
 
-					gridRow.IsVisible = (bool)param;
+					gridRow.IsVisible = param;
 					// Showing or hiding a row also reapplies the model height, and it clears the
 					// cell cache so cells are redrawn.
 					gridRow.Height = (int)row.Height;
