@@ -136,7 +136,7 @@ namespace Obbemex.Forms.Gauge.Platform.iOS
                     }
                 case "Direction":
                     {
-                        (gauge as Obbemex.iOS.Gauge.ObbemexLinearGauge).Direction = model.Direction.ToNative();
+                        gauge.Direction = model.Direction.ToNative();
                         break;
                     }
                 case "Good":
