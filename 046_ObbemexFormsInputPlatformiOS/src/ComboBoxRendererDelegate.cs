@@ -77,7 +77,7 @@ namespace Obbemex.Forms.Input.Platform.iOS
 			// the Forms render event is raised.
 			LicenseChecker.GetInstance();
 			LicenseManager.Validate();
-			((ObbemexRelativeView)this._xfComboBox).InvokeRenderedEvent();
+			this._xfComboBox.InvokeRenderedEvent();
 		}
 		#endregion
 	} // ComboBoxRendererDelegate
