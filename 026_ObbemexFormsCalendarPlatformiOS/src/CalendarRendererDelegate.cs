@@ -451,14 +451,12 @@ namespace Obbemex.Forms.Calendar.Platform.iOS
             // day. A range of 3 to 5 gives three dates.
             for (NSDate date = SelectedDates.StartDate; date.Compare(SelectedDates.EndDate) == NSComparisonResult.Ascending || date.Compare(SelectedDates.EndDate) == NSComparisonResult.Same; date = date.AddSeconds(24 * 60 * 60))
             {
-                DateTime date1 = date.ToDateTime().ToLocalTime();
-                list.Add(date1);
+                list.Add(date.ToDateTime().ToLocalTime());
             }
 
             for (int i = 0; i < list.Count; i++)
             {
-                var data1 = list.ElementAt(i);
-                selectedDateItem.Add(data1);
+                selectedDateItem.Add(list.ElementAt(i));
             }
 
             CalendarSelectionChangingEventArgs args = new CalendarSelectionChangingEventArgs(list);
@@ -468,17 +466,15 @@ namespace Obbemex.Forms.Calendar.Platform.iOS
             // These become the excluded dates.
             for (int i = 0; i < args.SelectedDates.Count; i++)
             {
-                var data2 = args.SelectedDates.ElementAt(i);
-                selectedDateItem.Remove(data2);
+                selectedDateItem.Remove(args.SelectedDates.ElementAt(i));
             }
 
             for (int i = 0; i < selectedDateItem.Count; i++)
             {
-                var data3 = selectedDateItem.ElementAt(i);
+                var excludedDate = selectedDateItem.ElementAt(i);
                 // The removed days are converted back to UTC before being handed to the native
                 // range, which matches the local conversion above.
-                var tmp = data3.ToUniversalTime().ToNSDate();
-                SelectedDates.AddExcludedDates(tmp);
+                SelectedDates.AddExcludedDates(excludedDate.ToUniversalTime().ToNSDate());
             }
         }
 
