@@ -11,7 +11,7 @@ namespace Obbemex.Forms.FlexGrid.Platform.iOS.Extensions
         /// </summary>
         public static ObbemexAggregate ToNative(this Obbemex.Forms.FlexGrid.GridAggregate agg)
         {
-            var agg2 = ObbemexAggregate.None;
+            var result = ObbemexAggregate.None;
             switch (agg)
             {
                 case Obbemex.Forms.FlexGrid.GridAggregate.None:
@@ -19,64 +19,64 @@ namespace Obbemex.Forms.FlexGrid.Platform.iOS.Extensions
                 // the None branch.
                 default:
                     {
-                        agg2 = ObbemexAggregate.None;
+                        result = ObbemexAggregate.None;
                         break;
                     }
                 case Obbemex.Forms.FlexGrid.GridAggregate.Average:
                     {
-                        agg2 = ObbemexAggregate.Avg;
+                        result = ObbemexAggregate.Avg;
                         break;
                     }
                 case Obbemex.Forms.FlexGrid.GridAggregate.Count:
                     {
-                        agg2 = ObbemexAggregate.Cnt;
+                        result = ObbemexAggregate.Cnt;
                         break;
                     }
                 case Obbemex.Forms.FlexGrid.GridAggregate.Maximum:
                     {
-                        agg2 = ObbemexAggregate.Max;
+                        result = ObbemexAggregate.Max;
                         break;
                     }
                 case Obbemex.Forms.FlexGrid.GridAggregate.Minimum:
                     {
-                        agg2 = ObbemexAggregate.Min;
+                        result = ObbemexAggregate.Min;
                         break;
                     }
                 case Obbemex.Forms.FlexGrid.GridAggregate.Range:
                     {
-                        agg2 = ObbemexAggregate.Rng;
+                        result = ObbemexAggregate.Rng;
                         break;
                     }
                 // Std and Var are kept apart from StdPop and VarPop. Each pair maps to its own
                 // native member, so sample and population statistics are not swapped.
                 case Obbemex.Forms.FlexGrid.GridAggregate.Std:
                     {
-                        agg2 = ObbemexAggregate.Std;
+                        result = ObbemexAggregate.Std;
                         break;
                     }
                 case Obbemex.Forms.FlexGrid.GridAggregate.StdPop:
                     {
-                        agg2 = ObbemexAggregate.StdPop;
+                        result = ObbemexAggregate.StdPop;
                         break;
                     }
                 case Obbemex.Forms.FlexGrid.GridAggregate.Sum:
                     {
-                        agg2 = ObbemexAggregate.Sum;
+                        result = ObbemexAggregate.Sum;
                         break;
                     }
                 case Obbemex.Forms.FlexGrid.GridAggregate.Var:
                     {
-                        agg2 = ObbemexAggregate.Var;
+                        result = ObbemexAggregate.Var;
                         break;
                     }
                 case Obbemex.Forms.FlexGrid.GridAggregate.VarPop:
                     {
-                        agg2 = ObbemexAggregate.VarPop;
+                        result = ObbemexAggregate.VarPop;
                         break;
                     }
             }
 
-            return agg2;
+            return result;
         }
     }
 }
