@@ -73,12 +73,7 @@ namespace Obbemex.Forms.FlexPie.Platform.iOS
 		/// </summary>
 		public void Dispose()
 		{
-			this.xfFlexPie.Tooltip.PropertyChanged-=OnTooltipPropertyChanged;
-			this.xfFlexPie.Legend.PropertyChanged-=OnLegendPropertyChanged;
-			this.xfFlexPie.LoadAnimation.PropertyChanged-=OnLoadAnimationPropertyChanged;
-			this.xfFlexPie.SelectAnimation.PropertyChanged -=OnSelectAnimationPropertyChanged;
-			this.xfFlexPie.UpdateAnimation.PropertyChanged-=OnUpdateAnimationPropertyChanged;
-			this.xfFlexPie.DataLabel.PropertyChanged -= OnDataLabelPropertyChanged;
+			unhookElement(this.xfFlexPie);
 			if (hookedItemsSource != null)
 			{
 				unhookItemsSource(hookedItemsSource);
@@ -87,19 +82,22 @@ namespace Obbemex.Forms.FlexPie.Platform.iOS
 			base.Dispose();
 		}
 
+		void unhookElement(FlexPie element)
+		{
+			element.Tooltip.PropertyChanged -= OnTooltipPropertyChanged;
+			element.Legend.PropertyChanged -= OnLegendPropertyChanged;
+			element.LoadAnimation.PropertyChanged -= OnLoadAnimationPropertyChanged;
+			element.SelectAnimation.PropertyChanged -= OnSelectAnimationPropertyChanged;
+			element.UpdateAnimation.PropertyChanged -= OnUpdateAnimationPropertyChanged;
+			element.DataLabel.PropertyChanged -= OnDataLabelPropertyChanged;
+		}
+
 		protected override void OnElementChanged(ElementChangedEventArgs<FlexPie> e)
 		{
 			base.OnElementChanged(e);
 
 			if (e.OldElement != null)
-			{
-				e.OldElement.Tooltip.PropertyChanged -= OnTooltipPropertyChanged;
-				e.OldElement.Legend.PropertyChanged -= OnLegendPropertyChanged;
-				e.OldElement.LoadAnimation.PropertyChanged -= OnLoadAnimationPropertyChanged;
-				e.OldElement.SelectAnimation.PropertyChanged -= OnSelectAnimationPropertyChanged;
-				e.OldElement.UpdateAnimation.PropertyChanged -= OnUpdateAnimationPropertyChanged;
-				e.OldElement.DataLabel.PropertyChanged -= OnDataLabelPropertyChanged;
-			}
+				unhookElement(e.OldElement);
 
 			var model = e.NewElement;
 
