@@ -87,5 +87,14 @@ namespace Obbemex.Tests
             Assert.Equal(20, samples.Count);
             Assert.All(samples, s => Assert.NotNull(s.Create()));
         }
+
+        [Fact]
+        public void ColumnsStackedTo100PercentShowPercentOnTheValueAxis()
+        {
+            Start();
+            var page = new ObbemexExplorer.Demos.BarChartDemo();
+            page.FindByName<Picker>("pickerChartType").SelectedIndex = 0;
+            Assert.Equal("P0", page.FindByName<FlexChart>("chart").AxisY.Format);
+        }
     }
 }

@@ -54,11 +54,11 @@ namespace ObbemexExplorer.Demos
         }
         void UpdateAxes()
         {
-            // Column puts the percent format on AxisX and zooms on Y. Bar reverses both.
+            // Both put the percent format on the value axis, AxisY. Column zooms on Y, Bar on X.
             if (chart.ChartType == Obbemex.Forms.FlexChart.ChartType.Column)
             {
-                chart.AxisX.Format = chart.Stacking == ChartStackingType.Stacked100pc ? "P0" : string.Empty;
-                chart.AxisY.Format = "n0";
+                chart.AxisX.Format = "n0";
+                chart.AxisY.Format = chart.Stacking == ChartStackingType.Stacked100pc ? "P0" : string.Empty;
                 chart.ZoomMode = ChartZoomMode.Y;
                 chart.AxisY.Scale = 1;
                 chart.AxisX.MajorGridVisible = true;
