@@ -28,8 +28,8 @@ namespace Obbemex.Forms.FlexGrid
 			{
 				var val = row.GetCellValue(GridCellType.Cell, c);
 
-				// Empty strings, dates and values that fail conversion are counted but add nothing
-				// to sum, min or max.
+				// Empty strings, dates and values that fail conversion are left out of every
+				// aggregate, the count included.
 				if (object.Equals(val, string.Empty))
 					val = null;
 
@@ -59,10 +59,9 @@ namespace Obbemex.Forms.FlexGrid
 					if (doCalcSquares)
 						sum2 += d * d;
 
+					// Only values are counted, so for 2, empty and 4 Average gives 6 / 2 = 3.
+					cnt++;
 				}
-				// Counts every row, so Average divides by all rows; for 2, empty and 4 it gives 6
-				// / 3 = 2.
-				cnt++;
 			}
 			{
 				var avg = cnt == 0 ? default(decimal) : sum / cnt;

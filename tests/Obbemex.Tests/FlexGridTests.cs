@@ -106,6 +106,9 @@ namespace Obbemex.Tests
             Assert.Equal(" (3 items)", Assert.IsType<GridGroupRow>(grid.Rows[0]).GroupContent);
             // The first row's empty count adds nothing, so the minimum is the least count given.
             Assert.Equal(20m, grid[0, 1]);
+            // Nor is it counted: the average is of the two counts given.
+            grid.Columns["Count"].Aggregate = GridAggregate.Average;
+            Assert.Equal(30m, grid[0, 1]);
         }
 
         [Fact]
