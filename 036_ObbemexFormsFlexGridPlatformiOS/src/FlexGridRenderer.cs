@@ -130,6 +130,21 @@ namespace Obbemex.Forms.FlexGrid.Platform.iOS
 		{
 			base.OnElementChanged(e);
 
+			// A replaced element is unhooked, and the new one gets its own native grid below.
+			if (e.OldElement != null)
+			{
+				e.OldElement.Rows.CollectionChanged -= handleRowsChanged;
+				e.OldElement.Columns.CollectionChanged -= handleColumnsChanged;
+				e.OldElement.TopLeftCells.Rows.CollectionChanged -= handleHeadersChanged;
+				e.OldElement.TopLeftCells.Columns.CollectionChanged -= handleHeadersChanged;
+				e.OldElement.ScrollPositionChanged -= handleScrollPositionChanged;
+				if (e.OldElement.CollectionView != null)
+				{
+					e.OldElement.CollectionView.CollectionChanged -= handleCollectionViewChanged;
+				}
+				grid = null;
+			}
+
 			// A null new element ends the method before any native setup is done.
 			model = e.NewElement;
 			if (model == null)
@@ -141,8 +156,7 @@ namespace Obbemex.Forms.FlexGrid.Platform.iOS
 
 			model.IsClippedToBounds = true;
 
-			// The native grid and its hooks are created only once. Later element changes just
-			// reattach the same control.
+			// The native grid and its hooks are created for each new element.
 			if (grid == null)
 			{
 				grid = new Obbemex.iOS.FlexGrid.FlexGrid();

@@ -111,6 +111,20 @@ namespace Obbemex.Forms.FlexGrid.Platform.iOS {
 
     protected override void OnElementChanged( ElementChangedEventArgs<FlexGrid> e ) {
       base.OnElementChanged( e );
+
+      // A replaced element is unhooked, and the new one gets its own native grid below.
+      if ( e.OldElement != null ) {
+        e.OldElement.Rows.CollectionChanged -= handleRowsChanged;
+        e.OldElement.Columns.CollectionChanged -= handleColumnsChanged;
+        e.OldElement.TopLeftCells.Rows.CollectionChanged -= handleHeadersChanged;
+        e.OldElement.TopLeftCells.Columns.CollectionChanged -= handleHeadersChanged;
+        e.OldElement.ScrollPositionChanged -= handleScrollPositionChanged;
+        if ( e.OldElement.CollectionView != null ) {
+          ((INotifyCollectionChanged)e.OldElement.CollectionView).CollectionChanged -= handleCollectionViewChanged;
+        }
+        this.grid = null;
+      }
+
       this.model = e.NewElement;
 
       if (model == null) { return; }
@@ -118,8 +132,7 @@ namespace Obbemex.Forms.FlexGrid.Platform.iOS {
 
       ((Layout)model).IsClippedToBounds = true;
 
-      // The native grid and its helpers are created only on the first call. Later calls reuse
-      // them.
+      // The native grid and its helpers are created for each new element.
       if ( this.grid == null ) {
         grid = new coregrid.FlexGrid();
         // Columns come from the model through setColumns, so native auto-generation is turned off.
