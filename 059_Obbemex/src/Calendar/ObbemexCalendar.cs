@@ -2320,13 +2320,14 @@ namespace Obbemex.Calendar
 
         /// <summary>
         /// Dispatches a tap by the slot info tagged on the nearest slot presenter. A tap outside
-        /// any slot finds no info and falls through every branch.
+        /// any slot finds no info, and a tap on a day outside MinDate and MaxDate is not taken;
+        /// both fall through every branch.
         /// </summary>
         private async void OnTapped(Object sender, ObbemexTappedEventArgs e)
         {
             CalendarSlotInfo slotInfo = GetSlotFromPoint(e);
             CalendarDaySlotInfo daySlotInfo = slotInfo as CalendarDaySlotInfo;
-            if (daySlotInfo != null)
+            if (daySlotInfo != null && daySlotInfo.IsEnabled)
             {
                 PlayClickSound();
                 Select(daySlotInfo.Date);
