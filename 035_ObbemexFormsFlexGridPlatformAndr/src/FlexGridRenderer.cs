@@ -420,7 +420,7 @@ namespace Obbemex.Forms.FlexGrid.Platform.Android
 		{
 			Xamarin.Forms.View xamarinEditor = null;
 			Obbemex.Forms.FlexGrid.GridCellRange range = new Obbemex.Forms.FlexGrid.GridCellRange(javaEventArgs.Range.Row, javaEventArgs.Range.Col, javaEventArgs.Range.Row2, javaEventArgs.Range.Col2);
-			this.Element.OnPrepareCellForEdit(range, xamarinEditor);
+			this.Element.OnPrepareCellForEdit(range, _editor);
 			if (xamarinEditor != null)
 			{
 				// Convert the Xamarin editor into an Android view.

@@ -66,6 +66,24 @@ namespace Obbemex.Android.Forms.Tests
         }
 
         [Fact]
+        public void PrepareCellForEditReportsTheEditorTheCellFactoryMade()
+        {
+            var grid = ShowGrid(new Model<bool>());
+            var native = NativeGrid(grid);
+            View editor = null;
+            grid.PrepareCellForEdit += (s, e) => editor = e.Editor;
+
+            // As the native grid does on entering edit mode: its cell factory makes the editor,
+            // then it raises PrepareCellForEdit for the cell.
+            ((FlexGridRenderer)Platform.GetRenderer(grid)).WrappedCellFactory.XamarinCreateCellEditor(1, 0, 1, 0, 0, 0, 100, 30, false);
+            var range = new Native.GridCellRange { Row = 1, Col = 0, Row2 = 1, Col2 = 0 };
+            native.OnPrepareCellForEdit(new Native.GridCellEditEventArgs(native.Cells, range, null, false) { Range = range });
+
+            Assert.NotNull(editor);
+            Assert.Same(grid.ActiveEditor, editor);
+        }
+
+        [Fact]
         public void ABoundPropertyChangeReachesTheNativeGrid()
         {
             var model = new Model<bool>();
