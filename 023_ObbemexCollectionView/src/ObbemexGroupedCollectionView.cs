@@ -119,15 +119,14 @@ namespace Obbemex.CollectionView
 
                 case NotifyCollectionChangedAction.Remove:
                     {
-                        // The group is looked up by the record's current key. If that key changed
-                        // since the record was grouped, no group may match and the lookup returns
-                        // null.
+                        // The group is the one that holds the record, not the one its current key
+                        // names, so a record whose key changed since it was grouped still leaves
+                        // its group.
                         for (int i = 0; i < e.OldItems.Count; i++)
                         {
                             var deletedItem = (T)e.OldItems[i];
-                            K groupKey = _keySelector(deletedItem);
 
-                            var targetGroup = InternalList.FirstOrDefault(g => IsSameKey(groupKey, g.Group));
+                            var targetGroup = InternalList.FirstOrDefault(g => g.Contains(deletedItem));
 
                             targetGroup.Remove(deletedItem);
 
@@ -151,7 +150,7 @@ namespace Obbemex.CollectionView
                         var oldItem = (T)e.OldItems[0];
                         var newItem = (T)e.NewItems[0];
 
-                        K oldGroupKey = _keySelector(oldItem);
+                        K oldGroupKey = InternalList.FirstOrDefault(g => g.Contains(oldItem)).Group;
                         K newGroupKey = _keySelector(newItem);
 
                         // With an unchanged key the record keeps its place in its group; otherwise

@@ -110,6 +110,19 @@ namespace Obbemex.Tests
         }
 
         [Fact]
+        public async Task GroupedViewTakesARecordWhoseKeyChangedFromTheGroupHoldingIt()
+        {
+            var people = People();
+            var view = new ObbemexGroupedCollectionView<string, Person>(p => p.City);
+            await view.SetSourceAsync(people);
+            people[1].City = "Pisa";
+            people.RemoveAt(1);
+            people[0].City = "Pisa";
+            people[0] = new Person { Name = "Dora", City = "Pisa" };
+            Assert.Equal(new[] { "Oslo:Bert", "Pisa:Dora" }, view.Select(g => g.Group + ":" + string.Join(",", g.Select(p => p.Name))));
+        }
+
+        [Fact]
         public void CursorMovesAndAVetoKeepsIt()
         {
             var view = new ObbemexCollectionView<Person>(People());
