@@ -322,7 +322,7 @@ namespace Obbemex.CollectionView
                             var itemToRemove = e.OldItems[i] as T;
 
                             var groups = GetGroups(
-                                itemToRemove).ToArray();
+                                itemToRemove, true).ToArray();
 
                             object itemToRemoveOrGroup = itemToRemove;
 
@@ -388,7 +388,7 @@ namespace Obbemex.CollectionView
                                 e.NewItems[i] as T;
 
                             var originalGroups =
-                                GetGroups(itemToRemove).ToArray();
+                                GetGroups(itemToRemove, true).ToArray();
 
                             var newGroups =
                                 GetGroups(itemToAdd).ToArray();
@@ -397,9 +397,9 @@ namespace Obbemex.CollectionView
                             // group, so it is swapped in place instead of removed and re-added.
                             if (originalGroups.SequenceEqual(newGroups))
                             {
-                                // An empty chain happens only with no selectors, or when the old
-                                // item's first key has no group. There the item is swapped
-                                // directly in the top-level list.
+                                // An empty chain happens only with no selectors, or when no group
+                                // holds the old item. There the item is swapped directly in the
+                                // top-level list.
                                 if (newGroups.Count() > 0)
                                 {
                                     var lastGroup =
@@ -550,11 +550,12 @@ namespace Obbemex.CollectionView
 
         /// <summary>
         /// Yields the existing group chain for the item, outermost first, matching each level by
-        /// key equality. It stops at the first level with no matching group, so the chain can be
-        /// shorter than the selector list. It is lazy and reads InternalList while iterating, so
-        /// callers copy it with ToArray before mutating any group.
+        /// key equality, or with holding set by the group that holds the item, so a record whose
+        /// key changed since it was grouped is still found. It stops at the first level with no
+        /// matching group, so the chain can be shorter than the selector list. It is lazy and reads
+        /// InternalList while iterating, so callers copy it with ToArray before mutating any group.
         /// </summary>
-        IEnumerable<GroupItem<object, object>> GetGroups(T item)
+        IEnumerable<GroupItem<object, object>> GetGroups(T item, bool holding = false)
         {
             var itemsList =
                 InternalList;
@@ -567,7 +568,7 @@ namespace Obbemex.CollectionView
 
                     var group =
                         itemsList.OfType<GroupItem<object, object>>().FirstOrDefault(
-                             i => Equals(i.Group, groupKey));
+                             i => holding ? Holds(i, item) : Equals(i.Group, groupKey));
 
                     if (group == null)
                     {
@@ -579,6 +580,11 @@ namespace Obbemex.CollectionView
                     itemsList = group;
                 }
             }
+        }
+
+        static bool Holds(GroupItem<object, object> group, T item)
+        {
+            return group.Contains(item) || group.OfType<GroupItem<object, object>>().Any(g => Holds(g, item));
         }
 
         bool IsNullOrEmpty(object[] array)

@@ -110,6 +110,17 @@ namespace Obbemex.Tests
         }
 
         [Fact]
+        public async Task GroupingTakesARecordWhoseKeyChangedFromTheGroupHoldingIt()
+        {
+            var people = People();
+            var view = new ObbemexCollectionView<Person>(people);
+            await view.GroupAsync("City");
+            people[1].City = "Pisa";
+            people.RemoveAt(1);
+            Assert.Equal(new object[] { "Oslo" }, view.Cast<GroupItem<object, object>>().Select(g => g.Group));
+        }
+
+        [Fact]
         public async Task GroupedViewTakesARecordWhoseKeyChangedFromTheGroupHoldingIt()
         {
             var people = People();
