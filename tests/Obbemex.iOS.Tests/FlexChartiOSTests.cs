@@ -1,4 +1,5 @@
 using Foundation;
+using Obbemex.Forms.FlexChart.Platform.iOS.Extensions;
 using Obbemex.iOS.FlexChart;
 using Xunit;
 
@@ -27,6 +28,7 @@ namespace Obbemex.iOS.Tests
 			}
 
 			internal override NSMutableArray _Points { get; set; }
+			public override string TooltipText { get; set; }
 		}
 
 		[Fact]
@@ -50,6 +52,16 @@ namespace Obbemex.iOS.Tests
 			var polygon = new ManagedPolygon { Points = new [] { new Obbemex.iOS.Core.ObbemexPoint (NSObjectFlag.Empty) } };
 			polygon.Points = null;
 			Assert.Empty (polygon.Points);
+		}
+
+		[Fact]
+		public void TooltipChangeKeepsPolygonPoints ()
+		{
+			var polygon = new ManagedPolygon { Points = new [] { new Obbemex.iOS.Core.ObbemexPoint (NSObjectFlag.Empty) } };
+			var model = new Obbemex.Forms.ChartCore.ChartPolygonAnnotation { TooltipText = "tip" };
+			polygon.setNativeAnnotationProperty (model, Obbemex.Forms.ChartCore.ChartAnnotation.TooltipTextProperty.PropertyName);
+			Assert.Equal ("tip", polygon.TooltipText);
+			Assert.Single (polygon.Points);
 		}
 	}
 }

@@ -256,12 +256,11 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS.Extensions
 			if (modelAnnotation is ChartPolygonAnnotation)
 			{
 				ObbemexChartPolygonAnnotation polygonNativeAnnotation = (ObbemexChartPolygonAnnotation)nativeAnnotation;
-				// The point list is cleared on every call, so when a property other than Points or
-				// IsVisible changes, the polygon is left with no points.
-				polygonNativeAnnotation.Points = new List<ObbemexPoint> ();
 				ChartPolygonAnnotation polygonModelAnnotation = (ChartPolygonAnnotation)modelAnnotation;
-				// An IsVisible change also refills the points, since the list was just cleared.
+				// A Points or IsVisible change rebuilds the native point list from the model; any other
+				// property leaves it as it is.
 				if (propertyName == null || propertyName == ChartPolygonAnnotation.PointsProperty.PropertyName || propertyName == ChartAnnotation.IsVisibleProperty.PropertyName) {
+					polygonNativeAnnotation.Points = new List<ObbemexPoint> ();
 					for (int i = 0; i < polygonModelAnnotation.Points.Count; i++) {
 						Point point = polygonModelAnnotation.Points.ElementAt (i);
 						ObbemexPoint nativePoint = new ObbemexPoint ();
