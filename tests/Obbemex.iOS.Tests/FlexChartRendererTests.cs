@@ -104,6 +104,8 @@ namespace Obbemex.iOS.Tests
 			Assert.Equal (NativeChart.ObbemexChartMarkerAlignment.TopLeft, ChartExt.ChartLineMarkerExtensions.ToNative (ChartMarkerAlignment.TopLeft));
 			Assert.Equal (NativeChart.ChartType.Candlestick, ChartExt.ChartTypeExtensions.ToNative (FormsChart.ChartType.Candle));
 			Assert.Equal (FormsChart.ChartType.Hloc, ChartExt.ChartTypeExtensions.FromNative (NativeChart.ChartType.HighLowOpenClose));
+			Assert.Equal (FormsChart.ChartType.SplineSymbols, ChartExt.ChartTypeExtensions.FromNative (ChartExt.ChartTypeExtensions.ToNative (FormsChart.ChartType.SplineSymbols)));
+			Assert.Equal (FormsChart.ChartType.SplineArea, ChartExt.ChartTypeExtensions.FromNative (ChartExt.ChartTypeExtensions.ToNative (FormsChart.ChartType.SplineArea)));
 			Assert.Equal (NativeChart.ObbemexAxisScrollPosition.Min, ChartExt.PositionTypeExtensions.ToNative (FormsChart.ChartScrollPosition.Min));
 			Assert.Equal (NativeChart.ObbemexAxisScrollPosition.Center, ChartExt.PositionTypeExtensions.ToNative (FormsChart.ChartScrollPosition.Center));
 			Assert.Equal (NativeCore.Position.Left, ChartExt.PositionTypeExtensions.ToNative (ChartPositionType.Chart));

@@ -7,7 +7,7 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS.Extensions
         #region iOS to Forms
         /// <summary>
         /// Maps a native chart type to its Forms equivalent. Any native value not tested below,
-        /// such as SplineSymbols or SplineArea, comes back as Column.
+        /// such as Null, comes back as Column.
         /// </summary>
         public static ChartType FromNative(this Obbemex.iOS.FlexChart.ChartType chartType)
         {
@@ -36,6 +36,10 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS.Extensions
                 type = ChartType.Hloc;
             else if (chartType == Obbemex.iOS.FlexChart.ChartType.Spline)
                 type = ChartType.Spline;
+            else if (chartType == Obbemex.iOS.FlexChart.ChartType.SplineSymbols)
+                type = ChartType.SplineSymbols;
+            else if (chartType == Obbemex.iOS.FlexChart.ChartType.SplineArea)
+                type = ChartType.SplineArea;
 
             return type;
         }
@@ -94,6 +98,12 @@ namespace Obbemex.Forms.FlexChart.Platform.iOS.Extensions
                     break;
                 case ChartType.Spline:
                     iOSType = Obbemex.iOS.FlexChart.ChartType.Spline;
+                    break;
+                case ChartType.SplineSymbols:
+                    iOSType = Obbemex.iOS.FlexChart.ChartType.SplineSymbols;
+                    break;
+                case ChartType.SplineArea:
+                    iOSType = Obbemex.iOS.FlexChart.ChartType.SplineArea;
                     break;
             }
             return iOSType;
