@@ -72,11 +72,7 @@ namespace Obbemex.Forms.FlexGrid.Platform.iOS
 		{
 			if (model != null)
 			{
-				model.Rows.CollectionChanged -= handleRowsChanged;
-				model.Columns.CollectionChanged -= handleColumnsChanged;
-				model.TopLeftCells.Rows.CollectionChanged -= handleHeadersChanged;
-				model.TopLeftCells.Columns.CollectionChanged -= handleHeadersChanged;
-				model.ScrollPositionChanged -= handleScrollPositionChanged;
+				unhookModel(model);
 
 				foreach (var row in model.Rows)
 				{
@@ -95,13 +91,25 @@ namespace Obbemex.Forms.FlexGrid.Platform.iOS
 						}
 					}
 				}
-
-				if (model.CollectionView != null)
-				{
-					model.CollectionView.CollectionChanged -= handleCollectionViewChanged;
-				}
 			}
 			base.Dispose();
+		}
+
+		/// <summary>
+		/// Undoes the subscriptions to the model's own rows, columns, headers, scroll position and
+		/// collection view.
+		/// </summary>
+		void unhookModel(FlexGrid element)
+		{
+			element.Rows.CollectionChanged -= handleRowsChanged;
+			element.Columns.CollectionChanged -= handleColumnsChanged;
+			element.TopLeftCells.Rows.CollectionChanged -= handleHeadersChanged;
+			element.TopLeftCells.Columns.CollectionChanged -= handleHeadersChanged;
+			element.ScrollPositionChanged -= handleScrollPositionChanged;
+			if (element.CollectionView != null)
+			{
+				element.CollectionView.CollectionChanged -= handleCollectionViewChanged;
+			}
 		}
 
 		void removeObjectListener(object item)
@@ -133,15 +141,7 @@ namespace Obbemex.Forms.FlexGrid.Platform.iOS
 			// A replaced element is unhooked, and the new one gets its own native grid below.
 			if (e.OldElement != null)
 			{
-				e.OldElement.Rows.CollectionChanged -= handleRowsChanged;
-				e.OldElement.Columns.CollectionChanged -= handleColumnsChanged;
-				e.OldElement.TopLeftCells.Rows.CollectionChanged -= handleHeadersChanged;
-				e.OldElement.TopLeftCells.Columns.CollectionChanged -= handleHeadersChanged;
-				e.OldElement.ScrollPositionChanged -= handleScrollPositionChanged;
-				if (e.OldElement.CollectionView != null)
-				{
-					e.OldElement.CollectionView.CollectionChanged -= handleCollectionViewChanged;
-				}
+				unhookModel(e.OldElement);
 				grid = null;
 			}
 

@@ -65,11 +65,7 @@ namespace Obbemex.Forms.FlexGrid.Platform.iOS {
     /// </summary>
     public void Dispose() {
       if (model != null) {
-        model.Rows.CollectionChanged -= handleRowsChanged;
-        model.Columns.CollectionChanged -= handleColumnsChanged;
-        model.TopLeftCells.Rows.CollectionChanged -= handleHeadersChanged;
-        model.TopLeftCells.Columns.CollectionChanged -= handleHeadersChanged;
-        model.ScrollPositionChanged -= handleScrollPositionChanged;
+        unhookModel( model );
 
         foreach ( GridRow row in model.Rows ) {
           row.PropertyChanged -= handleRowPropertyChanged;
@@ -82,13 +78,22 @@ namespace Obbemex.Forms.FlexGrid.Platform.iOS {
               removeObjectListener( member );
           }
         }
-
-        if (model.CollectionView != null) {
-          ((INotifyCollectionChanged)model.CollectionView).CollectionChanged -= handleCollectionViewChanged;
-        }
       }
 
       base.Dispose();
+    }
+
+    // Undoes the subscriptions to the model's own rows, columns, headers, scroll position and
+    // collection view.
+    private void unhookModel( FlexGrid element ) {
+      element.Rows.CollectionChanged -= handleRowsChanged;
+      element.Columns.CollectionChanged -= handleColumnsChanged;
+      element.TopLeftCells.Rows.CollectionChanged -= handleHeadersChanged;
+      element.TopLeftCells.Columns.CollectionChanged -= handleHeadersChanged;
+      element.ScrollPositionChanged -= handleScrollPositionChanged;
+      if ( element.CollectionView != null ) {
+        ((INotifyCollectionChanged)element.CollectionView).CollectionChanged -= handleCollectionViewChanged;
+      }
     }
 
     private void removeObjectListener( object item ) {
@@ -114,14 +119,7 @@ namespace Obbemex.Forms.FlexGrid.Platform.iOS {
 
       // A replaced element is unhooked, and the new one gets its own native grid below.
       if ( e.OldElement != null ) {
-        e.OldElement.Rows.CollectionChanged -= handleRowsChanged;
-        e.OldElement.Columns.CollectionChanged -= handleColumnsChanged;
-        e.OldElement.TopLeftCells.Rows.CollectionChanged -= handleHeadersChanged;
-        e.OldElement.TopLeftCells.Columns.CollectionChanged -= handleHeadersChanged;
-        e.OldElement.ScrollPositionChanged -= handleScrollPositionChanged;
-        if ( e.OldElement.CollectionView != null ) {
-          ((INotifyCollectionChanged)e.OldElement.CollectionView).CollectionChanged -= handleCollectionViewChanged;
-        }
+        unhookModel( e.OldElement );
         this.grid = null;
       }
 
